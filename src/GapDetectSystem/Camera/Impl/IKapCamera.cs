@@ -1,0 +1,159 @@
+using System;
+using System.Drawing;
+using System.Threading.Tasks;
+using GapLineProcess.Camera.Base;
+using SysaLix.Common;
+using SysaLix.GapDetectSystem.Material;
+using SysaLix.IKap;
+using SysaLix.IKap.Camera;
+using SysaLix.Imaging;
+
+namespace SysaLix.GapDetectSystem.Camera.Impl
+{
+    internal class IKapCamera : ICamera
+    {
+        private readonly KapCamera _cam;
+
+        public IKapCamera(KapCamera cam)
+        {
+            _cam = cam;
+            cameraType = GapLineProcess.Camera.Base.CameraType.ITek;
+            dataType = GapLineProcess.Camera.Base.DataType.bmp8;
+            SerialNumber = cam.SerialNumber;
+            Name = cam.SerialNumber;
+        }
+
+        public bool ShowConfig()
+        {
+            return true;
+        }
+
+        public bool ShowExtendConfig()
+        {
+            return false;
+        }
+
+        public bool Open()
+        {
+            if (!_cam.IsOpened)
+            {
+                if (_cam.Open() != ActionResultValue.OK)
+                {
+                    LastError = "相机初始化失败";
+                    return false;
+                }
+            }
+
+            if (_cam.IsOpened) return true;
+            LastError = "相机打开失败";
+            return false;
+        }
+
+        public CameraType cameraType { get; }
+
+        public DataType dataType { get; }
+        public string SerialNumber { get; }
+        public string Name { get; }
+        public event EventHandler<ImageFetchedEventArgs> ImageFetched;
+        public int Width { get; }
+        public int Height { get; private set; }
+
+        /// <summary>
+        /// Height is stored before the camera is called, so it changes even when setting the line
+        /// period fails; the frame handler crops every frame to this height.
+        /// </summary>
+        public bool SetDataHeight(double height)
+        {
+            Height = (int)height;
+            return _cam.SetFeatureValue("AcquisitionLinePeriod", height);
+        }
+
+        public bool IsConnect { get; }
+
+        public string LastError { get; set; }
+
+        public bool StartCapture()
+        {
+            if (_cam.IsOpened)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public bool StopCapture()
+        {
+            return true;
+        }
+
+        private Bitmap ImageData = null;
+
+        private void Stream_FrameEvent(object sender, FrameEventData e)
+        {
+            switch (e.EventType)
+            {
+                case EventType.FrameAcquired:
+                    // Keeps only the first Height rows of the frame. Height has to be set through
+                    // SetDataHeight first, since a value of 0 gives an empty crop.
+                    using (var subImage = e.Frame.ImageData.CreateSubRef(0, 0, e.Frame.ImageData.Width, Height))
+                    {
+                        ImageData = subImage.ToBitmap();
+                    }
+                    e.Frame?.Dispose();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Disposes the last image and then starts a 1 s stream in the background, so the bitmap
+        /// returned is the one left from earlier, or null. A new frame only arrives after this call
+        /// has returned.
+        /// </summary>
+        public Bitmap GetData(CameraBindInfo info=null, uint timeoutInMs = 1000)
+        {
+            if (ImageData!=null)
+            {
+                // The field is not cleared after it is disposed, so the return below can hand out
+                // a disposed bitmap when no new frame has arrived.
+                ImageData.Dispose();
+            }
+            if (_cam.GetStream(0, out var stream))
+            {
+                stream.FrameEvent += Stream_FrameEvent;
+                stream.Start();
+                Task.Run(() =>
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    stream.Stop();
+                    stream.FrameEvent -= Stream_FrameEvent;
+                });
+            }
+            return ImageData;
+        }
+
+        public int GetExp()
+        {
+            var exp = 0;
+            if (_cam == null) return exp;
+            if (!_cam.IsOpened)
+                if (!_cam.Open())
+                    return exp;
+            if (_cam.GetFeatureValue("ExposureTime", out double value)) exp = (int)value;
+            return exp;
+        }
+
+        public bool SetExp(int exp)
+        {
+            return _cam?.SetFeatureValue("ExposureTime", exp) ?? false;
+        }
+
+
+        public bool Close()
+        {
+            // A camera that is already closed counts as closed successfully.
+            if (!_cam.IsOpened) return true;
+            return _cam.Close();
+        }
+    }
+}
