@@ -14,7 +14,6 @@ using SysaLix.EasyCanvas;
 using SysaLix.EasyCanvas.Objects;
 using SysaLix.EasyCanvas.Shapes;
 using SysaLix.EasyCanvas.WindowsForms;
-using SysaLix.EVSCore.Camera;
 using SysaLix.EVSCore.Common;
 using PictureFormatTransformCaller;
 using PictureProcessCaller;
@@ -344,7 +343,7 @@ namespace SysaLix.GapDetectSystem.Common
     }
 
     /// <summary>
-    /// Zoom steps through a fixed table. The middle entry, 0.667 at index 9, acts as the pivot, and
+    /// Zoom steps through a fixed table. The middle entry, 0.5 at index 9, acts as the pivot, and
     /// index 11 is the 1:1 scale.
     /// </summary>
     public class ScaleLevelExtend : IScaleLevel
@@ -359,7 +358,7 @@ namespace SysaLix.GapDetectSystem.Common
 
         public float GetNextScale(float current, Zoom zoom)
         {
-            // The midpoint index is (20 - 1) / 2 = 9, so the pivot value is 0.667.
+            // The midpoint index is (20 - 1) / 2 = 9, so the pivot value is 0.5.
             float next = ScaleLevelArray[(ScaleLevelArray.Length - 1) / 2];
             if (current > ScaleLevelArray[(ScaleLevelArray.Length - 1) / 2])
             {
@@ -380,7 +379,8 @@ namespace SysaLix.GapDetectSystem.Common
                             index = i;
                         else
                             break;
-                    next = zoom == Zoom.In ? ScaleLevelArray[index + 1] : ScaleLevelArray[index - 1];
+                    // Between the last two levels, zooming in stops at the last one.
+                    next = zoom == Zoom.In ? ScaleLevelArray[Math.Min(index + 1, ScaleLevelArray.Length - 1)] : ScaleLevelArray[index - 1];
                 }
             }
             else if (current < ScaleLevelArray[(ScaleLevelArray.Length - 1) / 2])
@@ -394,13 +394,14 @@ namespace SysaLix.GapDetectSystem.Common
                 else
                 {
                     // Scans up and leaves index on the largest entry <= current. Because current
-                    // is below the pivot, index + 1 always stays within the table.
+                    // is below the pivot, index + 1 always stays within the table; between the
+                    // first two levels, zooming out stops at the first one.
                     for (var i = 0; i < ScaleLevelArray.Length - 1; i++)
                         if (current >= ScaleLevelArray[i])
                             index = i;
                         else
                             break;
-                    next = zoom == Zoom.In ? ScaleLevelArray[index + 1] : ScaleLevelArray[index - 1];
+                    next = zoom == Zoom.In ? ScaleLevelArray[index + 1] : ScaleLevelArray[Math.Max(index - 1, 0)];
                 }
             }
             else

@@ -1,3 +1,4 @@
+using SysaLix.GapDetectSystem.Common;
 using SysaLix.GapDetectSystem.Material;
 
 using System;

@@ -1,0 +1,19 @@
+// Stand-in for the vendor's drawing canvas (SysaLix.EasyCanvas): a mouse event on the canvas,
+// with the position in image coordinates.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SysaLix.EasyCanvas.WindowsForms
+{
+    public class CanvasMouseEventArgs : System.EventArgs
+    {
+        public CanvasMouseEventArgs(MouseButtons button, PointF location)
+        {
+            Button = button;
+            Location = location;
+        }
+
+        public MouseButtons Button { get; }
+        public PointF Location { get; }
+    }
+}
