@@ -746,9 +746,11 @@ namespace SysaLix.GapDetectSystem.Common
             {
                 try
                 {
-                    // A return of 0 means the peer has closed; it produces an empty message and
-                    // the loop reads again. An exception ends the loop and drops the link.
+                    // A return of 0 means the peer has closed; it ends the loop like an
+                    // exception does, and the link is dropped.
                     int n = m_pcSocketClient.Receive(tmpBuf);
+                    if (n == 0)
+                        break;
                     // Each Receive is decoded on its own, so one line message may come in several
                     // pieces, or several messages may come in one piece, and a multi-byte
                     // character can be split between buffers.
