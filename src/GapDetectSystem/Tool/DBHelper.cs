@@ -1,16 +1,10 @@
 using SysaLix.Authority;
-using SysaLix.Authority.AppService;
 using SysaLix.Authority.DBContext;
 using SysaLix.Authority.Entity;
 using SysaLix.Authority.Tool;
-using SysaLix.Common;
-using SysaLix.EVSCore.Common;
-using SysaLix.EVSCore.Model;
-using SysaLix.EVSCore.Settings;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static SysaLix.EVSCore.Common.Utility;
 
 namespace SysaLix.GapDetectSystem.Tool
 {
