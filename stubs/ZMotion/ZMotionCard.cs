@@ -79,6 +79,9 @@ namespace SysaLix.ZMotion
                         Write(s.Var_Order_DetectFinished, 0);
                         if (order < orders) Write(s.Var_Order_Index, (ushort)(order + 1));
                     }
+                    // With no order, Detect_Begin is still held long enough for the station's
+                    // 100 ms poll to see it.
+                    if (orders <= 0 && !Wait(500)) return;
                     Write(s.Var_AllDetect_Finished, 0);
                     Write(s.Var_Order_Index, 0);
                     Write(s.Var_Detect_Begin, 0);
