@@ -71,12 +71,12 @@ namespace KeyBoardDetect.Material
         }
 
         /// <summary>
-        /// Loads a recipe and makes it the current one; false (and no current recipe) when it is missing.
+        /// Loads a recipe and makes it the current one; null (and no current recipe) when it is missing.
         /// </summary>
-        public static bool LoadAndSet(string name)
+        public static Keyboard LoadAndSet(string name)
         {
             Current = string.IsNullOrEmpty(name) ? null : Load(name, false);
-            return Current != null;
+            return Current;
         }
 
         public void Save()

@@ -1,4 +1,5 @@
 using GapLineProcess.Camera.Base;
+using SysaLix.GapDetectSystem.Common;
 using SysaLix.GapDetectSystem.Material;
 using SysaLix.Log;
 using Sszn;
@@ -331,7 +332,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         public DataType dataType { get; }
         public string SerialNumber { get; }
         public string Name { get; }
-        public event System.EventHandler<global::GapLineProcess.Camera.Base.ImageFetchedEventArgs>? ImageFetched;
+        public event System.EventHandler<ImageFetchedEventArgs>? ImageFetched;
 
         public int Width { get;}
 

@@ -1,18 +1,7 @@
 using KeyBoardDetect.Inspector;
 using KeyBoardDetect.Material;
-using SysaLix.EVSArithm;
 using SysaLix.EVSCore;
-using SysaLix.GapDetectSystem.Config;
-using SysaLix.GapDetectSystem.Logger;
-using SysaLix.GapDetectSystem.Parser;
-using SysaLix.GapDetectSystem.Profile;
-using SysaLix.GapDetectSystem.ProfileMeasure;
-using SysaLix.IKapCamera;
-using SysaLix.IKapCamera.CardExceptions;
-using SysaLix.IKapCamera.ManagerExceptions;
-using SysaLix.Imaging.Utils;
 using SysaLix.Log;
-using SqlSugar.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -83,19 +72,19 @@ namespace SysaLix.GapDetectSystem.Material.LDS
 
         public bool Init(string materialName)
         {
-            Keyboard.LoadAndSet(materialName);
+            CurrentKeyboardLDS = Keyboard.LoadAndSet(materialName);
             InspectorOptions.Instance.Init();
-            // Each call adds one more handler, so calling Init twice makes the handler run twice
-            // per inspection.
+            // Each call adds one more handler; unInit takes it off again before the next Init.
             KeyBoardDetect.Inspector.AppearanceInspector.Instance.InspectFinished += Instance_InspectFinished;
             return true;
         }
         public void unInit()
         {
+            KeyBoardDetect.Inspector.AppearanceInspector.Instance.InspectFinished -= Instance_InspectFinished;
             if(this.CurrentKeyboardLDS!=null)
             {
-                KeyBoardDetect.Inspector.AppearanceInspector.Instance.InspectFinished -= Instance_InspectFinished;
               this.CurrentKeyboardLDS.Dispose();
+              this.CurrentKeyboardLDS = null;
             }
         }
         private void Instance_InspectFinished(object sender, ResultCollection e)
@@ -110,7 +99,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
             computeVals = e.ThreeDItemResult.KeyResults;
             isFinished = true;
         }
-        private bool isFinished = false;
+        private volatile bool isFinished = false;
         private List<KeyHeight> computeVals = new List<KeyHeight>();
         public List<KeyHeight> Process(Bitmap bmp16)
         {
@@ -120,6 +109,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
             computeVals.Clear();
             isFinished = false;
             KeyBoardDetect.Inspector.AppearanceInspector.Instance.Test3DImageRun(bmp16, false);
+            // Waits up to 10 s for InspectFinished.
             int i = 100;
             while (i > 0)
             {
@@ -129,6 +119,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
                 {
                     break;
                 }
+                System.Threading.Thread.Sleep(100);
             }
             return computeVals;
         }
