@@ -35,7 +35,17 @@ namespace SysaLix.EVSCore.AlgorithmTools
     /// <summary>A result of a tool, with its tolerance.</summary>
     public class AlgorithmToolProperty
     {
-        public object Value { get; set; }
+        /// <summary>The result, a boxed float (null before the first run).</summary>
+        [JsonIgnore]
+        public object Value
+        {
+            get => Number;
+            set => Number = value == null ? (float?)null : Convert.ToSingle(value);
+        }
+
+        /// <summary>Value as saved: JSON would give a number back as a double.</summary>
+        public float? Number { get; set; }
+
         public float? LowerLimit { get; set; }
         public float? HighLimit { get; set; }
 

@@ -102,6 +102,7 @@ namespace SysaLix.EVSLib.Project
             foreach (var flow in ImageProcessFlows) flow.Save();
             if (_cloneSourceDir != null && _cloneSourceDir != BaseDir && Directory.Exists(Path.Combine(_cloneSourceDir, "Settings")))
             {
+                Directory.CreateDirectory(Path.Combine(BaseDir, "Settings"));
                 foreach (var file in Directory.GetFiles(Path.Combine(_cloneSourceDir, "Settings")))
                 {
                     var target = Path.Combine(BaseDir, "Settings", Path.GetFileName(file));
