@@ -14,6 +14,7 @@ namespace Tests
     public class DBHelperTests : IDisposable
     {
         readonly string _folder = Path.Combine(Path.GetTempPath(), "gapdetect-auth-" + Guid.NewGuid().ToString("N"));
+        readonly string _previousFolder = Environment.GetEnvironmentVariable("GAPDETECT_DATA");
 
         public DBHelperTests()
         {
@@ -24,6 +25,7 @@ namespace Tests
 
         public void Dispose()
         {
+            Environment.SetEnvironmentVariable("GAPDETECT_DATA", _previousFolder);
             Directory.Delete(_folder, true);
         }
 

@@ -25,7 +25,7 @@ namespace SysaLix.GapDetectSystem.Camera
                     var hik = HikVisionCameraCaller.CameraCaller.getCameraIDs();
                     sns.AddRange(hik);
                     break;
-                case GapLineProcess.Camera.Base.CameraType.LBT3D:
+                case GapLineProcess.Camera.Base.CameraType.LORVILOR3D:
                     var lbt3D = IndependentLaser3DCamCaller.CameraCaller.getCameraIDs();
                     sns.AddRange(lbt3D);
                     break;
@@ -63,7 +63,7 @@ namespace SysaLix.GapDetectSystem.Camera
                         }
 
                         break;
-                    case GapLineProcess.Camera.Base.CameraType.LBT3D:
+                    case GapLineProcess.Camera.Base.CameraType.LORVILOR3D:
                         var lbt3D = IndependentLaser3DCamCaller.CameraCaller.getInstanceByID(sn);
                         if (lbt3D != null)
                         {

@@ -4,7 +4,6 @@ using SysaLix.GapDetectSystem.Common;
 using SysaLix.GapDetectSystem.Material;
 using SysaLix.GapDetectSystem.Motion;
 using SysaLix.GapDetectSystem.Settings;
-using SysaLix.Helios;
 using SysaLix.Log;
 using SysaLix.ZMotion;
 using System;
