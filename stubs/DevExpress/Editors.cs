@@ -279,6 +279,8 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemLookUpEdit Properties { get; } = new RepositoryItemLookUpEdit();
         public object StyleController { get; set; }
+        public string ToolTip { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
         public event EventHandler EditValueChanged;
 
         public object EditValue
