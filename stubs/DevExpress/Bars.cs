@@ -215,7 +215,7 @@ namespace DevExpress.XtraBars
 
         internal override Control CreateControl(bool large)
         {
-            var label = new LinkLabel { AutoSize = true, Padding = new Padding(4, 4, 4, 0) };
+            var label = new LinkLabel { AutoSize = true, Margin = new Padding(6, 5, 6, 0) };
             label.LinkClicked += (s, e) =>
             {
                 var match = Href.Match(Caption ?? "");
@@ -303,6 +303,7 @@ namespace DevExpress.XtraBars
     public class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip _strip;
+        private int _builtLinks = -1;
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public string Name { get; set; }
@@ -312,29 +313,28 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the menu at a screen point.</summary>
         public void ShowPopup(Point screenPoint)
         {
-            HidePopup();
-            _strip = new ContextMenuStrip();
-            foreach (var link in ItemLinks)
+            if (_strip == null) _strip = new ContextMenuStrip();
+            if (_builtLinks != ItemLinks.Count)
             {
-                if (link.BeginGroup && _strip.Items.Count > 0) _strip.Items.Add(new ToolStripSeparator());
-                _strip.Items.Add(link.Item.CreateMenuItem());
+                _strip.Items.Clear();
+                foreach (var link in ItemLinks)
+                {
+                    if (link.BeginGroup && _strip.Items.Count > 0) _strip.Items.Add(new ToolStripSeparator());
+                    _strip.Items.Add(link.Item.CreateMenuItem());
+                }
+                _builtLinks = ItemLinks.Count;
             }
             _strip.Show(screenPoint);
         }
 
-        public void HidePopup()
-        {
-            _strip?.Close();
-            _strip?.Dispose();
-            _strip = null;
-        }
+        public void HidePopup() => _strip?.Close();
 
         public void BeginInit() { }
         public void EndInit() { }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) HidePopup();
+            if (disposing) _strip?.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -175,7 +175,8 @@ namespace DevExpress.XtraGrid
             Table.CellBeginEdit += (s, e) => { if (MainView is GridView v) v.RaiseShowingEditor(e); };
             Table.CellValidating += (s, e) =>
             {
-                if (!(MainView is GridView v) || !Table.IsCurrentCellInEditMode || !Table.IsCurrentCellDirty) return;
+                if (!(MainView is GridView v) || !Table.IsCurrentCellInEditMode) return;
+                if (Equals(e.FormattedValue?.ToString(), Table.Rows[e.RowIndex].Cells[e.ColumnIndex].FormattedValue?.ToString())) return;
                 v.RaiseCellValueChanging(new CellValueChangedEventArgs(e.RowIndex, v.ColumnOf(e.ColumnIndex), e.FormattedValue));
             };
             Table.CellValueChanged += (s, e) =>
