@@ -1,14 +1,10 @@
 using DevExpress.XtraBars;
 using SysaLix.EasyCanvas;
 using SysaLix.EVSCore.Common;
-using SysaLix.EVSCore.Task;
-using SysaLix.EVSFormLib.FormLib;
 using SysaLix.GapDetectSystem.Common;
 using SysaLix.GapDetectSystem.Material;
 using SysaLix.GapDetectSystem.Settings;
-using SysaLix.IKapC;
 using SysaLix.Multilanguage.DevExpress;
-using SysaLix.PluginCore.Common;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -299,7 +299,7 @@ namespace SysaLix.GapDetectSystem
             // 
             // imageList
             // 
-            this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
+            this.imageList.Images.AddRange(new System.Drawing.Image[] { (System.Drawing.Image)resources.GetObject("imageList.circle-gray"), (System.Drawing.Image)resources.GetObject("imageList.circle-green") });
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList.Images.SetKeyName(0, "circle-gray.png");
             this.imageList.Images.SetKeyName(1, "circle-green.png");

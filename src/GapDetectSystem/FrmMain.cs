@@ -13,30 +13,36 @@ using SysaLix.EVSCore.AlgorithmTools;
 using SysaLix.EVSCore.Camera;
 using SysaLix.EVSCore.Camera.Default;
 using SysaLix.EVSCore.Common;
-using SysaLix.EVSCore.Data.Cache;
-using SysaLix.EVSCore.DataCache;
-using SysaLix.EVSCore.DataTransfer;
 using SysaLix.EVSCore.Notification;
-using SysaLix.EVSCore.Notification.Data;
 using SysaLix.EVSCore.Peripheral;
 using SysaLix.EvsFormLib.Tools;
 using SysaLix.EVSLib;
 using SysaLix.EVSLib.Notification;
 using SysaLix.EVSLib.Project;
 using SysaLix.EVSLib.Settings;
-using SysaLix.GapDetectSystem.AppCode;
-using SysaLix.GapDetectSystem.AppCode.Devices;
 using SysaLix.GapDetectSystem.Material;
 using SysaLix.GapDetectSystem.Settings;
 using SysaLix.GapDetectSystem.Tool;
 using SysaLix.GapDetectSystem.UI.FormViewer;
-using SysaLix.GapDetectSystem.UI.UserControls;
 using SysaLix.Log;
 using SysaLix.Multilanguage.DevExpress;
 using SysaLix.Plugin.EVSAlogrithmTools.Tools.Measurement;
 using SysaLix.PluginCore.Json;
 using SysaLix.PluginCore.Plugin;
+using KeyBoardDetect.Inspector;
+using SysaLix.Authority;
+using SysaLix.EasyVisionSystem.MessageProvider;
+using SysaLix.EVSLib.Cameras;
+using SysaLix.EVSLib.Message;
+using SysaLix.GapDetectSystem.Common;
+using SysaLix.GapDetectSystem.Material.LDS;
+using SysaLix.GapDetectSystem.UI;
+using SysaLix.Imaging;
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
@@ -553,6 +559,542 @@ namespace SysaLix.GapDetectSystem
         public string GetCameraName(int index)
         {
             return $"图像{index}";
+        }
+
+        /// <summary>
+        /// Subscriptions of this window to the event bus; disposing one ends it.
+        /// </summary>
+        private List<IDisposable> _eventSubcribes;
+
+        /// <summary>
+        /// Id of the algorithm tool whose tile is selected.
+        /// </summary>
+        private string _selectedAlgorithmToolId;
+
+        /// <summary>
+        /// The tool that 拷贝 took, for 粘贴.
+        /// </summary>
+        private IAlgorithmTool _copiedAlgorithmTool;
+
+        /// <summary>
+        /// Index of the image flow whose tab is selected; 99 stands for all flows.
+        /// </summary>
+        public int SelectedCcdIndex { get; set; }
+
+        public FrmMain()
+        {
+            InitializeComponent();
+        }
+
+        public string GetApplicationProductName()
+        {
+            return $"{Application.ProductName} - {ProjectManager.CurrentProject.Name}";
+        }
+
+        public string GetVersionNumber()
+        {
+            return "V" + GetType().Assembly.GetName().Version.ToString(3);
+        }
+
+        private void FrmMain_Load(object sender, EventArgs e)
+        {
+            // The providers capture this (UI) thread's context, so they are made here.
+            MessageCenter.Instance.Register(new ListViewProvider());
+            MessageCenter.Instance.Register(new MessageBoxProvider());
+            MessageCenter.Instance.Register(new MessageDevToolTipProvider());
+            MessageCenter.Instance.Register(new DbMessageProvider());
+            ListViewProvider.MessageHandler += (s, m) => AddMsg(m.Title);
+
+            InitGlobalSetting();
+            InitForm();
+            for (int i = 0; i < ProjectManager.CurrentProject.ImageProcessFlows.Count && i < xtraTabControl.TabPages.Count; i++)
+            {
+                GetTileControl(i).MouseUp += TileControl_MouseUp;
+            }
+            SelectedCcdIndex = Convert.ToInt32(xtraTabControl.SelectedTabPage?.Tag ?? 0);
+            ShowProject();
+            RefreshDetectionButtons();
+            bsiLoginUser.Caption = SessionManager.User?.Name;
+
+            Logic.getInstance().SwitchProject = (name, clear, load) => BeginInvoke(new Action(() => SwitchProject(name, clear, load)));
+            Logic.getInstance().ClearShowingResult = (s, args) => BeginInvoke(new Action(ClearShowingResult));
+            ProcessKBLDS.getInstance().Init(ProjectManager.CurrentProject.Name);
+            ClearShowingResult();
+            tRefreshMsg.Start();
+        }
+
+        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            tRefreshMsg.Stop();
+            Logic.getInstance().StopProcess();
+            MainDetectMgr.StopDetection();
+            DeviceManager.Instance.Uninit();
+        }
+
+        private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            _eventSubcribes?.ForEach(x => x.Dispose());
+            _eventSubcribes = null;
+            MainDetectMgr.BeforeDetectionStartHandler -= MainDetectMgr_BeforeDetectionStartHandler;
+            MainDetectMgr.AfterDetectionStartHandler -= MainDetectMgr_AfterDetectionStartHandler;
+            MainDetectMgr.AfterDetectionStopHandler -= MainDetectMgr_AfterDetectionStopHandler;
+            ProcessKBLDS.getInstance().unInit();
+        }
+
+        private void FrmMain_Resize(object sender, EventArgs e)
+        {
+            pShow.Location = Point.Empty;
+            pShow.Size = panel2.ClientSize;
+        }
+
+        /// <summary>
+        /// Shows the current project: the title and each flow's tool tiles.
+        /// </summary>
+        private void ShowProject()
+        {
+            Text = GetApplicationProductName();
+            var flows = ProjectManager.CurrentProject.ImageProcessFlows.ToArray();
+            for (int i = 0; i < flows.Length && i < xtraTabControl.TabPages.Count; i++)
+            {
+                var group = GetTileControl(i).Groups.Cast<TileGroup>().First();
+                group.Items.Clear();
+                foreach (var tool in flows[i].AlgorithmTools.Values)
+                {
+                    AddToolTile(group, tool);
+                }
+            }
+            AlgorithmToolTileItemChangedForRender();
+        }
+
+        /// <summary>
+        /// Logic's project switch: loads the project if asked, prepares the key-height analysis
+        /// for it and shows it.
+        /// </summary>
+        private void SwitchProject(string projectName, bool bClear, bool bLoadProject)
+        {
+            if (bLoadProject)
+            {
+                ProjectManager.Load(projectName, true);
+            }
+            ProcessKBLDS.getInstance().unInit();
+            ProcessKBLDS.getInstance().Init(ProjectManager.CurrentProject.Name);
+            ShowProject();
+            if (bClear)
+            {
+                ClearShowingResult();
+            }
+        }
+
+        /// <summary>
+        /// Clears the result rows and drawings, and shows the project's showing image.
+        /// </summary>
+        private void ClearShowingResult()
+        {
+            gResult.Rows.Clear();
+            pShow.Canvas.Layers.ActiveLayer.Objects.Clear();
+            var imagePath = SettingManager.ProjectSetting.GetShowingBackgroundImagePath();
+            if (File.Exists(imagePath))
+            {
+                pShow.Canvas.SetBackgroundImage(BitmapHelper.LoadBitmap(imagePath));
+            }
+            pShow.Canvas.Invalidate();
+        }
+
+        private TileControl GetTileControl(int tabIndex)
+        {
+            return (xtraTabControl.TabPages[tabIndex].Controls[0] as SplitContainerControl).Panel2.Controls[0] as TileControl;
+        }
+
+        private TileItem AddToolTile(TileGroup group, IAlgorithmTool tool)
+        {
+            var tile = new TileItem { Tag = tool.Id };
+            group.Items.Add(tile);
+            RefreshTitleItemAppearance(tile, tool);
+            return tile;
+        }
+
+        /// <summary>
+        /// Shows a tool's name and, once it has run, its main result on its tile: green when OK,
+        /// red when NG.
+        /// </summary>
+        private void RefreshTitleItemAppearance(TileItem tileItem, IAlgorithmTool tool)
+        {
+            if (tileItem == null) { return; }
+            var result = tool.OutputProperties.Values.FirstOrDefault(x => x.Value != null);
+            tileItem.Text = result == null ? tool.Name : $"{tool.Name}\n{result.Value:F3}";
+            tileItem.AppearanceItem.Normal.BackColor = result == null ? Color.SteelBlue : tool.IsNG ? Color.Red : Color.Green;
+            tileItem.Invalidate();
+        }
+
+        /// <summary>
+        /// Edits a new tool; on OK it joins the selected flow, gets its tile and the flow is saved.
+        /// </summary>
+        private void ShowAddAlgorithmToolForm(IAlgorithmTool tool)
+        {
+            var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
+            tool.Init(flowConfig.AlgorithmTools.Values, true);
+            DialogResult result;
+            if (tool is IMathematicalOperationTool)
+            {
+                using var frmMathematicalOperations = new FrmMathematicalOperationsTool(tool);
+                result = frmMathematicalOperations.ShowDialog(this);
+            }
+            else
+            {
+                using var frmEditAlgorithmTool = new FrmEditAlgorithmTool(tool, null);
+                result = frmEditAlgorithmTool.ShowDialog(this);
+            }
+            if (result != DialogResult.OK) { return; }
+
+            flowConfig.AlgorithmTools[tool.Id] = tool;
+            flowConfig.Save();
+            var tile = AddToolTile(GetTileControl(SelectedCcdIndex).Groups.Cast<TileGroup>().First(), tool);
+            GetTileControl(SelectedCcdIndex).SelectedItem = tile;
+        }
+
+        /// <summary>
+        /// Draws the regions of the selected tool on the image view.
+        /// </summary>
+        private void AlgorithmToolTileItemChangedForRender()
+        {
+            var objects = pShow.Canvas.Layers.ActiveLayer.Objects;
+            foreach (var roi in objects.OfType<RectExtend>().Where(x => x.Tag is string tag && tag.StartsWith("ROI:")).ToList())
+            {
+                objects.Remove(roi);
+            }
+            var tool = SelectedAlgorithmTool();
+            if (tool != null)
+            {
+                foreach (var rct in tool.Rois)
+                {
+                    var roi = new RectExtend
+                    {
+                        Location = new PointF(rct.X + rct.Width / 2f, rct.Y + rct.Height / 2f),
+                        Width = rct.Width,
+                        Height = rct.Height,
+                        Tag = "ROI:" + tool.Id,
+                        Text = tool.Name,
+                        TextVisable = true
+                    };
+                    roi.Style.Stroke.Color = Color.Blue;
+                    roi.DisableMove();
+                    objects.Add(roi);
+                }
+            }
+            pShow.Canvas.Invalidate();
+        }
+
+        private IAlgorithmTool SelectedAlgorithmTool()
+        {
+            if (SelectedCcdIndex >= ProjectManager.CurrentProject.ImageProcessFlows.Count || _selectedAlgorithmToolId == null) { return null; }
+            ProjectManager.CurrentProject.GetImageProcessFlow(SelectedCcdIndex).AlgorithmTools.TryGetValue(_selectedAlgorithmToolId, out var tool);
+            return tool;
+        }
+
+        /// <summary>
+        /// Shows the product counts of the detections in the message log (index 0: all flows).
+        /// </summary>
+        private void UpdateStatistics(YieldStatistics statistics, int index)
+        {
+            AddMsg($"统计{(index == 0 ? "" : "(图像" + index + ")")}: 总数 {statistics.TotalCount}, OK {statistics.OKCount}, NG {statistics.NGCount}, 良率 {statistics.Yield:P1}");
+        }
+
+        private void OnMotionCardConnectionStateChangedHandler(MotionCardConnectionStateChanged e)
+        {
+            AddMsg(e.Connected ? "运动控制卡已连接" : "运动控制卡断开");
+        }
+
+        private void OnInputStateChangedHandler(InputStateChanged e)
+        {
+            AddMsg("输入IO: " + BitsOf(e.NewValue));
+        }
+
+        private void OnOutputStateChangedHandler(OutputStateChanged e)
+        {
+            AddMsg("输出IO: " + BitsOf(e.NewValue));
+        }
+
+        private static string BitsOf(BitArray bits)
+        {
+            return new string(bits.Cast<bool>().Select(x => x ? '1' : '0').ToArray());
+        }
+
+        private void xtraTabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+        {
+            if (e.Page?.Tag == null) { return; }
+            SelectedCcdIndex = Convert.ToInt32(e.Page.Tag);
+            _selectedAlgorithmToolId = GetTileControl(SelectedCcdIndex).Tag?.ToString();
+            AlgorithmToolTileItemChangedForRender();
+        }
+
+        private void TileControl_MouseUp(object sender, MouseEventArgs e)
+        {
+            var tileControl = sender as TileControl;
+            if (e.Button != MouseButtons.Right || tileControl.GetItemAt(e.Location) == null) { return; }
+            tileControl.SelectedItem = tileControl.GetItemAt(e.Location);
+            pmAlgorithmTool.ShowPopup(tileControl.PointToScreen(e.Location));
+        }
+
+        private void biAlgorithmSetting_DownChanged(object sender, ItemClickEventArgs e)
+        {
+            pnlAlgorithmTools.Visible = biAlgorithmSetting.Down;
+        }
+
+        private void bbAlgorithmToolEdit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var tool = SelectedAlgorithmTool();
+            if (tool == null || !CheckEditMode()) { return; }
+            EventNotificationCenter.Publish(new AlgorithmToolShowModalEventNotificationData
+            {
+                AlgorithmTool = tool,
+                OnDialogResultOk = edited =>
+                {
+                    var flowConfig = ProjectManager.CurrentProject.GetImageProcessFlow(edited.CcdIndex);
+                    flowConfig.AlgorithmTools[edited.Id] = edited;
+                    flowConfig.Save();
+                    RefreshTitleItemAppearance(GetTileControl(SelectedCcdIndex).SelectedItem, edited);
+                    AlgorithmToolTileItemChangedForRender();
+                }
+            });
+        }
+
+        private void bbAlgorithmToolCopy_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var tool = SelectedAlgorithmTool();
+            if (tool != null)
+            {
+                _copiedAlgorithmTool = tool.SerializingClone();
+            }
+        }
+
+        private void bbAlgorithmToolPaste_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (_copiedAlgorithmTool == null || !CheckEditMode()) { return; }
+            var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
+            var tool = _copiedAlgorithmTool.SerializingClone();
+            var created = flowConfig.CreateAlgorithmTool(new AlgorithmToolInfo(tool.Name, tool.GetType()));
+            tool.Id = created.Id;
+            tool.CcdIndex = flowConfig.Index;
+            tool.Name = created.Name;
+            flowConfig.AlgorithmTools[tool.Id] = tool;
+            flowConfig.Save();
+            GetTileControl(SelectedCcdIndex).SelectedItem = AddToolTile(GetTileControl(SelectedCcdIndex).Groups.Cast<TileGroup>().First(), tool);
+        }
+
+        private void bbAlgorithmToolDelete_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var tool = SelectedAlgorithmTool();
+            if (tool == null || !CheckEditMode()) { return; }
+            if (XtraMessageBox.Show($"确定删除算法 {tool.Name}？", "提示信息", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) { return; }
+            var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
+            flowConfig.AlgorithmTools.Remove(tool.Id);
+            flowConfig.Save();
+            var group = GetTileControl(SelectedCcdIndex).Groups.Cast<TileGroup>().First();
+            group.Items.Remove(group.Items.First(x => x.Tag?.ToString() == tool.Id));
+            _selectedAlgorithmToolId = null;
+            AlgorithmToolTileItemChangedForRender();
+        }
+
+        private bool CheckEditMode()
+        {
+            if (UiInteractionMgr.IsEditMode) { return true; }
+            XtraMessageBox.Show("请先停止检测！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return false;
+        }
+
+        /// <summary>
+        /// 加载文件: runs an image file through the selected flow, as a capture of it would.
+        /// </summary>
+        private void btnTest_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var dialog = new OpenFileDialog { Filter = "图像|*.bmp;*.png;*.jpg;*.tif|所有文件|*.*" };
+            if (dialog.ShowDialog(this) != DialogResult.OK) { return; }
+            var image = BitmapHelper.LoadBitmap(dialog.FileName);
+            ClearShowingResult();
+            pShow.Canvas.SetBackgroundImage((Bitmap)image.Clone());
+            // The engine only takes images while detecting; a manual test detects for this image.
+            bool started = !MainDetectMgr.IsDetecting && MainDetectMgr.StartDetection();
+            CameraCaptureImageMgr.Enqueue(new CapturedImage(string.Empty, SelectedCcdIndex, 0, image, Environment.TickCount));
+            if (started)
+            {
+                MainDetectMgr.StopDetection();
+            }
+        }
+
+        /// <summary>
+        /// 当前结果保存: saves what the image view shows.
+        /// </summary>
+        private void btnDetectLocalImage_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var dialog = new SaveFileDialog { Filter = "BMP|*.bmp", FileName = DateTime.Now.ToString("yyyyMMddHHmmss") + ".bmp" };
+            if (dialog.ShowDialog(this) != DialogResult.OK) { return; }
+            using var bmp = new Bitmap(pShow.Width, pShow.Height);
+            pShow.DrawToBitmap(bmp, new Rectangle(Point.Empty, pShow.Size));
+            bmp.Save(dialog.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+        }
+
+        private void biStartDetection_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            DeviceManager.Instance.Init();
+            // The card service connects in the background; it gets a moment before Logic checks it.
+            for (int i = 0; i < 20 && !DeviceManager.Instance.IsMotionCardConnected(); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            if (Logic.getInstance().init())
+            {
+                MainDetectMgr.StartDetection();
+                AddMsg("开始检测");
+            }
+        }
+
+        private void biStopDetection_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Logic.getInstance().StopProcess();
+            MainDetectMgr.StopDetection();
+            AddMsg("停止检测");
+        }
+
+        /// <summary>
+        /// 自动检测: on starts the station cycle, off stops it.
+        /// </summary>
+        private void tsAutoInspectionMode_CheckedChanged(object sender, ItemClickEventArgs e)
+        {
+            if (tsAutoInspectionMode.Checked)
+                biStartDetection_ItemClick(sender, e);
+            else
+                biStopDetection_ItemClick(sender, e);
+        }
+
+        private void biImageSetting_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var form = new frmSetResultShow();
+            if (form.ShowDialog(this) == DialogResult.OK)
+            {
+                SettingManager.SaveProjectSetting();
+                ClearShowingResult();
+            }
+        }
+
+        private void biLogout_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SessionManager.Logout();
+            bsiLoginUser.Caption = "";
+            using var login = new FrmLogin();
+            if (login.ShowDialog(this) != DialogResult.OK)
+            {
+                Close();
+                return;
+            }
+            bsiLoginUser.Caption = SessionManager.User?.Name;
+        }
+
+        private void biLoginInfo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var form = new FrmOperationLog();
+            form.ShowDialog(this);
+        }
+
+        private void ambiUserManagement_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var form = new FrmUserList();
+            form.ShowDialog(this);
+        }
+
+        private void ambiChangePassword_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var form = new FrmChangePassword();
+            form.ShowDialog(this);
+        }
+
+        private void bbiLogDir_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            OpenFolder(LoggerHelper.LogFolder);
+        }
+
+        private void bbiImageDir_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            OpenFolder(SettingManager.DeviceSetting.DataSaveFolder);
+        }
+
+        private static void OpenFolder(string folder)
+        {
+            Directory.CreateDirectory(folder);
+            Process.Start(folder);
+        }
+
+        private void bsiVersion_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            XtraMessageBox.Show($"{Application.ProductName} {GetVersionNumber()}", "版本", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void bsiCompany_HyperlinkClick(object sender, HyperlinkClickEventArgs e)
+        {
+            Process.Start(e.Link.StartsWith("http") ? e.Link : "http://" + e.Link);
+        }
+
+        /// <summary>
+        /// 切换: loads another project and shows it.
+        /// </summary>
+        private void biOpenProject_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmSelectProject("切换项目", false);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.ProjectName, true, true);
+            AddMsg("切换到项目: " + form.ProjectName);
+        }
+
+        /// <summary>
+        /// 删除: deletes another project once the user confirms.
+        /// </summary>
+        private void biDeleteProject_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            using var form = new FrmSelectProject("删除项目", false);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            if (XtraMessageBox.Show($"确定删除项目 {form.ProjectName}？", "提示信息", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) { return; }
+            if (ProjectManager.Delete(form.ProjectName))
+                AddMsg("已删除项目: " + form.ProjectName);
+        }
+
+        private void biNewProject_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(biNewProject.Caption);
+        }
+
+        private void biEditProject_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(biEditProject.Caption);
+        }
+
+        private void biSaveAsProject_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(biSaveAsProject.Caption);
+        }
+
+        private void ambiGlobalSetting_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(ambiGlobalSetting.Caption);
+        }
+
+        private void ambiDeviceSetting_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(ambiDeviceSetting.Caption);
+        }
+
+        private void ambiCameraSetup_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(ambiCameraSetup.Caption);
+        }
+
+        private void ambiDefectSeveritySetting_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            NotJoinedYet(ambiDefectSeveritySetting.Caption);
+        }
+
+        private void NotJoinedYet(string caption)
+        {
+            XtraMessageBox.Show(caption + " 尚未接入", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -2,7 +2,6 @@ using SysaLix.GapDetectSystem.Material;
 using SysaLix.GapDetectSystem.Settings;
 using SysaLix.GapDetectSystem.Tool;
 using SysaLix.EVSLib.Settings;
-using SysaLix.EVSLib.Solution;
 using SysaLix.Log;
 using System;
 using System.Collections.Generic;

@@ -13,6 +13,17 @@ namespace SysaLix.Log
 
         public static void Error(string message) => Write("ERROR", message);
 
+        /// <summary>The folder of the log files.</summary>
+        public static string LogFolder
+        {
+            get
+            {
+                var data = Environment.GetEnvironmentVariable("GAPDETECT_DATA");
+                if (string.IsNullOrEmpty(data)) data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+                return Path.Combine(data, "Log");
+            }
+        }
+
         private static void Write(string level, string message)
         {
             var now = DateTime.Now;
@@ -22,9 +33,7 @@ namespace SysaLix.Log
                 Console.WriteLine(line);
                 try
                 {
-                    var data = Environment.GetEnvironmentVariable("GAPDETECT_DATA");
-                    if (string.IsNullOrEmpty(data)) data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
-                    var folder = Path.Combine(data, "Log");
+                    var folder = LogFolder;
                     Directory.CreateDirectory(folder);
                     File.AppendAllText(Path.Combine(folder, now.ToString("yyyy-MM-dd") + ".log"), line + Environment.NewLine);
                 }

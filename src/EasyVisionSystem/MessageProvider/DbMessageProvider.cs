@@ -1,7 +1,6 @@
 using System;
 using SysaLix.EVSLib.Common;
 using SysaLix.EVSLib.Message;
-using SqlSugar;
 
 namespace SysaLix.EasyVisionSystem.MessageProvider
 {

@@ -82,7 +82,7 @@ namespace SysaLix.GapDetectSystem.UI
         {
             float oldScale = m_pCanvas.Scale;
 
-            var zoom = e.Delta < 0 ? Zoom.ZoomOut : Zoom.ZoomIn;
+            var zoom = e.Delta < 0 ? Zoom.Out : Zoom.In;
             var newScale = this.CanvasPanel.ScaleLevel.GetNextScale(oldScale, zoom);
             // With Ctrl held the zoom keeps the point under the mouse still; without it the zoom
             // uses the canvas default.
