@@ -52,6 +52,18 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public bool AllowFocus { get; set; } = true;
         public object StyleController { get; set; }
+
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>Mono's button leaves out a caption that is taller than its inner area (22 px layout
+        /// buttons); such a caption is drawn here.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (OnMono && !string.IsNullOrEmpty(Text) && TextRenderer.MeasureText(Text, Font).Height > ClientSize.Height - 8)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     public class LabelControl : Label
