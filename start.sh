@@ -1,17 +1,25 @@
 #!/usr/bin/env bash
-# Builds and starts GapDetectSystem under mono, with its data in ./data (or $GAPDETECT_DATA).
-# Starts Xvfb itself when there is no display.
+# Builds and starts GapDetectSystem under mono, with its data in ./data (or $GAPDETECT_DATA),
+# together with the master PC and barcode scanner stand-in (stubs/MasterScanner) on 127.0.0.1.
+# The stand-in answers with the material $GAPDETECT_MATERIAL (default: the project "Default")
+# and the barcodes $GAPDETECT_BARCODES. Starts Xvfb itself when there is no display.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build src/GapDetectSystem/GapDetectSystem.csproj -c Release -nologo -v q -clp:ErrorsOnly
+dotnet build stubs/MasterScanner/MasterScanner.csproj -c Release -nologo -v q -clp:ErrorsOnly
 export GAPDETECT_DATA="${GAPDETECT_DATA:-$PWD/data}"
 export MONO_IOMAP=all
 mkdir -p "$GAPDETECT_DATA"
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 if [ -z "${DISPLAY:-}" ]; then
   Xvfb :90 -screen 0 1600x1000x24 >/dev/null 2>&1 &
-  xvfb=$!
-  trap 'kill $xvfb 2>/dev/null' EXIT
+  pids+=($!)
   export DISPLAY=:90
   sleep 1
 fi
+# shellcheck disable=SC2086
+mono stubs/MasterScanner/bin/Release/net48/MasterScanner.exe "${GAPDETECT_MATERIAL:-Default}" \
+  ${GAPDETECT_BARCODES:-SN0001 SN0002 SN0003 SN0004 SN0005} &
+pids+=($!)
 mono src/GapDetectSystem/bin/Release/net48/GapDetectSystem.exe "$@"

@@ -377,7 +377,7 @@ namespace SysaLix.GapDetectSystem
                                                 if (cameraCanUsed)
                                                 {
                                                     LoggerHelper.Info(string.Format("step run: ID {0}, 开始走结束位, TaskID：{1}", step.GetUnqiueID(), currentTaskID));
-                                                    DeviceManager.Instance.FlyMoveToAllPos(currentTaskID, step.EndPos);
+                                                    DeviceManager.Instance.FlyMoveToAllPos(currentTaskID, step.EndPos, (stepGroupIndex == 2));
                                                 }
                                             });
                                             flyMove.Start();

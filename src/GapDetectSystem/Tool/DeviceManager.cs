@@ -115,6 +115,7 @@ namespace SysaLix.GapDetectSystem.Tool
                                 {
                                     DetectBeginState = val;
                                 }
+                                PublishIoChanges();
                             }
                         }
                         else
@@ -129,6 +130,29 @@ namespace SysaLix.GapDetectSystem.Tool
                     }
                 }
             }, _token4Init.Token, TaskCreationOptions.LongRunning, TaskScheduler.Default);
+        }
+
+        private const int IoPortCount = 16;
+        private BitArray _inputState = new BitArray(IoPortCount);
+        private BitArray _outputState = new BitArray(IoPortCount);
+
+        /// <summary>
+        /// 读取输入输出引脚，状态变化时发布通知
+        /// </summary>
+        private void PublishIoChanges()
+        {
+            var input = new BitArray(IoPortCount);
+            if (ReadInputBatch(_motionCardHandle, input, IoPortCount) && !BitArrayEquals(input, _inputState))
+            {
+                EventNotificationCenter.Publish(new InputStateChanged { OldValue = _inputState, NewValue = input });
+                _inputState = input;
+            }
+            var output = new BitArray(IoPortCount);
+            if (ReadOutputBatch(_motionCardHandle, output, IoPortCount) && !BitArrayEquals(output, _outputState))
+            {
+                EventNotificationCenter.Publish(new OutputStateChanged { OldValue = _outputState, NewValue = output });
+                _outputState = output;
+            }
         }
 
         public bool ConnectMotionCard(string ip)
