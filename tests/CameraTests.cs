@@ -44,7 +44,7 @@ namespace Tests
             Assert.False(ProcessKBGAP.getInstance().Process(Band(20, 60))[0].isOK);
         }
 
-        private static Bitmap Band(int topWidth, int bottomWidth)
+        internal static Bitmap Band(int topWidth, int bottomWidth)
         {
             var bmp = new Bitmap(120, 50, PixelFormat.Format8bppIndexed);
             var data = bmp.LockBits(new Rectangle(0, 0, 120, 50), ImageLockMode.WriteOnly, bmp.PixelFormat);
