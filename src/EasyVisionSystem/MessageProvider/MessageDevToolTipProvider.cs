@@ -97,11 +97,7 @@ namespace SysaLix.EasyVisionSystem.MessageProvider
 
         protected virtual void Dispose(bool disposing)
         {
-            // Disposing any instance disposes the shared static controller and icons, which
-            // affects every other instance; touching the property also creates the controller if
-            // it was never used.
-            _toolTipContainer?.Dispose();
-            _notifyToolTipIcons?.Dispose();
+            // The tooltip controller and icons are shared by every instance, so they stay.
         }
     }
 }
