@@ -185,10 +185,9 @@ namespace SysaLix.GapDetectSystem
             }
             else
             {
-                // With selection 99 the tiles are read from the last tab page, whose first control
-                // is taken to be the TileControl itself rather than a SplitContainerControl as on
-                // the per-camera pages.
-                tileControl = xtraTabControl.TabPages[xtraTabControl.TabPages.Count - 1].Controls[0] as TileControl;
+                // With selection 99 the tiles are read from the last tab page, laid out like the
+                // per-camera pages.
+                tileControl = (xtraTabControl.TabPages[xtraTabControl.TabPages.Count - 1].Controls[0] as SplitContainerControl).Panel2.Controls[0] as TileControl;
             }
             
 
