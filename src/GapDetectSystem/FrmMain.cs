@@ -1084,7 +1084,8 @@ namespace SysaLix.GapDetectSystem
 
         private void ambiCameraSetup_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(ambiCameraSetup.Caption);
+            using var form = new FrmCameraSetup();
+            form.ShowDialog(this);
         }
 
         private void ambiDefectSeveritySetting_ItemClick(object sender, ItemClickEventArgs e)

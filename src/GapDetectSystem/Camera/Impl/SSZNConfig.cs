@@ -27,7 +27,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = MinimizeBox = false;
-            var btnOK = new Button { Text = "确定", Location = new Point(110, 134), DialogResult = DialogResult.OK };
+            var btnOK = new Button { Text = "确定", Location = new Point(110, 134) };
             var btnCancel = new Button { Text = "取消", Location = new Point(195, 134), DialogResult = DialogResult.Cancel };
             Controls.AddRange(new Control[]
             {
@@ -77,8 +77,10 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
                 || _cam.setParam(0, -1, BatchPointItem, (int)nudBatchPoint.Value) != 0)
             {
                 lblState.Text = "设置写入失败";
-                DialogResult = DialogResult.None;
+                return;
             }
+            // Set only after the writes: mono closes a modal form as soon as its DialogResult is set.
+            DialogResult = DialogResult.OK;
         }
     }
 }
