@@ -13,10 +13,12 @@ mkdir -p "$GAPDETECT_DATA"
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :90 -screen 0 1600x1000x24 >/dev/null 2>&1 &
+  # Xvfb picks a free display and writes its number to fd 3.
+  displayfile=$(mktemp)
+  Xvfb -displayfd 3 -screen 0 1600x1000x24 3>"$displayfile" >/dev/null 2>&1 &
   pids+=($!)
-  export DISPLAY=:90
-  sleep 1
+  for _ in $(seq 100); do [ -s "$displayfile" ] && break; sleep 0.1; done
+  export DISPLAY=":$(cat "$displayfile")"
 fi
 # shellcheck disable=SC2086
 mono stubs/MasterScanner/bin/Release/net48/MasterScanner.exe "${GAPDETECT_MATERIAL:-Default}" \
