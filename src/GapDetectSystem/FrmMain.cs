@@ -1020,7 +1020,11 @@ namespace SysaLix.GapDetectSystem
         private static void OpenFolder(string folder)
         {
             Directory.CreateDirectory(folder);
-            Process.Start(folder);
+            // Mono on Linux cannot shell-open a folder; xdg-open hands it to the desktop's file manager.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", $"\"{folder}\"");
+            else
+                Process.Start(folder);
         }
 
         private void bsiVersion_ItemClick(object sender, ItemClickEventArgs e)
@@ -1079,7 +1083,9 @@ namespace SysaLix.GapDetectSystem
 
         private void ambiDeviceSetting_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(ambiDeviceSetting.Caption);
+            using var form = new FrmDeviceSetting();
+            if (form.ShowDialog(this) == DialogResult.OK)
+                AddMsg("设备设定已保存");
         }
 
         private void ambiCameraSetup_ItemClick(object sender, ItemClickEventArgs e)
@@ -1089,7 +1095,28 @@ namespace SysaLix.GapDetectSystem
 
         private void ambiDefectSeveritySetting_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(ambiDefectSeveritySetting.Caption);
+            // 根据瑕疵大小设定等级: each grade is the largest defect size (mm) it takes, kept as the
+            // project variables $DefectGrade1.. of the current project's default setting.
+            var setting = ProjectManager.CurrentProject.LoadSetting<ProjectSetting>(ProjectSettingType.Default, false);
+            var grades = new DataGridView { Dock = DockStyle.Fill };
+            grades.Columns.Add("Name", "等级");
+            grades.Columns.Add("Value", "瑕疵尺寸上限(mm)");
+            foreach (var variable in setting.Variables.Where(x => x.Code.StartsWith("$DefectGrade")))
+                grades.Rows.Add(variable.Name, variable.Value);
+            using var form = new Form { Text = ambiDefectSeveritySetting.Caption, ClientSize = new Size(360, 260), StartPosition = FormStartPosition.CenterParent };
+            var btnOK = new Button { Text = "确定", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+            form.Controls.Add(grades);
+            form.Controls.Add(btnOK);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            setting.Variables.RemoveAll(x => x.Code.StartsWith("$DefectGrade"));
+            foreach (DataGridViewRow row in grades.Rows)
+            {
+                if (row.IsNewRow || !float.TryParse(row.Cells[1].Value?.ToString(), out var size)) { continue; }
+                var code = "$DefectGrade" + (setting.Variables.Count(x => x.Code.StartsWith("$DefectGrade")) + 1);
+                setting.Variables.Add(new AlgorithmVariable { Code = code, Name = row.Cells[0].Value?.ToString() ?? code, Value = size });
+            }
+            ProjectManager.CurrentProject.SaveSetting(ProjectSettingType.Default, setting);
+            AddMsg("瑕疵等级已保存");
         }
 
         private void NotJoinedYet(string caption)

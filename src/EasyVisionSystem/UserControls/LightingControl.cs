@@ -3,8 +3,6 @@ using SysaLix.EasyVisionSystem.Dtos;
 using SysaLix.EVSCore.IOController;
 using SysaLix.EVSCore.Light;
 using SysaLix.EVSCore.Peripheral;
-using SysaLix.EVSCore.Project;
-using SysaLix.EVSLib.Helpers;
 using SysaLix.EVSLib.Message;
 using SysaLix.EVSLib.Settings;
 using SysaLix.Log;
@@ -155,6 +153,11 @@ namespace SysaLix.EasyVisionSystem.UserControls
                 return null;
             }
             controller.Config(_lightControlSetting);
+            // An IO-driven light is switched through the IO card.
+            if (controller is BaseIOLightController ioLightController)
+            {
+                ioLightController.IOController = ioController;
+            }
 
             return controller;
         }

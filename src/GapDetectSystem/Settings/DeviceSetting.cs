@@ -28,6 +28,11 @@ namespace SysaLix.GapDetectSystem.Settings
 
         public Dictionary<int, AxisBaseConfig> AllAxisConfig = Enumerable.Range(0, 4).ToDictionary(i => i, i => new AxisBaseConfig { Index = i });
         public List<string> AllAxisName = new List<string> { "X", "Y", "Z", "R" };
+        /// <summary>
+        /// Per step group 1 to 4, the bits of the axes enabled in it (the sum of
+        /// GroupAxisEnable.GetGroupEnableValue over the axes); kept for the device-setting dialog.
+        /// </summary>
+        public List<int> AllGroupAxisEnable = new List<int> { 0, 0, 0, 0 };
 
         public List<CameraBindInfo> CameraBindInfos = new List<CameraBindInfo>();
 

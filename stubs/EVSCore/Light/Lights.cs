@@ -1,5 +1,6 @@
 // Stand-in for the vision engine's light-controller contracts and settings (SysaLix.EVSCore.Light).
 using System.Collections.Generic;
+using SysaLix.EVSCore.IOController;
 using SysaLix.EVSCore.Peripheral;
 
 namespace SysaLix.EVSCore.Light
@@ -76,14 +77,14 @@ namespace SysaLix.EVSCore.Light
 
         public bool OpenLight(int channel, int brightness)
         {
-            if (!Initialized || channel < 0 || channel >= Setting.Channels) return false;
+            if (!CanSwitch || channel < 0 || channel >= Setting.Channels) return false;
             lock (_openChannels) _openChannels[channel] = brightness;
             return true;
         }
 
         public bool CloseLight(int channel)
         {
-            if (!Initialized || channel < 0 || channel >= Setting.Channels) return false;
+            if (!CanSwitch || channel < 0 || channel >= Setting.Channels) return false;
             lock (_openChannels) _openChannels.Remove(channel);
             return true;
         }
@@ -101,11 +102,19 @@ namespace SysaLix.EVSCore.Light
 
         /// <summary>Whether the setting names what the controller needs to reach its device.</summary>
         protected abstract bool CanConnect(LightControllerSetting setting);
+
+        /// <summary>Whether the channels can be switched now.</summary>
+        protected virtual bool CanSwitch => Initialized;
     }
 
     /// <summary>A light controller switched through an IO card rather than a serial port.</summary>
     public abstract class BaseIOLightController : BaseLightController
     {
+        /// <summary>The IO card whose outputs switch the channels; without one nothing is switched.</summary>
+        public IIOController IOController { get; set; }
+
         protected override bool CanConnect(LightControllerSetting setting) => setting.Channels > 0;
+
+        protected override bool CanSwitch => base.CanSwitch && IOController != null;
     }
 }
