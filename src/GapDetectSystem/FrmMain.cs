@@ -637,6 +637,8 @@ namespace SysaLix.GapDetectSystem
             MainDetectMgr.BeforeDetectionStartHandler -= MainDetectMgr_BeforeDetectionStartHandler;
             MainDetectMgr.AfterDetectionStartHandler -= MainDetectMgr_AfterDetectionStartHandler;
             MainDetectMgr.AfterDetectionStopHandler -= MainDetectMgr_AfterDetectionStopHandler;
+            Logic.getInstance().SwitchProject = null;
+            Logic.getInstance().ClearShowingResult = null;
             ProcessKBLDS.getInstance().unInit();
         }
 
@@ -1019,11 +1021,19 @@ namespace SysaLix.GapDetectSystem
         private static void OpenFolder(string folder)
         {
             Directory.CreateDirectory(folder);
-            // Mono on Linux cannot shell-open a folder; xdg-open hands it to the desktop's file manager.
+            OpenWithDesktop(folder);
+        }
+
+        /// <summary>
+        /// Opens a folder or link the way the desktop does. Mono on Linux cannot shell-open them;
+        /// xdg-open hands them to the desktop's file manager or browser.
+        /// </summary>
+        private static void OpenWithDesktop(string target)
+        {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                Process.Start("xdg-open", $"\"{folder}\"");
+                Process.Start("xdg-open", $"\"{target}\"");
             else
-                Process.Start(folder);
+                Process.Start(target);
         }
 
         private void bsiVersion_ItemClick(object sender, ItemClickEventArgs e)
@@ -1033,7 +1043,7 @@ namespace SysaLix.GapDetectSystem
 
         private void bsiCompany_HyperlinkClick(object sender, HyperlinkClickEventArgs e)
         {
-            Process.Start(e.Link.StartsWith("http") ? e.Link : "http://" + e.Link);
+            OpenWithDesktop(e.Link.StartsWith("http") ? e.Link : "http://" + e.Link);
         }
 
         /// <summary>
