@@ -12,17 +12,15 @@ using DevExpress.XtraSplashScreen;
 using SysaLix.BarCodeScanner;
 using SysaLix.EVSCore;
 using SysaLix.EVSCore.AlgorithmTools;
-using SysaLix.EVSCore.Display;
 using SysaLix.EVSCore.IOController;
 using SysaLix.EVSCore.Light;
 using SysaLix.EVSCore.Peripheral;
-using SysaLix.EVSCore.Project;
 using SysaLix.EVSLib;
-using SysaLix.EVSLib.Models;
 using SysaLix.EVSLib.PLC;
 using SysaLix.EVSLib.Settings;
 using SysaLix.Multilanguage;
 using SysaLix.PluginCore.Plugin;
+using SysaLix.PluginCore.Json;
 using Directory = System.IO.Directory;
 
 namespace SysaLix.EasyVisionSystem
@@ -168,7 +166,7 @@ namespace SysaLix.EasyVisionSystem
 
             // 项目配置
             _ioControlSetting = ProjectManager.CurrentProject.LoadSetting<IOControlSetting>(ProjectSettingType.IOController, false);
-            _defaultSetting = AppSetting.Instance.ProjectSetting;
+            _defaultSetting = AppSetting.Instance.ProjectSetting.SerializingClone();
             spnEdtPenWidth.EditValue = this._defaultSetting.PenWidth;
             spnEdtFontSize.EditValue = this._defaultSetting.FontSize;
             // Index 1 means physical units and index 0 means pixels, as used by this mapping.
@@ -217,14 +215,14 @@ namespace SysaLix.EasyVisionSystem
             cmbLightControllerPort.Properties.Items.AddRange(ports);
             cmbLightControllerPort.Properties.DropDownRows = ports.Count;
 
-            _lightSetting = AppSetting.Instance.LightControlSetting;
+            _lightSetting = AppSetting.Instance.LightControlSetting.SerializingClone();
             cmbLightControllerBrand.SelectedIndex = cmbLightControllerBrand.Properties.Items.IndexOf(_lightSetting.Id);
             spnLightControllerChannels.EditValue = this._lightSetting.Channels;
             cmbLightControllerPort.SelectedIndex = cmbLightControllerPort.Properties.Items.IndexOf(_lightSetting.COMPort);
             cmbIOBrand.SelectedIndex = cmbIOBrand.Properties.Items.IndexOf(_lightSetting.IOModel.Id);
 
             // FTP 配置
-            _ftpSetting = AppSetting.Instance.FTPSetting;
+            _ftpSetting = AppSetting.Instance.FTPSetting.SerializingClone();
             txtHost.Text = this._ftpSetting.Host;
             txtPort.Text = _ftpSetting.Port.ToString();
             txtUserName.Text = _ftpSetting.Username;
@@ -232,12 +230,12 @@ namespace SysaLix.EasyVisionSystem
             txtDir.Text = _ftpSetting.Dir;
 
             // PLC 配置
-            _plcSetting = AppSetting.Instance.PLCSetting;
+            _plcSetting = AppSetting.Instance.PLCSetting.SerializingClone();
             cmbPLCBrand.EditValue = _plcSetting.Brand;
             txtPLCTimeOut.EditValue = _plcSetting.TimeOutInMs;
 
             // Com 配置
-            _comSetting = AppSetting.Instance.ComSetting;
+            _comSetting = AppSetting.Instance.ComSetting.SerializingClone();
             cmbComControllerPort.Properties.Items.Clear();
             cmbComControllerPort.Properties.Items.AddRange(ports);
             cmbComControllerPort.SelectedIndex = cmbComControllerPort.Properties.Items.IndexOf(_comSetting.COMPort);
@@ -260,7 +258,7 @@ namespace SysaLix.EasyVisionSystem
             }
 
             // 条码设置
-            _barCodeSetting = AppSetting.Instance.BarCodeSetting;
+            _barCodeSetting = AppSetting.Instance.BarCodeSetting.SerializingClone();
             // Index 0 means enabled/yes and index 1 means disabled/no in these radio groups.
             rgpEnable2KeyInBarCode.SelectedIndex = (_barCodeSetting.Enable2KeyInBarCode ? 0 : 1);
             rgpNeed2VerifyLotBarCode.SelectedIndex = (_barCodeSetting.NeedToVerifyLotBarCode ? 0 : 1);
@@ -289,8 +287,8 @@ namespace SysaLix.EasyVisionSystem
             }
 
             txtBarCodeTimeout.EditValue = _barCodeSetting.Timeout4DetectionInMs;
-            // When Variables is not null, the defaults are added to the settings' own list. The
-            // BindingList wraps that same list, so grid edits change it directly.
+            // When Variables is not null, the defaults are added to the edit copy's own list. The
+            // BindingList wraps that same list, so grid edits change the copy that OK hands over.
             var variables = _defaultSetting.Variables ?? new System.Collections.Generic.List<AlgorithmVariable>();
             // These four barcode variables are always present after loading. They are marked
             // IsDefault so they cannot be deleted and their Code cannot be edited.

@@ -6,7 +6,6 @@ using DevExpress.XtraLayout.Utils;
 using SysaLix.AppUtils;
 using SysaLix.EVSCore.AlgorithmTools;
 using SysaLix.EVSCore.Common;
-using SysaLix.EVSCore.Display.EasyCanvas;
 using SysaLix.EVSCore.IOController;
 using SysaLix.EVSCore.Light;
 using SysaLix.EVSCore.Peripheral;

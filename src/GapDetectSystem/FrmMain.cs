@@ -1074,7 +1074,9 @@ namespace SysaLix.GapDetectSystem
 
         private void ambiGlobalSetting_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(ambiGlobalSetting.Caption);
+            // OK saves into AppSetting.Instance, which the engine and this window read from.
+            using var frmGlobalSetting = new SysaLix.EasyVisionSystem.FrmGlobalSetting();
+            frmGlobalSetting.ShowDialog(this);
         }
 
         private void ambiDeviceSetting_ItemClick(object sender, ItemClickEventArgs e)
