@@ -123,7 +123,7 @@ namespace DevExpress.XtraLayout
         private readonly List<(string text, Rectangle bounds, bool frame)> _captions = new List<(string, Rectangle, bool)>();
         private bool _initializing, _placed;
 
-        public LayoutControl() { SetStyle(ControlStyles.ResizeRedraw, true); }
+        public LayoutControl() { SetStyle(ControlStyles.ResizeRedraw, true); AutoScroll = true; }
 
         public LayoutControlGroup Root { get; set; }
         public bool AllowCustomization { get; set; } = true;
@@ -142,6 +142,9 @@ namespace DevExpress.XtraLayout
             Place(Root, Point.Empty, true, true);
             Invalidate();
         }
+
+        /// <summary>The items keep their designed places when the form scales to its font, as their captions do.</summary>
+        protected override bool ScaleChildren => false;
 
         protected override void OnLayout(LayoutEventArgs e)
         {
@@ -192,6 +195,7 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            e.Graphics.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
             foreach (var (text, bounds, frame) in _captions)
             {
                 if (frame)
