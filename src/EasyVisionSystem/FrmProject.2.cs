@@ -3,7 +3,6 @@ using SysaLix.BarCodeScanner;
 using SysaLix.EVSCore.AlgorithmTools;
 using SysaLix.EVSCore.Light;
 using SysaLix.EVSCore.Peripheral;
-using SysaLix.EVSCore.Project;
 using SysaLix.EVSLib;
 using SysaLix.EVSLib.PLC;
 using SysaLix.EVSLib.Settings;
@@ -189,6 +188,11 @@ namespace SysaLix.EasyVisionSystem {
             if (variable == null)
                 return;
 
+            // Codes always end up with a "$" prefix, so "Speed" is stored as "$Speed". The prefix
+            // is added before the duplicate check, so "Speed" clashes with "$Speed".
+            if (!variable.Code.StartsWith("$"))
+                variable.Code = $"${variable.Code}";
+
             for (int i = 0; i < _algorithmVariables.Count; i++)
             {
                 // The duplicate check uses current-culture, case-insensitive comparison. "$lot"
@@ -200,10 +204,6 @@ namespace SysaLix.EasyVisionSystem {
                     return;
                 }
             }
-
-            // Codes always end up with a "$" prefix, so "Speed" is stored as "$Speed".
-            if (!variable.Code.StartsWith("$"))
-                variable.Code = $"${variable.Code}";
         }
 
         #endregion
@@ -326,7 +326,7 @@ namespace SysaLix.EasyVisionSystem {
             cmbLightControllerPort.Properties.DropDownRows = comPorts.Count;
             // _lightSetting and _ioControlSetting must both be loaded before the brand is selected
             // below, because CmbLightControllerBrand_EditValueChanged reads them.
-            _lightSetting = Project.LoadSetting<LightControllerSetting>(ProjectSettingType.LightController, false);
+            _lightSetting = Project.LoadSetting<LightControllerSetting>(ProjectSettingType.Light, false);
 
             // A saved id that is not in the list gives -1 and clears the selection.
             cmbLightControllerBrand.SelectedIndex = cmbLightControllerBrand.Properties.Items.IndexOf(_lightSetting.Id);

@@ -5,18 +5,15 @@ using SysaLix.EasyVisionSystem.AppCode;
 using SysaLix.EVSCore.Camera;
 using SysaLix.EVSCore.Common;
 using SysaLix.EVSCore.Peripheral;
-using SysaLix.EVSCore.Project;
 using SysaLix.EVSLib;
 using SysaLix.EVSLib.Common;
 using SysaLix.EVSLib.Peripheral;
 using SysaLix.EVSLib.PLC;
 using SysaLix.EVSLib.Settings;
-using SysaLix.EVSLib.Stream;
 using SysaLix.GapDetectSystem.Settings;
-using SysaLix.HikVisionCaller;
 using SysaLix.Log;
-using SysaLix.MultiLanguage;
-using SysaLix.MultiLanguage.DevExpress;
+using SysaLix.Multilanguage;
+using SysaLix.Multilanguage.DevExpress;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -84,7 +81,11 @@ namespace SysaLix.EasyVisionSystem {
             _ftpSetting.Dir = txtDir.Text.Trim();
 
             //PLC   
-            _plcSetting.Brand = cmbPLCBrand.EditValue?.ToString();    
+            var plcServer = plcServers.TryGetValue(cmbPLCBrand.Text, out var server) ? server : new PLCSetting();
+            _plcSetting.Brand = plcServer.Brand;
+            _plcSetting.Model = plcServer.Model;
+            _plcSetting.ExeFilePath = plcServer.ExeFilePath;
+            _plcSetting.Port = plcServer.Port;
             _plcSetting.TimeOutInMs = Convert.ToInt32(txtPLCTimeOut.EditValue);
 
             _comSetting.COMPort = cmbComControllerPort.Text;
@@ -154,9 +155,9 @@ namespace SysaLix.EasyVisionSystem {
                 return false;
             }
 
-            // An Update keeps its own name, so the duplicate-name check applies only to Insert and
+            // An Edit keeps its own name, so the duplicate-name check applies only to New and
             // Copy.
-            if ((FormAction == FormActionType.Insert || FormAction == FormActionType.Copy) && ProjectManager.IsExist(txtName.Text)) {
+            if ((FormAction == FormActionType.New || FormAction == FormActionType.Copy) && ProjectManager.IsExist(txtName.Text.Trim())) {
                 XtraMessageBox.Show("同样名称的物料已经存在，请修改名称", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtName.Focus();
                 return false;
@@ -196,7 +197,7 @@ namespace SysaLix.EasyVisionSystem {
             profiler.Start("Add/Edit");
             // Settings are written only when the add or update succeeds, and the method returns
             // that same result.
-            var serviceInvokeSuccess = FormAction == FormActionType.Update ? ProjectManager.Update(Project) : ProjectManager.Add(Project);
+            var serviceInvokeSuccess = FormAction == FormActionType.Edit ? ProjectManager.Update(Project) : ProjectManager.Add(Project);
 
             if (serviceInvokeSuccess) {
                 if (!_barCodeSetting.NeedToVerifyLotBarCode) {
@@ -206,11 +207,15 @@ namespace SysaLix.EasyVisionSystem {
                     _defaultSetting.LastWorkpieceNo = string.Empty;
                 }
                 Project.SaveSetting(ProjectSettingType.Default, _defaultSetting);
+                Project.SaveSetting(ProjectSettingType.Light, _lightSetting);
+                Project.SaveSetting(ProjectSettingType.FTP, _ftpSetting);
+                Project.SaveSetting(ProjectSettingType.PLC, _plcSetting);
+                Project.SaveSetting(ProjectSettingType.COM, _comSetting);
+                Project.SaveSetting(ProjectSettingType.BarCode, _barCodeSetting);
                 profiler.Start("Save()");
-                // The save is made through CurrentProject, not Project. In Copy mode
-                // CurrentProject.Name still names the source folder that the copies below read
-                // from.
-                ProjectManager.CurrentProject.Save();
+                // In Copy mode CurrentProject.Name still names the source folder that the copies
+                // below read from.
+                Project.Save();
                 LoggerHelper.Info(profiler.GetElapsedTimeString());
                 ProjectManager.InitLuaVariable();
                 if (FormAction == FormActionType.Copy) {
@@ -228,6 +233,12 @@ namespace SysaLix.EasyVisionSystem {
                 }
 
                 SettingManager.SaveProjectSetting();
+                if (FormAction == FormActionType.Copy) {
+                    // The station's own setting of the source (positions, result display) goes
+                    // with the copy as well.
+                    File.Copy(Path.Combine(SettingManager.ProjectSetting.ProjectFolder, "GapProjectSetting.json"),
+                        Path.Combine(FileDirectory.ProjectFolder, Project.Name, "GapProjectSetting.json"), true);
+                }
             }
 
             return serviceInvokeSuccess;

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using SysaLix.Common;
-using SysaLix.EasyVisionSystem.Properties;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -16,14 +16,11 @@ using SysaLix.EVSCore.AlgorithmTools;
 using SysaLix.EVSLib;
 using SysaLix.EVSLib.Project;
 using SysaLix.EVSLib.Settings;
-using SysaLix.EVSCore.Project;
 using SysaLix.EVSCore.Peripheral;
 using SysaLix.EVSCore.IOController;
 using SysaLix.EVSCore.Light;
 using SysaLix.EVSLib.PLC;
-using SysaLix.EVSCore.PLC;
 using SysaLix.EVSCore.Common;
-using SysaLix.BarCodeScanner.Data.Model;
 using DevExpress.XtraEditors.Repository;
 using SysaLix.EasyVisionSystem.Dtos;
 using SysaLix.EVSLib.Output;
@@ -34,7 +31,7 @@ namespace SysaLix.EasyVisionSystem
     {
         /// <summary>
         /// The action passed in decides whether BtnOK_Click reloads the project after saving. The
-        /// reload happens only when the action is not AddNew.
+        /// reload happens only when the action is not New.
         /// </summary>
         public FrmProject(FormActionType action)
         {
@@ -94,7 +91,7 @@ namespace SysaLix.EasyVisionSystem
             this.cmbSaveNgImageFormat.Properties.Items.AddRange(pixelFormatItems);
 
             //IO配置绑定
-            var ioSetting = ProjectManager.CurrentProject.LoadSetting<IOControlSetting>(ProjectSettingType.IO_CONTROL, false);
+            var ioSetting = ProjectManager.CurrentProject.LoadSetting<IOControlSetting>(ProjectSettingType.IO, false);
             // Only ports whose event type is Aside_Complete_Done are offered. Single ports and
             // group ports are merged into one list, each keyed by its port number cast to int.
             IEnumerable<NameValueDto> sourceIoPort =
@@ -146,7 +143,7 @@ namespace SysaLix.EasyVisionSystem
                 {
                     // An edited project is reloaded by name so the saved settings take effect. A
                     // new project is not loaded here. Project must be set by this point.
-                    if (this.FormAction != FormActionType.AddNew)
+                    if (this.FormAction != FormActionType.New)
                         ProjectManager.Load(this.Project.Name, true);
                     this.DialogResult = DialogResult.OK;
                     this.Close();

@@ -1059,17 +1059,29 @@ namespace SysaLix.GapDetectSystem
 
         private void biNewProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(biNewProject.Caption);
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmProject(FormActionType.New);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.Project.Name, true, true);
+            AddMsg("新建项目: " + form.Project.Name);
         }
 
         private void biEditProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(biEditProject.Caption);
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmProject(FormActionType.Edit);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.Project.Name, true, true);
+            AddMsg("编辑项目: " + form.Project.Name);
         }
 
         private void biSaveAsProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(biSaveAsProject.Caption);
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmProject(FormActionType.Copy);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.Project.Name, true, true);
+            AddMsg("另存项目: " + form.Project.Name);
         }
 
         private void ambiGlobalSetting_ItemClick(object sender, ItemClickEventArgs e)
