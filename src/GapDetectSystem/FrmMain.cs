@@ -1072,17 +1072,29 @@ namespace SysaLix.GapDetectSystem
 
         private void biNewProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(biNewProject.Caption);
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmProject(FormActionType.New);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.Project.Name, true, true);
+            AddMsg("新建项目: " + form.Project.Name);
         }
 
         private void biEditProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(biEditProject.Caption);
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmProject(FormActionType.Edit);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.Project.Name, true, true);
+            AddMsg("编辑项目: " + form.Project.Name);
         }
 
         private void biSaveAsProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NotJoinedYet(biSaveAsProject.Caption);
+            if (!CheckEditMode()) { return; }
+            using var form = new FrmProject(FormActionType.Copy);
+            if (form.ShowDialog(this) != DialogResult.OK) { return; }
+            SwitchProject(form.Project.Name, true, true);
+            AddMsg("另存项目: " + form.Project.Name);
         }
 
         private void ambiGlobalSetting_ItemClick(object sender, ItemClickEventArgs e)
@@ -1129,11 +1141,6 @@ namespace SysaLix.GapDetectSystem
             }
             ProjectManager.CurrentProject.SaveSetting(ProjectSettingType.Default, setting);
             AddMsg("瑕疵等级已保存");
-        }
-
-        private void NotJoinedYet(string caption)
-        {
-            XtraMessageBox.Show(caption + " 尚未接入", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

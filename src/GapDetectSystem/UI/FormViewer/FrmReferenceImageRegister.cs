@@ -18,7 +18,7 @@ namespace SysaLix.GapDetectSystem.UI.FormViewer
 
         public FrmReferenceImageRegister(int ccdIndex)
         {
-            _imagePath = Path.Combine(SettingManager.ProjectSetting.ProjectFolder, "Reference", ccdIndex + ".bmp");
+            _imagePath = Path.Combine(SettingManager.ProjectSetting.ProjectFolder, "ReferenceImage", ccdIndex + ".bmp");
             Text = "基准图像注册 - 图像" + ccdIndex;
             ClientSize = new Size(640, 520);
             StartPosition = FormStartPosition.CenterParent;
