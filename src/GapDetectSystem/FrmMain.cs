@@ -657,7 +657,7 @@ namespace SysaLix.GapDetectSystem
             var flows = ProjectManager.CurrentProject.ImageProcessFlows.ToArray();
             for (int i = 0; i < flows.Length && i < xtraTabControl.TabPages.Count; i++)
             {
-                var group = GetTileControl(i).Groups.Cast<TileGroup>().First();
+                var group = GetTileGroup(i);
                 group.Items.Clear();
                 foreach (var tool in flows[i].AlgorithmTools.Values)
                 {
@@ -706,6 +706,11 @@ namespace SysaLix.GapDetectSystem
             return (xtraTabControl.TabPages[tabIndex].Controls[0] as SplitContainerControl).Panel2.Controls[0] as TileControl;
         }
 
+        private TileGroup GetTileGroup(int tabIndex)
+        {
+            return GetTileControl(tabIndex).Groups.Cast<TileGroup>().First();
+        }
+
         private TileItem AddToolTile(TileGroup group, IAlgorithmTool tool)
         {
             var tile = new TileItem { Tag = tool.Id };
@@ -732,25 +737,26 @@ namespace SysaLix.GapDetectSystem
         /// </summary>
         private void ShowAddAlgorithmToolForm(IAlgorithmTool tool)
         {
-            var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
-            tool.Init(flowConfig.AlgorithmTools.Values, true);
-            DialogResult result;
-            if (tool is IMathematicalOperationTool)
+            OnAlgorithmToolShowModalHandler(new AlgorithmToolShowModalEventNotificationData
             {
-                using var frmMathematicalOperations = new FrmMathematicalOperationsTool(tool);
-                result = frmMathematicalOperations.ShowDialog(this);
-            }
-            else
-            {
-                using var frmEditAlgorithmTool = new FrmEditAlgorithmTool(tool, null);
-                result = frmEditAlgorithmTool.ShowDialog(this);
-            }
-            if (result != DialogResult.OK) { return; }
+                AlgorithmTool = tool,
+                IsAddMode = true,
+                OnDialogResultOk = added =>
+                {
+                    SaveAlgorithmTool(added);
+                    GetTileControl(SelectedCcdIndex).SelectedItem = AddToolTile(GetTileGroup(SelectedCcdIndex), added);
+                }
+            });
+        }
 
+        /// <summary>
+        /// Puts a tool into its flow and saves the flow.
+        /// </summary>
+        private static void SaveAlgorithmTool(IAlgorithmTool tool)
+        {
+            var flowConfig = ProjectManager.CurrentProject.GetImageProcessFlow(tool.CcdIndex);
             flowConfig.AlgorithmTools[tool.Id] = tool;
             flowConfig.Save();
-            var tile = AddToolTile(GetTileControl(SelectedCcdIndex).Groups.Cast<TileGroup>().First(), tool);
-            GetTileControl(SelectedCcdIndex).SelectedItem = tile;
         }
 
         /// <summary>
@@ -845,14 +851,12 @@ namespace SysaLix.GapDetectSystem
         {
             var tool = SelectedAlgorithmTool();
             if (tool == null || !CheckEditMode()) { return; }
-            EventNotificationCenter.Publish(new AlgorithmToolShowModalEventNotificationData
+            OnAlgorithmToolShowModalHandler(new AlgorithmToolShowModalEventNotificationData
             {
                 AlgorithmTool = tool,
                 OnDialogResultOk = edited =>
                 {
-                    var flowConfig = ProjectManager.CurrentProject.GetImageProcessFlow(edited.CcdIndex);
-                    flowConfig.AlgorithmTools[edited.Id] = edited;
-                    flowConfig.Save();
+                    SaveAlgorithmTool(edited);
                     RefreshTitleItemAppearance(GetTileControl(SelectedCcdIndex).SelectedItem, edited);
                     AlgorithmToolTileItemChangedForRender();
                 }
@@ -877,9 +881,8 @@ namespace SysaLix.GapDetectSystem
             tool.Id = created.Id;
             tool.CcdIndex = flowConfig.Index;
             tool.Name = created.Name;
-            flowConfig.AlgorithmTools[tool.Id] = tool;
-            flowConfig.Save();
-            GetTileControl(SelectedCcdIndex).SelectedItem = AddToolTile(GetTileControl(SelectedCcdIndex).Groups.Cast<TileGroup>().First(), tool);
+            SaveAlgorithmTool(tool);
+            GetTileControl(SelectedCcdIndex).SelectedItem = AddToolTile(GetTileGroup(SelectedCcdIndex), tool);
         }
 
         private void bbAlgorithmToolDelete_ItemClick(object sender, ItemClickEventArgs e)
@@ -890,7 +893,7 @@ namespace SysaLix.GapDetectSystem
             var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
             flowConfig.AlgorithmTools.Remove(tool.Id);
             flowConfig.Save();
-            var group = GetTileControl(SelectedCcdIndex).Groups.Cast<TileGroup>().First();
+            var group = GetTileGroup(SelectedCcdIndex);
             group.Items.Remove(group.Items.First(x => x.Tag?.ToString() == tool.Id));
             _selectedAlgorithmToolId = null;
             AlgorithmToolTileItemChangedForRender();
@@ -1072,29 +1075,29 @@ namespace SysaLix.GapDetectSystem
 
         private void biNewProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!CheckEditMode()) { return; }
-            using var form = new FrmProject(FormActionType.New);
-            if (form.ShowDialog(this) != DialogResult.OK) { return; }
-            SwitchProject(form.Project.Name, true, true);
-            AddMsg("新建项目: " + form.Project.Name);
+            ShowProjectForm(FormActionType.New, "新建项目");
         }
 
         private void biEditProject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!CheckEditMode()) { return; }
-            using var form = new FrmProject(FormActionType.Edit);
-            if (form.ShowDialog(this) != DialogResult.OK) { return; }
-            SwitchProject(form.Project.Name, true, true);
-            AddMsg("编辑项目: " + form.Project.Name);
+            ShowProjectForm(FormActionType.Edit, "编辑项目");
         }
 
         private void biSaveAsProject_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ShowProjectForm(FormActionType.Copy, "另存项目");
+        }
+
+        /// <summary>
+        /// Opens the project form; after OK its project is the current one and is shown.
+        /// </summary>
+        private void ShowProjectForm(FormActionType action, string title)
+        {
             if (!CheckEditMode()) { return; }
-            using var form = new FrmProject(FormActionType.Copy);
+            using var form = new FrmProject(action);
             if (form.ShowDialog(this) != DialogResult.OK) { return; }
             SwitchProject(form.Project.Name, true, true);
-            AddMsg("另存项目: " + form.Project.Name);
+            AddMsg(title + ": " + form.Project.Name);
         }
 
         private void ambiGlobalSetting_ItemClick(object sender, ItemClickEventArgs e)
