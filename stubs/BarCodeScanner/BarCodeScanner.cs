@@ -21,11 +21,8 @@ namespace SysaLix.BarCodeScanner
         {
             _windowHandle = windowHandle;
             _swallowKeys = swallowKeys;
-            Device = device;
             Application.AddMessageFilter(this);
         }
-
-        public HidDevice Device { get; }
 
         /// <summary>
         /// Raised with each barcode, when Enter ends it.

@@ -1,13 +1,8 @@
-// Stand-in for the SysaLix.Common library: the result of an action (Code 0 = OK).
+// Stand-in for the SysaLix.Common library: the result values of an action (OK = 0).
 namespace SysaLix.Common
 {
     public enum ActionResultValue
     {
         OK = 0
-    }
-
-    public class ActionResult
-    {
-        public int Code { get; set; }
     }
 }

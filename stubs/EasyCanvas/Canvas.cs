@@ -95,9 +95,8 @@ namespace SysaLix.EasyCanvas
 
         public void SelectTool(string name)
         {
-            _currentTool?.Cancel();
+            CancelSelectTool();
             _currentTool = _tools.FirstOrDefault(t => t.Name == name);
-            Invalidate();
         }
 
         /// <summary>Leaves the selected tool; the mouse selects and drags objects again.</summary>
@@ -242,7 +241,6 @@ namespace SysaLix.EasyCanvas
         private PointF? _grip;
 
         public override string Name => "PanTool";
-        public override Keys ShortcutKey => Keys.H;
         public override void MouseDown(Canvas canvas, CanvasMouseEventArgs e) => _grip = e.Location;
 
         public override void MouseMove(Canvas canvas, CanvasMouseEventArgs e)

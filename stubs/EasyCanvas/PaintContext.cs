@@ -30,8 +30,6 @@ namespace SysaLix.EasyCanvas
     /// <summary>The zoom steps a canvas goes through on zoom-in and zoom-out.</summary>
     public interface IScaleLevel
     {
-        float Min { get; }
-        float Max { get; }
         float GetNextScale(float current, Zoom zoom);
     }
 
@@ -43,7 +41,6 @@ namespace SysaLix.EasyCanvas
     public class Stroke
     {
         public Color Color { get; set; } = Color.Lime;
-        public float Width { get; set; } = 1;
     }
 
     public class ShapeStyle

@@ -30,8 +30,6 @@ namespace SysaLix.EasyCanvas.Objects
 
         public RectangleF Bounds => new RectangleF(Location.X - Width / 2f, Location.Y - Height / 2f, Width, Height);
 
-        public bool Contains(PointF imagePoint) => Bounds.Contains(imagePoint);
-
         protected virtual void OnLocationChanged()
         {
         }
@@ -40,7 +38,7 @@ namespace SysaLix.EasyCanvas.Objects
         {
             var b = Bounds;
             var p = e.ToControl(b.Location);
-            using (var pen = new Pen(Style.Stroke.Color, Style.Stroke.Width))
+            using (var pen = new Pen(Style.Stroke.Color))
                 e.Graphics.DrawRectangle(pen, p.X, p.Y, b.Width * e.Scale, b.Height * e.Scale);
             if (!ShowHandle) return;
             using (var brush = new SolidBrush(Style.Stroke.Color))

@@ -29,7 +29,7 @@ namespace KeyBoardDetect.Inspector
         {
             var keyboard = Keyboard.Current;
             var options = InspectorOptions.Instance;
-            var item = new ThreeDItemResult { Name = "3D" };
+            var item = new ThreeDItemResult();
             int width = 0, height = 0;
             ushort[] pixels = null;
             try

@@ -8,8 +8,6 @@ namespace KeyBoardDetect.Inspector
 {
     public class ItemResult
     {
-        public string Name { get; set; } = "";
-
         /// <summary>
         /// Why the item could not be inspected, or null.
         /// </summary>

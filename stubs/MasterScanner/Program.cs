@@ -2,7 +2,7 @@
 // The master answers "RequestMaterial@SN" with "RequestMaterial@SN,<material>" and prints each
 // "SendResult@SN,folder" it gets; the scanner answers "Start" with the next barcode, then "ng"
 // once they are used up.
-// Usage: MasterScanner.exe <material> <barcode>... [--ip 127.0.0.1]
+// Usage: MasterScanner.exe <material> <barcode>...
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,21 +19,14 @@ namespace MasterScanner
 
         private static int Main(string[] args)
         {
-            var list = args.ToList();
-            var ip = IPAddress.Loopback;
-            var ipAt = list.IndexOf("--ip");
-            if (ipAt >= 0)
+            if (args.Length < 1)
             {
-                ip = IPAddress.Parse(list[ipAt + 1]);
-                list.RemoveRange(ipAt, 2);
-            }
-            if (list.Count < 1)
-            {
-                Console.Error.WriteLine("usage: MasterScanner.exe <material> <barcode>... [--ip 127.0.0.1]");
+                Console.Error.WriteLine("usage: MasterScanner.exe <material> <barcode>...");
                 return 2;
             }
-            var material = list[0];
-            var barcodes = new Queue<string>(list.Skip(1));
+            var ip = IPAddress.Loopback;
+            var material = args[0];
+            var barcodes = new Queue<string>(args.Skip(1));
 
             Serve(ip, 8080, message =>
             {

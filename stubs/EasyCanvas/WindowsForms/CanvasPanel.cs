@@ -20,7 +20,7 @@ namespace SysaLix.EasyCanvas.WindowsForms
         public IScaleLevel ScaleLevel { get; set; } = new DefaultScaleLevel();
         public bool ChangeScaleOnMouseWheel { get; set; } = true;
 
-        /// <summary>Esc leaves the selected tool, + and - zoom, F fits the image, a tool's key picks that tool.</summary>
+        /// <summary>A tool's key picks that tool.</summary>
         public bool EnableShortcutKeys { get; set; } = true;
 
         /// <summary>Repaint on every mouse move, not only while a button is held.</summary>
@@ -65,10 +65,6 @@ namespace SysaLix.EasyCanvas.WindowsForms
             {
                 var tool = Canvas.Tools.FirstOrDefault(t => t.ShortcutKey == e.KeyCode);
                 if (tool != null) Canvas.SelectTool(tool.Name);
-                else if (e.KeyCode == Keys.Escape) Canvas.CancelSelectTool();
-                else if (e.KeyCode == Keys.F) Canvas.FitView();
-                else if (e.KeyCode == Keys.Add || e.KeyCode == Keys.Oemplus) Canvas.SetScale(ScaleLevel.GetNextScale(Canvas.Scale, Zoom.In));
-                else if (e.KeyCode == Keys.Subtract || e.KeyCode == Keys.OemMinus) Canvas.SetScale(ScaleLevel.GetNextScale(Canvas.Scale, Zoom.Out));
             }
             base.OnKeyDown(e);
         }
@@ -86,13 +82,10 @@ namespace SysaLix.EasyCanvas.WindowsForms
         }
     }
 
-    /// <summary>Zoom steps of 1.25 times between Min and Max.</summary>
+    /// <summary>Zoom steps of 1.25 times between 0.02 and 50.</summary>
     public class DefaultScaleLevel : IScaleLevel
     {
-        public float Min => 0.02f;
-        public float Max => 50;
-
         public float GetNextScale(float current, Zoom zoom) =>
-            Math.Max(Min, Math.Min(Max, zoom == Zoom.In ? current * 1.25f : current / 1.25f));
+            Math.Max(0.02f, Math.Min(50, zoom == Zoom.In ? current * 1.25f : current / 1.25f));
     }
 }
