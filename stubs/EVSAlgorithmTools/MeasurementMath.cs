@@ -15,6 +15,7 @@ namespace SysaLix.Plugin.EVSAlogrithmTools.Tools.Measurement
 
         public GrayImage(Bitmap bitmap)
         {
+            if (bitmap == null) throw new ArgumentException("The tool needs a 2D image.");
             Width = bitmap.Width;
             Height = bitmap.Height;
             _pixels = new byte[Width * Height];

@@ -32,7 +32,6 @@ namespace SysaLix.Plugin.EVSAlogrithmTools.Tools.Measurement
 
         protected override void Measure(Bitmap image, Image3D image3D)
         {
-            if (image == null) throw new ArgumentException("The tool needs a 2D image.");
             var gray = new GrayImage(image);
             var roi = gray.Clip(Roi);
             var t = gray.Threshold(roi);
@@ -90,7 +89,6 @@ namespace SysaLix.Plugin.EVSAlogrithmTools.Tools.Measurement
 
         protected override void Measure(Bitmap image, Image3D image3D)
         {
-            if (image == null) throw new ArgumentException("The tool needs a 2D image.");
             var gray = new GrayImage(image);
             MeasurementMath.FindCircles(gray, Roi1, out _, out _, out var center1, out _);
             MeasurementMath.FindCircles(gray, Roi2, out _, out _, out var center2, out _);
@@ -112,7 +110,6 @@ namespace SysaLix.Plugin.EVSAlogrithmTools.Tools.Measurement
 
         protected override void Measure(Bitmap image, Image3D image3D)
         {
-            if (image == null) throw new ArgumentException("The tool needs a 2D image.");
             MeasurementMath.FindCircles(new GrayImage(image), Roi, out var inner, out _, out var outer, out _);
             SetOutput("Distance", MeasurementMath.Distance(inner, outer));
         }
@@ -132,7 +129,6 @@ namespace SysaLix.Plugin.EVSAlogrithmTools.Tools.Measurement
 
         protected override void Measure(Bitmap image, Image3D image3D)
         {
-            if (image == null) throw new ArgumentException("The tool needs a 2D image.");
             MeasurementMath.FindCircles(new GrayImage(image), Roi, out _, out var innerRadius, out _, out var outerRadius);
             SetOutput("Distance", outerRadius - innerRadius);
         }

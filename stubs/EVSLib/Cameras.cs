@@ -12,28 +12,24 @@ namespace SysaLix.EVSLib.Cameras
     public class CapturedImage
     {
         public CapturedImage(string cameraId, int ccdIndex, int cameraConfigIndex, Bitmap image, int sequence)
-            : this(cameraId, ccdIndex, cameraConfigIndex, sequence)
+            : this(ccdIndex, sequence)
         {
             Image = image;
         }
 
         public CapturedImage(string cameraId, int ccdIndex, int cameraConfigIndex, Image3D image3D, int sequence)
-            : this(cameraId, ccdIndex, cameraConfigIndex, sequence)
+            : this(ccdIndex, sequence)
         {
             Image3D = image3D;
         }
 
-        private CapturedImage(string cameraId, int ccdIndex, int cameraConfigIndex, int sequence)
+        private CapturedImage(int ccdIndex, int sequence)
         {
-            CameraId = cameraId;
             CcdIndex = ccdIndex;
-            CameraConfigIndex = cameraConfigIndex;
             Sequence = sequence;
         }
 
-        public string CameraId { get; }
         public int CcdIndex { get; }
-        public int CameraConfigIndex { get; }
         public int Sequence { get; }
         public Bitmap Image { get; }
         public Image3D Image3D { get; }

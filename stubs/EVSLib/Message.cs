@@ -9,7 +9,6 @@ namespace SysaLix.EVSLib.Message
     [Flags]
     public enum MessageMode
     {
-        None = 0,
         ListView = 1,
         MessageBox = 2,
         MessageDevToolTip = 4,
@@ -63,7 +62,6 @@ namespace SysaLix.EVSLib.Message
         /// <summary>Every message goes to the log list and the database; these add a popup of their kind.</summary>
         public void Info(string message) => Send(message, MessageType.Info, MessageMode.ListView | MessageMode.Db);
         public void Success(string message) => Send(message, MessageType.Success, MessageMode.ListView | MessageMode.Db | MessageMode.MessageDevToolTip);
-        public void Warn(string message) => Send(message, MessageType.Warn, MessageMode.ListView | MessageMode.Db | MessageMode.MessageDevToolTip);
         public void Error(string message) => Send(message, MessageType.Error, MessageMode.ListView | MessageMode.Db | MessageMode.MessageBox);
 
         private void Send(string message, MessageType type, MessageMode mode)

@@ -11,11 +11,9 @@ namespace SysaLix.EVSCore.Camera
         public CameraModel(string brand, string model) : base($"{brand} - {model}")
         {
             Brand = brand;
-            Model = model;
         }
 
         public string Brand { get; }
-        public string Model { get; }
     }
 
     /// <summary>Capture settings of one camera configuration of a flow.</summary>
@@ -30,10 +28,9 @@ namespace SysaLix.EVSCore.Camera
         public int InputChannel { get; set; }
     }
 
-    /// <summary>A camera brand's controller: hands out its cameras.</summary>
+    /// <summary>A camera brand's controller.</summary>
     public interface ICameraController
     {
-        ICamera GetCamera(string id);
     }
 
     public interface ICameraControllerFactory : IPeripheralControllerFactory<ICameraController, ICamera>

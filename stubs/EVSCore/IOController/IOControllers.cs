@@ -32,7 +32,6 @@ namespace SysaLix.EVSCore.IOController
 
     public interface IIOController
     {
-        string Id { get; }
     }
 
     public interface IIOControllerFactory

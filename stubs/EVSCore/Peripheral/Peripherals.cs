@@ -1,6 +1,4 @@
 // Stand-in for the vision engine's peripheral contracts (SysaLix.EVSCore.Peripheral).
-using System.Collections.Generic;
-using System.Drawing;
 using System.IO.Ports;
 using SysaLix.EVSCore.Camera;
 
@@ -20,11 +18,6 @@ namespace SysaLix.EVSCore.Peripheral
     /// <summary>A plug-in factory of device controllers and the devices they drive.</summary>
     public interface IPeripheralControllerFactory<TController, TPeripheral>
     {
-        IEnumerable<string> SupportedBrandModels { get; }
-
-        /// <summary>The controller of a brand/model, or null for one the factory does not know.</summary>
-        TController GetController(string brandModel);
-
         /// <summary>The device with this id of a model, or null for a model the factory does not know.</summary>
         TPeripheral GetPeripheral(PeripheralModel model, string id);
     }
@@ -32,11 +25,7 @@ namespace SysaLix.EVSCore.Peripheral
     /// <summary>A camera of an image-process flow.</summary>
     public interface ICamera
     {
-        string Id { get; }
         CameraConfig Config { get; set; }
-
-        /// <summary>The next image, or null when the camera has none.</summary>
-        Bitmap Capture();
     }
 
     /// <summary>Serial-port settings of a peripheral.</summary>

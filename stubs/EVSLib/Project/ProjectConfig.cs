@@ -134,7 +134,6 @@ namespace SysaLix.EVSLib.Project
         {
             switch (type)
             {
-                case ProjectSettingType.Light: return "Light";
                 case ProjectSettingType.IO: return "IO";
                 default: return type.ToString();
             }

@@ -10,10 +10,8 @@ namespace SysaLix.EVSLib.Settings
     {
         Default,
         Light,
-        LightController = Light,
         IO,
         IOControl = IO,
-        IO_CONTROL = IO,
         IOController = IO,
         FTP,
         PLC,

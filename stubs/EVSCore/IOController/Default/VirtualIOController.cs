@@ -6,8 +6,6 @@ namespace SysaLix.EVSCore.IOController.Default
     public class VirtualIOController : IIOController
     {
         public const string BrandModel = "Virtual - IOCard";
-
-        public string Id => BrandModel;
     }
 
     public class VirtualIOControllerFactory : IIOControllerFactory
