@@ -13,9 +13,9 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarButtonStyle { Default, DropDown, Check, CheckDropDown }
-    public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarButtonStyle { Default, Check }
+    public enum BarItemLinkAlignment { Default, Right }
+    public enum BarItemVisibility { Always, Never }
 
     public class BarShortcut
     {
@@ -25,9 +25,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item) { Item = item; }
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -35,9 +34,6 @@ namespace DevExpress.XtraBars
     public class BarItemImageOptions
     {
         public SvgImage SvgImage { get; set; }
-        public Image Image { get; set; }
-        public Image LargeImage { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 
     /// <summary>A command shown as links in ribbon groups, menus and the status bar; every shown copy follows
@@ -51,7 +47,6 @@ namespace DevExpress.XtraBars
 
         public string Caption { get => _caption; set { _caption = value; UpdateViews(); } }
         public string Description { get; set; }
-        public string Hint { get; set; }
         public int Id { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
@@ -63,13 +58,11 @@ namespace DevExpress.XtraBars
         public bool VisibleInSearchMenu { get; set; } = true;
         public event ItemClickEventHandler ItemClick;
 
-        internal bool IsShown => _visibility != BarItemVisibility.Never && _visibility != BarItemVisibility.OnlyInCustomizing;
+        internal bool IsShown => _visibility != BarItemVisibility.Never;
         internal virtual string DisplayCaption => Caption ?? "";
 
         /// <summary>Acts as if the user clicked the item.</summary>
-        public virtual void PerformClick() => OnItemClick(null);
-
-        protected void OnItemClick(BarItemLink link) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+        public virtual void PerformClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
 
         /// <summary>The control that shows the item in a ribbon group, the caption bar or the status bar.</summary>
         internal virtual Control CreateControl(bool large)
@@ -135,19 +128,19 @@ namespace DevExpress.XtraBars
                 if (_down == value) return;
                 _down = value;
                 UpdateViews();
-                DownChanged?.Invoke(this, new ItemClickEventArgs(this, null));
+                DownChanged?.Invoke(this, new ItemClickEventArgs(this));
             }
         }
 
         public override void PerformClick()
         {
-            if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown) Down = !Down;
+            if (ButtonStyle == BarButtonStyle.Check) Down = !Down;
             base.PerformClick();
         }
 
         internal override Control CreateControl(bool large)
         {
-            if (ButtonStyle != BarButtonStyle.Check && ButtonStyle != BarButtonStyle.CheckDropDown) return base.CreateControl(large);
+            if (ButtonStyle != BarButtonStyle.Check) return base.CreateControl(large);
             var box = new CheckBox { Appearance = Appearance.Button, AutoCheck = false, AutoSize = true, TextAlign = ContentAlignment.MiddleCenter,
                 MinimumSize = new Size(large ? 60 : 0, large ? 64 : 24), FlatStyle = FlatStyle.Flat };
             box.FlatAppearance.BorderSize = 0;
@@ -176,7 +169,7 @@ namespace DevExpress.XtraBars
                 if (_checked == value) return;
                 _checked = value;
                 UpdateViews();
-                CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null));
+                CheckedChanged?.Invoke(this, new ItemClickEventArgs(this));
             }
         }
 
@@ -219,7 +212,7 @@ namespace DevExpress.XtraBars
             label.LinkClicked += (s, e) =>
             {
                 var match = Href.Match(Caption ?? "");
-                HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = match.Groups[1].Value, Text = match.Groups[2].Value });
+                HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Link = match.Groups[1].Value });
             };
             label.Click += (s, e) => { if (label.Links.Count == 0) PerformClick(); };
             return Track(label);
@@ -234,31 +227,19 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>An edit box with a caption in a bar.</summary>
+    /// <summary>An edit box with a caption in a bar; its text stays when the bar is rebuilt.</summary>
     public class BarEditItem : BarItem
     {
-        private object _editValue;
+        private string _text = "";
         public RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; } = 100;
-        public event EventHandler EditValueChanged;
-
-        public object EditValue
-        {
-            get => _editValue;
-            set { _editValue = value; UpdateViews(); EditValueChanged?.Invoke(this, EventArgs.Empty); }
-        }
 
         internal override Control CreateControl(bool large)
         {
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(0) };
             panel.Controls.Add(new Label { Text = DisplayCaption, AutoSize = true, Padding = new Padding(0, 5, 0, 0) });
-            var box = new TextBox { Width = EditWidth, Text = _editValue?.ToString() ?? "" };
-            box.TextChanged += (s, e) =>
-            {
-                if (box.Text == (_editValue?.ToString() ?? "")) return;
-                _editValue = box.Text;
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            };
+            var box = new TextBox { Width = EditWidth, Text = _text };
+            box.TextChanged += (s, e) => _text = box.Text;
             panel.Controls.Add(box);
             return Track(panel);
         }
@@ -266,11 +247,7 @@ namespace DevExpress.XtraBars
         protected override void UpdateView(object view)
         {
             base.UpdateView(view);
-            if (view is Panel p && p.Controls.Count == 2)
-            {
-                p.Controls[0].Text = DisplayCaption;
-                if (p.Controls[1].Text != (_editValue?.ToString() ?? "")) p.Controls[1].Text = _editValue?.ToString() ?? "";
-            }
+            if (view is Panel p && p.Controls.Count == 2) p.Controls[0].Text = DisplayCaption;
         }
     }
 
@@ -278,7 +255,7 @@ namespace DevExpress.XtraBars
     {
         internal BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public BarItem Item { get; }
-        public bool BeginGroup { get; set; }
+        public bool BeginGroup { get; }
     }
 
     public class BarItemLinkCollection : List<BarItemLink>
@@ -304,7 +281,6 @@ namespace DevExpress.XtraBars
     {
         private ContextMenuStrip _strip;
         private int _builtLinks = -1;
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public string Name { get; set; }
         public RibbonControl Ribbon { get; set; }
@@ -326,8 +302,6 @@ namespace DevExpress.XtraBars
             }
             _strip.Show(screenPoint);
         }
-
-        public void HidePopup() => _strip?.Close();
 
         public void BeginInit() { }
         public void EndInit() { }

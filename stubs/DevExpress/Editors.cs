@@ -22,13 +22,8 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
             => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-            => MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
     public class SimpleButtonImageOptions
@@ -38,7 +33,6 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public ImageLocation Location { get; set; }
         public SvgImage SvgImage { get; set; }
-        public Image Image { get; set; }
     }
 
     public class SimpleButton : Button
@@ -87,7 +81,6 @@ namespace DevExpress.XtraEditors
     {
         public Image Image { get; set; }
         public Padding Padding { get; set; }
-        public SvgImage SvgImage { get; set; }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
@@ -104,41 +97,27 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>Two panels side by side (or stacked) with a splitter between them.</summary>
+    /// <summary>Two panels side by side with a splitter between them.</summary>
     public class SplitContainerControl : Panel, ISupportInitialize
     {
-        private readonly Splitter _splitter = new Splitter();
-        private bool _horizontal = true;
+        private readonly Splitter _splitter = new Splitter { Dock = DockStyle.Left };
 
         public SplitContainerControl()
         {
-            Panel1 = new SplitGroupPanel();
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Left };
             Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
             Controls.Add(Panel2);
             Controls.Add(_splitter);
             Controls.Add(Panel1);
-            ApplyOrientation();
         }
 
         public SplitGroupPanel Panel1 { get; }
         public SplitGroupPanel Panel2 { get; }
 
-        /// <summary>Width (or height, when not horizontal) of Panel1.</summary>
-        public int SplitterPosition
-        {
-            get => _horizontal ? Panel1.Width : Panel1.Height;
-            set { if (_horizontal) Panel1.Width = value; else Panel1.Height = value; }
-        }
-
-        public bool Horizontal { get => _horizontal; set { _horizontal = value; ApplyOrientation(); } }
+        /// <summary>Width of Panel1.</summary>
+        public int SplitterPosition { get => Panel1.Width; set => Panel1.Width = value; }
 
         public bool IsSplitterFixed { get => !_splitter.Enabled; set => _splitter.Enabled = !value; }
-
-        private void ApplyOrientation()
-        {
-            Panel1.Dock = _horizontal ? DockStyle.Left : DockStyle.Top;
-            _splitter.Dock = Panel1.Dock;
-        }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -163,20 +142,15 @@ namespace DevExpress.XtraEditors
     {
         private readonly EditValueSync _sync = new EditValueSync();
 
-        public TextEdit() : this(new RepositoryItemTextEdit()) { }
-
-        protected TextEdit(RepositoryItemTextEdit properties)
+        public TextEdit()
         {
-            PropertiesCore = properties;
-            properties.Changed += ApplyProperties;
+            Properties.Changed += ApplyProperties;
         }
 
-        internal RepositoryItemTextEdit PropertiesCore { get; }
-        public RepositoryItemTextEdit Properties => PropertiesCore;
+        public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public event EventHandler EditValueChanged;
 
         public object EditValue
         {
@@ -185,7 +159,6 @@ namespace DevExpress.XtraEditors
             {
                 _sync.Value = value;
                 _sync.Push(() => Text = value?.ToString() ?? "");
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -194,12 +167,11 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
             if (_sync.Busy) return;
             _sync.Value = Text;
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        protected virtual void ApplyProperties()
+        private void ApplyProperties()
         {
-            var p = PropertiesCore;
+            var p = Properties;
             ReadOnly = p.ReadOnly;
             if (p.MaxLength > 0) MaxLength = p.MaxLength;
             PasswordChar = p.PasswordChar;
@@ -209,12 +181,11 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() : base(new RepositoryItemMemoEdit())
+        public MemoEdit()
         {
             Multiline = true;
             ScrollBars = ScrollBars.Vertical;
         }
-        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)PropertiesCore;
     }
 
     /// <summary>A drop-down list whose items are <c>Properties.Items</c>.</summary>
@@ -293,7 +264,6 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public string ToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public event EventHandler EditValueChanged;
 
         public object EditValue
         {
@@ -302,7 +272,6 @@ namespace DevExpress.XtraEditors
             {
                 _sync.Value = value;
                 _sync.Push(() => { if (value == null) SelectedIndex = -1; else if (DataSource != null) SelectedValue = value; });
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -311,7 +280,6 @@ namespace DevExpress.XtraEditors
             base.OnSelectedIndexChanged(e);
             if (_sync.Busy) return;
             _sync.Value = SelectedIndex >= 0 ? SelectedValue : null;
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void ApplyProperties()
@@ -380,40 +348,28 @@ namespace DevExpress.XtraEditors
 
     public class CheckEdit : CheckBox
     {
-        public CheckEdit() : this(new RepositoryItemCheckEdit()) { }
-
-        protected CheckEdit(RepositoryItemCheckEdit properties)
+        public CheckEdit()
         {
-            PropertiesCore = properties;
-            properties.Changed += () =>
+            Properties.Changed += () =>
             {
-                if (properties.Caption != null) Text = properties.Caption;
-                AutoCheck = !properties.ReadOnly;
+                if (Properties.Caption != null) Text = Properties.Caption;
+                AutoCheck = !Properties.ReadOnly;
             };
         }
 
-        internal RepositoryItemCheckEdit PropertiesCore { get; }
-        public RepositoryItemCheckEdit Properties => PropertiesCore;
+        public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
         public object StyleController { get; set; }
-        public event EventHandler EditValueChanged;
 
         public object EditValue
         {
             get => Checked;
             set => Checked = value is bool b ? b : value != null && !(value is DBNull) && Convert.ToBoolean(value);
         }
-
-        protected override void OnCheckedChanged(EventArgs e)
-        {
-            base.OnCheckedChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
 
+    /// <summary>The sender of a grid toggle column's EditValueChanged.</summary>
     public class ToggleSwitch : CheckEdit
     {
-        public ToggleSwitch() : base(new RepositoryItemToggleSwitch()) { }
-        public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)PropertiesCore;
         public bool IsOn { get => Checked; set => Checked = value; }
     }
 
@@ -431,8 +387,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
         public object StyleController { get; set; }
-        public event EventHandler EditValueChanged;
-        public event EventHandler SelectedIndexChanged;
 
         public int SelectedIndex
         {
@@ -460,15 +414,11 @@ namespace DevExpress.XtraEditors
 
         private void Select(int index)
         {
-            bool changed = index != _selectedIndex;
             _selectedIndex = index;
             _sync.Push(() =>
             {
                 for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == index;
             });
-            if (!changed) return;
-            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void Rebuild()
@@ -511,12 +461,11 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemColorPickEdit Properties { get; } = new RepositoryItemColorPickEdit();
         public object StyleController { get; set; }
-        public event EventHandler EditValueChanged;
 
         public Color Color
         {
             get => _color;
-            set { _color = value; BackColor = value.IsEmpty ? SystemColors.Control : value; EditValueChanged?.Invoke(this, EventArgs.Empty); }
+            set { _color = value; BackColor = value.IsEmpty ? SystemColors.Control : value; }
         }
 
         public object EditValue { get => Color; set => Color = value is Color c ? c : Color.Empty; }

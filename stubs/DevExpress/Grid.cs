@@ -16,8 +16,6 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public DefaultBoolean AllowSort { get; set; }
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
     }
 
     public class GridColumn : Component
@@ -36,13 +34,12 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnCollection : List<GridColumn>
     {
         public void AddRange(GridColumn[] columns) => base.AddRange(columns);
-        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, Never }
 
     public class BaseView : Component, ISupportInitialize
     {
@@ -54,9 +51,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public CellValueChangedEventArgs(int rowHandle, object value) { RowHandle = rowHandle; Value = value; }
         public int RowHandle { get; }
-        public GridColumn Column { get; }
         public object Value { get; }
     }
 
@@ -129,8 +125,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return t != null && rowHandle >= 0 && rowHandle < t.Rows.Count ? t.Rows[rowHandle].DataBoundItem : null;
         }
 
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
-
         public void RefreshData() => GridControl?.Rebind();
 
         public void BestFitColumns() => Table?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
@@ -177,14 +171,14 @@ namespace DevExpress.XtraGrid
             {
                 if (!(MainView is GridView v) || !Table.IsCurrentCellInEditMode) return;
                 if (Equals(e.FormattedValue?.ToString(), Table.Rows[e.RowIndex].Cells[e.ColumnIndex].FormattedValue?.ToString())) return;
-                v.RaiseCellValueChanging(new CellValueChangedEventArgs(e.RowIndex, v.ColumnOf(e.ColumnIndex), e.FormattedValue));
+                v.RaiseCellValueChanging(new CellValueChangedEventArgs(e.RowIndex, e.FormattedValue));
             };
             Table.CellValueChanged += (s, e) =>
             {
                 if (!(MainView is GridView v) || e.RowIndex < 0) return;
                 var column = v.ColumnOf(e.ColumnIndex);
                 var value = Table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-                v.RaiseCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, column, value));
+                v.RaiseCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, value));
                 if (column?.ColumnEdit is RepositoryItemToggleSwitch ri)
                 {
                     if (!_switches.TryGetValue(ri, out var sw)) _switches[ri] = sw = new ToggleSwitch();
@@ -250,7 +244,7 @@ namespace DevExpress.XtraGrid
                 column.DataPropertyName = c.FieldName;
                 column.Visible = c.Visible;
                 column.Width = Math.Max(c.Width, c.MinWidth > 0 ? c.MinWidth : 5);
-                column.ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (c.ColumnEdit?.ReadOnly ?? false);
+                column.ReadOnly = c.ColumnEdit?.ReadOnly ?? false;
                 if (!view.OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DefaultBoolean.False)
                     column.SortMode = DataGridViewColumnSortMode.NotSortable;
                 column.Tag = c;

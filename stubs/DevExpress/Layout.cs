@@ -9,24 +9,24 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 
     /// <summary>Space around a layout item (not the WinForms Padding).</summary>
     public struct Padding
     {
         public Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
+        public int Left { get; }
+        public int Right { get; }
+        public int Top { get; }
+        public int Bottom { get; }
     }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+    public enum SizeConstraintsType { Default, Custom }
+    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AutoSize, CustomSize }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
     public class OptionsToolTip { public string ToolTip { get; set; } }
@@ -72,7 +72,7 @@ namespace DevExpress.XtraLayout
             set { _visibility = value; Owner?.RefreshLayout(); }
         }
 
-        internal bool Shown => _visibility != LayoutVisibility.Never && _visibility != LayoutVisibility.OnlyInCustomization;
+        internal bool Shown => _visibility != LayoutVisibility.Never;
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -10,13 +10,13 @@ using DevExpress.Utils.Svg;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftCenter, LeftTop, RightCenter, TopCenter, BottomCenter }
-    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight, TopCenter, BottomCenter }
+    public enum ImageAlignToText { None, LeftCenter }
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, RegEx }
 
     public class MaskProperties
     {
@@ -25,59 +25,36 @@ namespace DevExpress.XtraEditors.Mask
         public bool BeepOnError { get; set; }
     }
 
+    /// <summary>The stand-in applies no masks.</summary>
     public class MaskSettings
     {
-        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
-        public void Set(string name, object value) => _values[name] = value;
-        public object Get(string name) => _values.TryGetValue(name, out var v) ? v : null;
+        public void Set(string name, object value) { }
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Combo, Close, Delete, Clear, Ellipsis, OK, Plus, Minus, Search, SpinUp, SpinDown }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum BorderStyles { Default, NoBorder, Simple, HotFlat }
+    public enum ButtonPredefines { Glyph, Combo, Delete, Clear }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButtonImageOptions
     {
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public SvgImage SvgImage { get; set; }
-        public Image Image { get; set; }
     }
 
-    /// <summary>A button inside an editor; the stand-in keeps what the designer gives it.</summary>
+    /// <summary>A button inside an editor; the stand-in shows no editor buttons.</summary>
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Combo) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, SerializableAppearanceObject appearance,
             SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
-            SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, object superTip, ToolTipAnchor toolTipAnchor)
-            : this(kind)
-        {
-            Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageOptions = imageOptions ?? new EditorButtonImageOptions(); Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
-        }
+            SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, object superTip, ToolTipAnchor toolTipAnchor) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, SerializableAppearanceObject appearance,
-            string toolTip, object tag, object superTip, bool enableImageTransparency)
-            : this(kind)
-        {
-            Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageOptions.Image = image; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
-        }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public int Width { get; set; } = -1;
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
-        public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
-        public KeyShortcut Shortcut { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
+            string toolTip, object tag, object superTip, bool enableImageTransparency) { }
     }
 
     public class EditorButtonCollection : List<EditorButton>
@@ -87,24 +64,17 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
-        public override string ToString() => Description;
+        public object Value { get; }
+        public string Description { get; }
     }
 
+    /// <summary>A column of a look-up's drop-down; the stand-in's drop-down shows the DisplayMember alone.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption) { }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
-            bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
-            : this(fieldName, caption) { Width = width; Visible = visible; }
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-        public int Width { get; set; } = 20;
-        public bool Visible { get; set; } = true;
+            bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort) { }
     }
 
     /// <summary>A list that tells its owner when it changes.</summary>
@@ -113,12 +83,10 @@ namespace DevExpress.XtraEditors.Controls
         private readonly List<T> _items = new List<T>();
         internal event Action Changed;
         public int Count => _items.Count;
-        public T this[int index] { get => _items[index]; set { _items[index] = value; Changed?.Invoke(); } }
+        public T this[int index] => _items[index];
         public void Add(T item) { _items.Add(item); Changed?.Invoke(); }
         public void AddRange(IEnumerable items) { foreach (var i in items) _items.Add((T)i); Changed?.Invoke(); }
-        public void Insert(int index, T item) { _items.Insert(index, item); Changed?.Invoke(); }
         public bool Remove(T item) { var r = _items.Remove(item); Changed?.Invoke(); return r; }
-        public void RemoveAt(int index) { _items.RemoveAt(index); Changed?.Invoke(); }
         public void Clear() { _items.Clear(); Changed?.Invoke(); }
         public int IndexOf(T item) => _items.IndexOf(item);
         public bool Contains(T item) => _items.Contains(item);
@@ -180,8 +148,6 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => _passwordChar; set { _passwordChar = value; OnChanged(); } }
         public bool UseSystemPasswordChar { get => _useSystemPasswordChar; set { _useSystemPasswordChar = value; OnChanged(); } }
     }
-
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {

@@ -11,8 +11,8 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars.Ribbon
 {
     [Flags]
-    public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-    public enum RibbonPageGroupState { Auto, Expanded, Collapsed }
+    public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithoutText = 4 }
+    public enum RibbonPageGroupState { Auto, Expanded }
 
     public class RibbonPageGroup : Component
     {
@@ -20,7 +20,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroup() { ItemLinks.Changed += () => Page?.Ribbon?.RefreshItems(); }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public RibbonPageGroupState State { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
@@ -40,7 +39,6 @@ namespace DevExpress.XtraBars.Ribbon
         }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public RibbonPageGroupCollection Groups { get; }= new RibbonPageGroupCollection();
     }
 
@@ -48,7 +46,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class ApplicationMenu : PopupMenu
     {
-        public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
     }
 
@@ -113,7 +110,7 @@ namespace DevExpress.XtraBars.Ribbon
             appButton.Click += (s, e) => (ApplicationButtonDropDownControl as PopupMenu)?.ShowPopup(appButton.PointToScreen(new Point(0, appButton.Height)));
             appButton.Visible = ApplicationButtonDropDownControl is PopupMenu;
             _header.Controls.Add(appButton);
-            foreach (var page in Pages.Where(p => p.Visible))
+            foreach (var page in Pages)
             {
                 var tab = new RadioButton { Text = page.Text, Appearance = Appearance.Button, AutoSize = true, Checked = page == _selectedPage, FlatStyle = FlatStyle.Flat };
                 tab.Click += (s, e) => SelectedPage = page;
@@ -123,7 +120,7 @@ namespace DevExpress.XtraBars.Ribbon
                 _header.Controls.Add(link.Item.CreateControl(false));
 
             int height = 0;
-            foreach (var group in _selectedPage?.Groups.Where(g => g.Visible) ?? Enumerable.Empty<RibbonPageGroup>())
+            foreach (var group in _selectedPage?.Groups ?? Enumerable.Empty<RibbonPageGroup>())
             {
                 var flow = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Location = new Point(3, 18) };
                 foreach (var link in group.ItemLinks)

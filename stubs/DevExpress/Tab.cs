@@ -9,8 +9,7 @@ namespace DevExpress.XtraTab
 {
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
+        public TabPageChangedEventArgs(XtraTabPage page) { Page = page; }
         public XtraTabPage Page { get; }
     }
 
@@ -38,16 +37,11 @@ namespace DevExpress.XtraTab
 
         public int Count => _pages.Count;
         public XtraTabPage this[int index] => _pages[index];
-        public int IndexOf(XtraTabPage page) => _pages.IndexOf(page);
-        public XtraTabPage Add(string text) { var page = new XtraTabPage { Text = text }; Add(page); return page; }
-        public void Add(XtraTabPage page) => AddRange(new[] { page });
         public void AddRange(XtraTabPage[] pages)
         {
             foreach (var page in pages) { page.Owner = _owner; _pages.Add(page); }
             _owner.SyncVisiblePages();
         }
-        public void Remove(XtraTabPage page) { if (_pages.Remove(page)) { page.Owner = null; _owner.SyncVisiblePages(); } }
-        public void Clear() { foreach (var p in _pages) p.Owner = null; _pages.Clear(); _owner.SyncVisiblePages(); }
         public IEnumerator<XtraTabPage> GetEnumerator() => _pages.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => _pages.GetEnumerator();
     }
@@ -100,9 +94,8 @@ namespace DevExpress.XtraTab
         {
             var page = SelectedTabPage;
             if (page == _current) return;
-            var prev = _current;
             _current = page;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(page));
         }
 
         public void BeginInit() { }

@@ -9,46 +9,26 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public enum TileControlScrollMode { Default, ScrollBar, ScrollButtons, TouchScrollBar, None }
-    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
-    public enum TileItemImageScaleMode { Default, NoScale, Stretch, ZoomInside, ZoomOutside, Squeeze }
-    public enum TileItemSize { Default, Small, Medium, Wide, Large }
+    public enum TileControlScrollMode { Default, ScrollBar, ScrollButtons, TouchScrollBar }
+    public enum TileItemContentAlignment { Default, TopCenter }
+    public enum TileItemImageScaleMode { Default, ZoomOutside }
 
     public class TileItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Selected { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
 
-    public class TileItemElement
-    {
-        public string Text { get; set; }
-        public Image Image { get; set; }
-    }
-
-    /// <summary>One tile: Text (or its elements' texts), Image, Tag.</summary>
+    /// <summary>One tile: Text, Tag.</summary>
     public class TileItem
     {
         private string _text;
         internal TileGroup Group;
         public TileItem() { AppearanceItem = new TileItemAppearances(); }
-        public int Id { get; set; }
-        public string Name { get; set; }
         public object Tag { get; set; }
         public string Text { get => _text; set { _text = value; Invalidate(); } }
-        public Image Image { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public bool Checked { get; set; }
-        public TileItemSize ItemSize { get; set; }
         public TileItemAppearances AppearanceItem { get; }
-        public List<TileItemElement> Elements { get; } = new List<TileItemElement>();
-        public TileControl Control => Group?.Control;
         /// <summary>Redraws the tile after its text or appearance changed.</summary>
-        public void Invalidate() => Control?.Invalidate();
-        internal string DisplayText => !string.IsNullOrEmpty(_text) ? _text : string.Join(Environment.NewLine, Elements.Select(e => e.Text).Where(t => !string.IsNullOrEmpty(t)));
+        public void Invalidate() => Group?.Control?.Invalidate();
     }
 
     public class TileItemCollection : NotifyingList<TileItem> { }
@@ -66,7 +46,6 @@ namespace DevExpress.XtraEditors
         }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public TileItemCollection Items { get; } = new TileItemCollection();
     }
 
@@ -83,6 +62,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Draws the tiles of its groups in a row; a click (left or right) selects a tile.</summary>
     public class TileControl : ScrollableControl
     {
+        private static readonly AppearanceObject SelectedLook = new AppearanceObject();
         private readonly List<(TileItem item, Rectangle bounds)> _tiles = new List<(TileItem, Rectangle)>();
         private TileItem _selected;
 
@@ -110,10 +90,8 @@ namespace DevExpress.XtraEditors
         public TileItemImageScaleMode ItemImageScaleMode { get; set; }
         public int RowCount { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
-        public int ItemSize { get; set; } = 100;
 
         public event TileItemClickEventHandler SelectedItemChanged;
-        public event TileItemClickEventHandler ItemClick;
 
         public TileItem SelectedItem
         {
@@ -144,15 +122,14 @@ namespace DevExpress.XtraEditors
         private void CalcTiles()
         {
             _tiles.Clear();
-            int size = ItemSize, gap = 8;
+            int size = 100, gap = 8;
             int x = Padding.Left, y = Padding.Top;
-            foreach (var group in Groups.Where(g => g.Visible))
+            foreach (var group in Groups)
             {
-                foreach (var item in group.Items.Where(i => i.Visible))
+                foreach (var item in group.Items)
                 {
-                    int w = item.ItemSize == TileItemSize.Wide || item.ItemSize == TileItemSize.Large ? size * 2 + gap : size;
-                    _tiles.Add((item, new Rectangle(x, y, w, size)));
-                    x += w + gap;
+                    _tiles.Add((item, new Rectangle(x, y, size, size)));
+                    x += size + gap;
                 }
                 x += Math.Max(0, IndentBetweenGroups - gap);
             }
@@ -168,20 +145,13 @@ namespace DevExpress.XtraEditors
             e.Graphics.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
             foreach (var (item, bounds) in _tiles)
             {
-                var look = item == _selected && AllowSelectedItem ? item.AppearanceItem.Selected : item.AppearanceItem.Normal;
+                var look = item == _selected && AllowSelectedItem ? SelectedLook : item.AppearanceItem.Normal;
                 var back = look.BackColor.IsEmpty ? (item == _selected ? SystemColors.Highlight : Color.SteelBlue) : look.BackColor;
                 var fore = look.ForeColor.IsEmpty ? Color.White : look.ForeColor;
                 using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, bounds);
                 if (item == _selected)
                     using (var pen = new Pen(Color.Orange, 3)) e.Graphics.DrawRectangle(pen, Rectangle.Inflate(bounds, -1, -1));
-                var text = bounds;
-                if (item.Image != null)
-                {
-                    int h = bounds.Height / 2;
-                    e.Graphics.DrawImage(item.Image, new Rectangle(bounds.X + (bounds.Width - h) / 2, bounds.Y + 4, h, h - 4));
-                    text = new Rectangle(bounds.X, bounds.Y + h, bounds.Width, bounds.Height - h);
-                }
-                TextRenderer.DrawText(e.Graphics, item.DisplayText, look.Font ?? Font, text, fore,
+                TextRenderer.DrawText(e.Graphics, item.Text, look.Font ?? Font, bounds, fore,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
             }
         }
@@ -189,11 +159,7 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseDown(MouseEventArgs e)
         {
             var item = GetItemAt(e.Location);
-            if (item != null && item.Enabled)
-            {
-                SelectedItem = item;
-                if (e.Button == MouseButtons.Left) ItemClick?.Invoke(this, new TileItemEventArgs(item));
-            }
+            if (item != null) SelectedItem = item;
             base.OnMouseDown(e);
         }
     }

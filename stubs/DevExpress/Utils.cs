@@ -9,11 +9,11 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { Default, False, True }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum ToolTipAnchor { Default, Object, Cursor }
-    public enum ToolTipIconSize { Small, Large }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum FormatType { None }
+    public enum HorzAlignment { Default, Near, Center }
+    public enum ToolTipAnchor { Default }
+    public enum ToolTipIconSize { Small }
+    public enum ToolTipIconType { None, Hand, Information, Question }
 
     public class AppearanceOptions
     {
@@ -21,7 +21,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseTextOptions { get; set; }
     }
 
     /// <summary>Look of a part of a control; the stand-in only keeps the values.</summary>
@@ -40,22 +39,17 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 
-    /// <summary>A list of images with optional keys (name per index).</summary>
+    /// <summary>The keys (name per index) of a list of images; the stand-in draws none of the images.</summary>
     public class ImageCollectionImages
     {
-        private readonly List<Image> _images = new List<Image>();
         public List<string> Keys { get; } = new List<string>();
-        public int Count => _images.Count;
-        public Image this[int index] => index >= 0 && index < _images.Count ? _images[index] : null;
-        public void Add(Image image) => Add(image, "");
-        public void Add(Image image, string key) { _images.Add(image); Keys.Add(key ?? ""); }
+        public void Add(Image image, string key) => Keys.Add(key ?? "");
         public void SetKeyName(int index, string name)
         {
-            while (Keys.Count <= index) { Keys.Add(""); _images.Add(null); }
+            while (Keys.Count <= index) Keys.Add("");
             Keys[index] = name;
         }
     }
@@ -73,13 +67,11 @@ namespace DevExpress.Utils
         public void EndInit() { }
     }
 
+    /// <summary>Named vector images; the stand-in draws none of them.</summary>
     public class SvgImageCollection : Component, ISupportInitialize
     {
-        private readonly Dictionary<string, string> _items = new Dictionary<string, string>();
-        public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container?.Add(this); }
-        public void Add(string name, string uri) => _items[name] = uri;
-        public int Count => _items.Count;
+        public void Add(string name, string uri) { }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -87,7 +79,6 @@ namespace DevExpress.Utils
     public class HyperlinkClickEventArgs : EventArgs
     {
         public string Link { get; set; }
-        public string Text { get; set; }
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
@@ -133,7 +124,7 @@ namespace DevExpress.Utils.Extensions
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None, Ascending }
 }
 
 namespace DevExpress.Data.Mask
