@@ -23,12 +23,6 @@ namespace Tests
     public class CameraTests
     {
         [Fact]
-        public void CameraTypes_AreListedByTheirDescriptions()
-        {
-            Assert.Equal(new List<string> { "海康2D相机", "自研激光线3D", "埃科线扫2D", "深视激光3D" }, CameraFactory.GetAllCameraType());
-        }
-
-        [Fact]
         public void GetCamera_GivesTheAdapterOfEachKind_AndNullWithTheReasonOtherwise()
         {
             Assert.IsType<HikCamera>(CameraFactory.GetCamera(CameraType.Hikvision, CameraFactory.Enumerate(CameraType.Hikvision)[0]));

@@ -23,6 +23,13 @@ namespace Tests
             try
             {
                 int axisCount = setting.AxisCount;
+                // Cancel after raising the axis count leaves the setting as it was.
+                using (var form = new FrmDeviceSetting())
+                {
+                    form.Show();
+                    ((NumericUpDown)form.Controls.Find("nudAxisCount", true)[0]).Value = axisCount + 1;
+                }
+                Assert.Equal(snapshot, JsonConvert.SerializeObject(setting));
                 using (var form = new FrmDeviceSetting())
                 {
                     form.Show();

@@ -103,10 +103,14 @@ namespace Tests
                 var table = (DataGridView)Control<DevExpress.XtraGrid.GridControl>(form, "gridGlobalVariable").Controls[0];
                 Type(table, table.Rows.Count - 1, "Code", code);
                 Type(table, table.Rows.Count - 1, "Name", "计数");
+                // The same code without its prefix is refused.
+                Click(form, "btnAddVariable");
+                Assert.Equal(new[] { "检测变量Code重复" }, Answer(() => Type(table, table.Rows.Count - 1, "Code", code)));
                 Click(form, "btnOK");
             }
 
             var saved = AppSetting.Instance.ProjectSetting.Variables;
+            Assert.Single(saved, v => v.Code == "$" + code);
             Assert.Contains(saved, v => v.Code == "$" + code && v.Name == "计数");
             Assert.Contains(saved, v => v.Code == "$LotBarCode" && v.IsDefault);
         }
@@ -137,7 +141,10 @@ namespace Tests
         }
 
         /// <summary>Clicks a button as the user does and answers the message boxes it shows; gives their texts.</summary>
-        private static List<string> Click(Form form, string button)
+        private static List<string> Click(Form form, string button) => Answer(() => Control<Button>(form, button).PerformClick());
+
+        /// <summary>Does what the user does and answers the message boxes it shows; gives their texts.</summary>
+        private static List<string> Answer(Action action)
         {
             var texts = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -151,7 +158,7 @@ namespace Tests
                     }
                 };
                 timer.Start();
-                Control<Button>(form, button).PerformClick();
+                action();
             }
             Application.DoEvents();
             return texts;

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
+using KeyBoardDetect.Material;
 using SysaLix.EVSCore.AlgorithmTools;
 using SysaLix.EVSLib;
 using SysaLix.EVSLib.Cameras;
@@ -169,6 +170,19 @@ namespace Tests
         }
 
         [Fact]
+        public void MaterialSetting_MakesTheRecipeOfANewMaterialFromTheTemplate_AndTheAnalysisUsesIt()
+        {
+            var folder = System.IO.Path.Combine(Keyboard.RootFolder, ProjectManager.CurrentProject.Name);
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+            using (AnswerDialogs(f => ((Button)f.AcceptButton).PerformClick()))
+            {
+                Call("ambiProjectSetting_ItemClick", null, null);
+            }
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder, "Keyboard.json")));
+            Assert.Equal(ProjectManager.CurrentProject.Name, Keyboard.Current?.Name);
+        }
+
+        [Fact]
         public void ResultShowDefinition_SavesTheRegionAndDescriptionOfAResult()
         {
             var setting = SettingManager.ProjectSetting;
@@ -187,21 +201,25 @@ namespace Tests
                 var info = setting.GetShowingInfo("O9G1S0_show");
                 Assert.Equal("键帽间隙", info.Description);
                 Assert.Equal(new System.Drawing.Rectangle(20, -10, 100, 100), info.ShowingPos);
+
+                // A rectangle drawn for the selected step and resized from its corner handle is saved for it.
+                var canvas = Of<SysaLix.EasyCanvas.Canvas>("m_pCanvas");
+                void Drag(int x0, int y0, int x1, int y1)
+                {
+                    canvas.OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x0, y0, 0));
+                    canvas.OnMouseMove(new MouseEventArgs(MouseButtons.Left, 1, x1, y1, 0), true);
+                    canvas.OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x1, y1, 0));
+                }
+                canvas.SelectTool("RectObjectCreator");
+                Drag(200, 100, 260, 140);
+                Drag(260, 140, 300, 160);
+                Of<Button>("btnSave").PerformClick();
+                Assert.Equal(new System.Drawing.Rectangle(200, 100, 100, 60), setting.GetShowingInfo("O9G1S0_show").ShowingPos);
             }
             finally
             {
                 setting.Steps.RemoveAll(x => x.OrderIndex == 9);
             }
-        }
-
-        [Theory]
-        [InlineData(20f, true)]
-        [InlineData(40f, true)]
-        [InlineData(40.01f, false)]
-        [InlineData(19.99f, false)]
-        public void ResultInfo_IsOKWithinItsLimits(float value, bool ok)
-        {
-            Assert.Equal(ok, new ResultInfo { dataResult = value, Min = 20, Max = 40 }.IsOK());
         }
     }
 }

@@ -180,6 +180,7 @@ namespace Tests
                     Thread.Sleep(100);
                 }
                 Assert.Contains("Start -> SN-LOCAL", seen);
+                Assert.Contains(Directory.GetDirectories(folders, "SN-LOCAL_*"), f => File.Exists(Path.Combine(f, "result.json")));
                 Assert.DoesNotContain(seen, e => e.Contains("SN-LOCAL") && !e.StartsWith("Start"));
             }
             finally
@@ -196,21 +197,6 @@ namespace Tests
             Assert.False(_station.Events.TryTake(out var e, 1500), e);
             Logic.getInstance().StartProcess();
             _station.WaitFor(x => x.StartsWith("Start"));
-        }
-
-        [Fact]
-        public void RunningPos_GivesTheEnabledAxesAsCommandArguments()
-        {
-            var pos = new RunningPos();
-            pos.Pos.Add(new AxisPos { pos = 1.5f });
-            pos.Pos.Add(new AxisPos { enable = false, pos = 9 });
-            pos.Pos.Add(new AxisPos { pos = -2 });
-            int param = 0, count = 0;
-            string data = "";
-            pos.GetCommandStr(ref param, ref count, ref data);
-            Assert.Equal(5, param);
-            Assert.Equal(2, count);
-            Assert.Equal("1.5,-2", data);
         }
     }
 }

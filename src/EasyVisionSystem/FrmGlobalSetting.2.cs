@@ -105,6 +105,12 @@ namespace SysaLix.EasyVisionSystem
             var variable = gridView.GetRow(rowIndex) as AlgorithmVariable;
             if (variable == null) return;
 
+            // Codes are kept with a leading "$", so "Count" is stored as "$Count". A code that
+            // already has the prefix is left unchanged. The prefix is added before the duplicate
+            // check, so "Count" clashes with "$Count".
+            if (!variable.Code.StartsWith("$"))
+                variable.Code = "$" + variable.Code;
+
             // The row's own index is skipped so that a variable is not reported as a duplicate of
             // itself. The comparison ignores case, so "$count" clashes with "$Count".
             for (var i = 0; i < _algorithmVariables.Count; i++)
@@ -119,11 +125,6 @@ namespace SysaLix.EasyVisionSystem
                     return;
                 }
             }
-
-            // Codes are kept with a leading "$", so "Count" is stored as "$Count". A code that
-            // already has the prefix is left unchanged.
-            if (!variable.Code.StartsWith("$"))
-                variable.Code = "$" + variable.Code;
         }
 
         /// <summary>

@@ -701,6 +701,7 @@ namespace SysaLix.GapDetectSystem
             ambiProjectSetting.ImageOptions.SvgImage = resources.GetObject("ambiProjectSetting.ImageOptions.SvgImage") as DevExpress.Utils.Svg.SvgImage;
             ambiProjectSetting.Name = "ambiProjectSetting";
             ambiProjectSetting.VisibleInSearchMenu = false;
+            ambiProjectSetting.ItemClick += ambiProjectSetting_ItemClick;
             // 
             // ambiDefectSeveritySetting
             // 

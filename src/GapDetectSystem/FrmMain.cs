@@ -35,6 +35,7 @@ using SysaLix.EasyVisionSystem.MessageProvider;
 using SysaLix.EVSLib.Cameras;
 using SysaLix.EVSLib.Message;
 using SysaLix.GapDetectSystem.Common;
+using SysaLix.GapDetectSystem.Forms;
 using SysaLix.GapDetectSystem.Material.LDS;
 using SysaLix.GapDetectSystem.UI;
 using SysaLix.Imaging;
@@ -1114,6 +1115,15 @@ namespace SysaLix.GapDetectSystem
                 AddMsg("设备设定已保存");
         }
 
+        /// <summary>
+        /// 物料设定: the key-height recipe of the current material; the analysis then uses the saved recipe.
+        /// </summary>
+        private void ambiProjectSetting_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            ProcessKBLDS.getInstance().ShowLDSProject(ProjectManager.CurrentProject.Name);
+            SwitchProject(ProjectManager.CurrentProject.Name, false, false);
+        }
+
         private void ambiCameraSetup_ItemClick(object sender, ItemClickEventArgs e)
         {
             using var form = new FrmCameraSetup();
@@ -1130,7 +1140,7 @@ namespace SysaLix.GapDetectSystem
             grades.Columns.Add("Value", "瑕疵尺寸上限(mm)");
             foreach (var variable in setting.Variables.Where(x => x.Code.StartsWith("$DefectGrade")))
                 grades.Rows.Add(variable.Name, variable.Value);
-            using var form = new Form { Text = ambiDefectSeveritySetting.Caption, ClientSize = new Size(360, 260), StartPosition = FormStartPosition.CenterParent };
+            using var form = new FrmBase { Text = ambiDefectSeveritySetting.Caption, ClientSize = new Size(360, 260), StartPosition = FormStartPosition.CenterParent };
             var btnOK = new Button { Text = "确定", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
             form.Controls.Add(grades);
             form.Controls.Add(btnOK);

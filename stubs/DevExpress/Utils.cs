@@ -94,13 +94,14 @@ namespace DevExpress.Utils
         public ImageCollection ImageList { get; set; }
         public bool Rounded { get; set; }
 
-        /// <summary>Shows <paramref name="text"/> at a screen point.</summary>
+        /// <summary>Shows <paramref name="text"/> at a screen point, up and left of it by its size.</summary>
         public void ShowHint(string text, Point location)
         {
             var owner = Form.ActiveForm ?? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null);
             if (owner == null || owner.IsDisposed) return;
             _toolTip.ToolTipIcon = ToolTipIcon.None;
-            _toolTip.Show(text ?? "", owner, owner.PointToClient(location), AutoPopDelay);
+            var size = TextRenderer.MeasureText(text ?? "", Control.DefaultFont) + new Size(8, 8);
+            _toolTip.Show(text ?? "", owner, owner.PointToClient(location - size), AutoPopDelay);
         }
 
         protected override void Dispose(bool disposing)

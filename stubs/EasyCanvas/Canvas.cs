@@ -150,7 +150,7 @@ namespace SysaLix.EasyCanvas
         // before the tool (it may pick a tool for this press); move and up go to the tool first.
         public void OnMouseDown(MouseEventArgs e)
         {
-            var args = new CanvasMouseEventArgs(e.Button, ToImage(e.Location));
+            var args = new CanvasMouseEventArgs(e.Button, ToImage(e.Location), Scale);
             MouseDown?.Invoke(this, args);
             if (_currentTool != null) _currentTool.MouseDown(this, args);
             else if (e.Button == MouseButtons.Middle) _tools[0].MouseDown(this, args);
@@ -170,7 +170,7 @@ namespace SysaLix.EasyCanvas
 
         public void OnMouseMove(MouseEventArgs e, bool invalidate)
         {
-            var args = new CanvasMouseEventArgs(e.Button, ToImage(e.Location));
+            var args = new CanvasMouseEventArgs(e.Button, ToImage(e.Location), Scale);
             if (_currentTool != null) _currentTool.MouseMove(this, args);
             else if (e.Button == MouseButtons.Middle) _tools[0].MouseMove(this, args);
             else foreach (var obj in SelectedObjects) obj.MouseMove(args);
@@ -180,7 +180,7 @@ namespace SysaLix.EasyCanvas
 
         public void OnMouseUp(MouseEventArgs e)
         {
-            var args = new CanvasMouseEventArgs(e.Button, ToImage(e.Location));
+            var args = new CanvasMouseEventArgs(e.Button, ToImage(e.Location), Scale);
             if (_currentTool != null) _currentTool.MouseUp(this, args);
             else if (e.Button == MouseButtons.Middle) _tools[0].MouseUp(this, args);
             else foreach (var obj in SelectedObjects) obj.MouseUp(args);

@@ -1,5 +1,7 @@
 // Stand-in for the vendor's drawing canvas (SysaLix.EasyCanvas): a rectangle object given by its
-// centre (Location) and size, drawn in image coordinates; it can be dragged with the left button.
+// centre (Location) and size, drawn in image coordinates; it can be dragged with the left button, and
+// a drag that starts on a corner handle resizes it.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SysaLix.EasyCanvas.WindowsForms;
@@ -10,6 +12,7 @@ namespace SysaLix.EasyCanvas.Objects
     {
         private PointF _location;
         private PointF? _dragStart;
+        private PointF? _fixedCorner;
 
         public ShapeStyle Style { get; } = new ShapeStyle();
         public object Tag { get; set; }
@@ -51,15 +54,35 @@ namespace SysaLix.EasyCanvas.Objects
 
         public virtual void MouseDown(CanvasMouseEventArgs mouseEventArgs)
         {
-            if (mouseEventArgs.Button == MouseButtons.Left) _dragStart = mouseEventArgs.Location;
+            if (mouseEventArgs.Button != MouseButtons.Left) return;
+            _dragStart = mouseEventArgs.Location;
+            _fixedCorner = null;
+            if (!ShowHandle) return;
+            // A press on a corner handle (6 pixels on the screen) resizes: the opposite corner stays.
+            var b = Bounds;
+            var slack = 3 / mouseEventArgs.Scale;
+            var p = mouseEventArgs.Location;
+            foreach (var corner in new[] { b.Location, new PointF(b.Right, b.Top), new PointF(b.Left, b.Bottom), new PointF(b.Right, b.Bottom) })
+            {
+                if (Math.Abs(p.X - corner.X) <= slack && Math.Abs(p.Y - corner.Y) <= slack)
+                    _fixedCorner = new PointF(b.Left + b.Right - corner.X, b.Top + b.Bottom - corner.Y);
+            }
         }
 
         public virtual void MouseMove(CanvasMouseEventArgs mouseEventArgs)
         {
             if (_dragStart == null) return;
+            var p = mouseEventArgs.Location;
+            if (_fixedCorner is PointF c)
+            {
+                Width = (int)Math.Round(Math.Abs(p.X - c.X));
+                Height = (int)Math.Round(Math.Abs(p.Y - c.Y));
+                Location = new PointF((p.X + c.X) / 2, (p.Y + c.Y) / 2);
+                return;
+            }
             var start = _dragStart.Value;
-            Location = new PointF(Location.X + mouseEventArgs.Location.X - start.X, Location.Y + mouseEventArgs.Location.Y - start.Y);
-            _dragStart = mouseEventArgs.Location;
+            Location = new PointF(Location.X + p.X - start.X, Location.Y + p.Y - start.Y);
+            _dragStart = p;
         }
 
         public virtual void MouseUp(CanvasMouseEventArgs mouseEventArgs)

@@ -1,5 +1,7 @@
 using GapLineProcess.Camera.Base;
 using SysaLix.GapDetectSystem.Camera;
+using DevExpress.XtraEditors;
+using SysaLix.GapDetectSystem.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -11,7 +13,7 @@ namespace SysaLix.GapDetectSystem.UI
     /// 相机设定: the camera types, the serials found for the chosen type, and the chosen camera's
     /// own settings dialog.
     /// </summary>
-    public class FrmCameraSetup : Form
+    public class FrmCameraSetup : FrmBase
     {
         internal readonly ComboBox cmbType = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
         internal readonly ListBox lbSerials = new ListBox { Dock = DockStyle.Fill };
@@ -52,7 +54,7 @@ namespace SysaLix.GapDetectSystem.UI
             if (!(lbSerials.SelectedItem is string sn)) { return; }
             var camera = CameraFactory.GetCamera(SelectedType, sn);
             if (camera != null && !camera.ShowConfig())
-                MessageBox.Show("该相机没有设置界面", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("该相机没有设置界面", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -1,5 +1,6 @@
 using SysaLix.GapDetectSystem.Settings;
 using SysaLix.GapDetectSystem.UserControls;
+using SysaLix.GapDetectSystem.Forms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -12,7 +13,7 @@ namespace SysaLix.GapDetectSystem.UI
     /// 设备设定: the device addresses and modes, and per axis its speeds (AxisConfig) and its name
     /// and step groups (GroupAxisEnable). OK writes them to SettingManager.DeviceSetting and saves it.
     /// </summary>
-    public class FrmDeviceSetting : Form
+    public class FrmDeviceSetting : FrmBase
     {
         private readonly TextBox tbMotionCardIp = new TextBox { Name = "tbMotionCardIp", Width = 150 };
         private readonly TextBox tbMasterIp = new TextBox { Name = "tbMasterIp", Width = 150 };
@@ -88,11 +89,6 @@ namespace SysaLix.GapDetectSystem.UI
         private void ShowAxes(int count)
         {
             var setting = SettingManager.DeviceSetting;
-            // GroupAxisEnable.SetAxisName reads the name from the device setting.
-            while (setting.AllAxisName.Count < count)
-            {
-                setting.AllAxisName.Add("A" + setting.AllAxisName.Count);
-            }
             for (int i = axisConfigs.Count; i < count; i++)
             {
                 var config = new AxisConfig();
@@ -103,7 +99,10 @@ namespace SysaLix.GapDetectSystem.UI
 
                 var group = new GroupAxisEnable();
                 group.SetIndex(i);
-                group.SetAxisName(i);
+                // GroupAxisEnable.SetAxisName reads a saved name from the device setting; a new
+                // axis gets its name in the dialog only, until OK.
+                if (i < setting.AllAxisName.Count) group.SetAxisName(i);
+                else group.Controls["tBAxisName"].Text = "A" + i;
                 group.SetEnable(setting.AllGroupAxisEnable.Concat(new int[4]).Take(4).Select(m => (m & (1 << i)) != 0).ToList());
                 groupEnables.Add(group);
                 pnlGroups.Controls.Add(group);
@@ -155,10 +154,7 @@ namespace SysaLix.GapDetectSystem.UI
             {
                 setting.AllAxisConfig[config.Index] = config;
             }
-            for (int i = 0; i < groupEnables.Count; i++)
-            {
-                setting.AllAxisName[i] = groupEnables[i].GetAxisName();
-            }
+            setting.AllAxisName = groupEnables.Select(g => g.GetAxisName()).Concat(setting.AllAxisName.Skip(groupEnables.Count)).ToList();
             setting.AllGroupAxisEnable = Enumerable.Range(1, 4).Select(g => groupEnables.Sum(a => a.GetGroupEnableValue(g))).ToList();
             SettingManager.SaveDeviceSetting();
         }

@@ -1,4 +1,5 @@
 using SysaLix.EVSLib.Settings;
+using SysaLix.GapDetectSystem.Forms;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace SysaLix.GapDetectSystem.UI
     /// <summary>
     /// Lets the user pick one of the existing projects.
     /// </summary>
-    public class FrmSelectProject : Form
+    public class FrmSelectProject : FrmBase
     {
         private readonly ListBox lbProjects = new ListBox { Dock = DockStyle.Fill };
 

@@ -105,6 +105,10 @@ namespace SysaLix.GapDetectSystem.UI
             // The plain rectangle drawn by the creation tool is copied into a RectExtend because
             // the region tool and the save code work only with RectExtend objects.
             StaticCopy2.CopyValueFrom(obj, e.Data);
+            // The drawn rectangle belongs to the selected step and takes the place of its
+            // rectangle, as the layer holds at most the rectangle of the selected step.
+            obj.Tag = lbROIIndex.SelectedItem ?? "";
+            m_pCanvas.Layers.ActiveLayer.Objects.Clear();
             m_pCanvas.Layers.ActiveLayer.Objects.Add(obj);
             m_pCanvas.CancelSelectTool();
         }

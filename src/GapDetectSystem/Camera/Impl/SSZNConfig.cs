@@ -1,4 +1,5 @@
 using Sszn;
+using SysaLix.GapDetectSystem.Forms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
     /// 深视3D相机设置: the controller's exposure (item 262) and batch points (item 10), the two
     /// settings SSZN3DCamera uses.
     /// </summary>
-    public class SSZNConfig : Form
+    public class SSZNConfig : FrmBase
     {
         private const int ExposureItem = 262;
         private const int BatchPointItem = 10;

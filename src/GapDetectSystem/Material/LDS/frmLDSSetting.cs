@@ -1,4 +1,5 @@
 using KeyBoardDetect.Material;
+using SysaLix.GapDetectSystem.Forms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
     /// <summary>
     /// 键盘测量料号设置: edits the key-height recipe of a material and saves it on OK.
     /// </summary>
-    public class frmLDSSetting : Form
+    public class frmLDSSetting : FrmBase
     {
         private readonly PropertyGrid pgMaterial = new PropertyGrid { Dock = DockStyle.Fill };
 

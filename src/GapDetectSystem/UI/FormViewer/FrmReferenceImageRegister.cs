@@ -1,4 +1,6 @@
 using SysaLix.GapDetectSystem.Settings;
+using DevExpress.XtraEditors;
+using SysaLix.GapDetectSystem.Forms;
 using System;
 using System.Drawing;
 using System.IO;
@@ -10,7 +12,7 @@ namespace SysaLix.GapDetectSystem.UI.FormViewer
     /// 基准图像注册: picks an image and registers it as the reference image of one image flow, in
     /// the project's folder.
     /// </summary>
-    public class FrmReferenceImageRegister : Form
+    public class FrmReferenceImageRegister : FrmBase
     {
         private readonly PictureBox pbImage = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom, BackColor = Color.Black };
         private readonly string _imagePath;
@@ -48,7 +50,7 @@ namespace SysaLix.GapDetectSystem.UI.FormViewer
         {
             if (_image == null)
             {
-                MessageBox.Show(this, "请先加载图像", Text);
+                XtraMessageBox.Show("请先加载图像", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.None;
                 return;
             }
