@@ -295,8 +295,8 @@ namespace SysaLix.GapDetectSystem.UI
             {
                 foreach (var item in m_pCanvas.Layers.ActiveLayer.Objects)
                 {
-                    // The rectangle's Tag holds the step name it was loaded for, and that name is
-                    // the settings key it is saved under.
+                    // The rectangle's Tag holds the step name it was loaded or drawn for, and that
+                    // name is the settings key it is saved under.
                     string tag = item.Tag.ToString();
                     RectExtend obj = (RectExtend)item;
                     // The canvas keeps a rectangle by its centre, so the corner is centre minus
