@@ -33,6 +33,9 @@ namespace SysaLix.EasyCanvas.Objects
 
         public RectangleF Bounds => new RectangleF(Location.X - Width / 2f, Location.Y - Height / 2f, Width, Height);
 
+        /// <summary>Where the handles are: the corners of a rectangle.</summary>
+        private static PointF[] Corners(RectangleF b) => new[] { b.Location, new PointF(b.Right, b.Top), new PointF(b.Left, b.Bottom), new PointF(b.Right, b.Bottom) };
+
         protected virtual void OnLocationChanged()
         {
         }
@@ -45,7 +48,7 @@ namespace SysaLix.EasyCanvas.Objects
                 e.Graphics.DrawRectangle(pen, p.X, p.Y, b.Width * e.Scale, b.Height * e.Scale);
             if (!ShowHandle) return;
             using (var brush = new SolidBrush(Style.Stroke.Color))
-                foreach (var corner in new[] { b.Location, new PointF(b.Right, b.Top), new PointF(b.Left, b.Bottom), new PointF(b.Right, b.Bottom) })
+                foreach (var corner in Corners(b))
                 {
                     var c = e.ToControl(corner);
                     e.Graphics.FillRectangle(brush, c.X - 3, c.Y - 3, 6, 6);
@@ -62,7 +65,7 @@ namespace SysaLix.EasyCanvas.Objects
             var b = Bounds;
             var slack = 3 / mouseEventArgs.Scale;
             var p = mouseEventArgs.Location;
-            foreach (var corner in new[] { b.Location, new PointF(b.Right, b.Top), new PointF(b.Left, b.Bottom), new PointF(b.Right, b.Bottom) })
+            foreach (var corner in Corners(b))
             {
                 if (Math.Abs(p.X - corner.X) <= slack && Math.Abs(p.Y - corner.Y) <= slack)
                     _fixedCorner = new PointF(b.Left + b.Right - corner.X, b.Top + b.Bottom - corner.Y);
