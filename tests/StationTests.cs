@@ -53,6 +53,8 @@ namespace Tests
             };
             SettingManager.SaveProjectSetting();
             SettingManager.DeviceSetting.IsLocalTest = false;
+            // The project's positions were saved for 4 axes; the device has 5.
+            SettingManager.DeviceSetting.AxisCount = 5;
 
             Listen(8081, m => m == "Start" ? (Barcodes.TryDequeue(out var b) ? b : "ng") : null);
             Listen(8080, m => m.StartsWith("RequestMaterial@")

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using SysaLix.EVSLib.Settings;
+using SysaLix.GapDetectSystem.Material;
 using System;
 using System.IO;
 
@@ -75,6 +76,9 @@ namespace SysaLix.GapDetectSystem.Settings
                         projectSetting.ProjectFolder = folder;
                         projectName = name;
                     }
+                    // Positions saved for fewer axes than the device has get the missing axes, disabled at 0.
+                    foreach (var pos in new[] { projectSetting.StartPos, projectSetting.WorkPos, projectSetting.MiddlePos })
+                        while (pos.Pos.Count < DeviceSetting.AxisCount) pos.Pos.Add(new AxisPos { enable = false });
                     return projectSetting;
                 }
             }
