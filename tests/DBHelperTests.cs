@@ -45,6 +45,15 @@ namespace Tests
         }
 
         [Fact]
+        public void Init_LeavesARoleTableWithoutAdminAndEngineerRoles()
+        {
+            File.WriteAllText(Path.Combine(_folder, "authority.json"), "{ \"Roles\": [] }");
+            DbContext.ReloadRoles();
+            DBHelper.Init();
+            Assert.Empty(new RoleRepository().GetList());
+        }
+
+        [Fact]
         public void LoginAction_RefusesWrongPassword_AcceptsRightOneAndLogsIt()
         {
             Assert.Equal(1, SessionManager.LoginAction("admin", "wrong").Code);

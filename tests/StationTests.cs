@@ -23,7 +23,8 @@ namespace Tests
     /// <summary>
     /// The station cycle against the motion-card stand-in, with a master PC and a scanner on
     /// 127.0.0.1:8080/8081 played by the test. The card feeds products all the time; the scanner
-    /// answers "ng" unless a test has queued a barcode.
+    /// answers "ng" unless a test has queued a barcode; the master does not answer for a barcode
+    /// whose material a test has set to null.
     /// </summary>
     public class StationFixture : IDisposable
     {
@@ -57,8 +58,8 @@ namespace Tests
             SettingManager.DeviceSetting.AxisCount = 5;
 
             Listen(8081, m => m == "Start" ? (Barcodes.TryDequeue(out var b) ? b : "ng") : null);
-            Listen(8080, m => m.StartsWith("RequestMaterial@")
-                ? m + "," + Materials.GetOrAdd(m.Substring(16), ProjectManager.CurrentProject.Name) : null);
+            Listen(8080, m => m.StartsWith("RequestMaterial@") && Materials.GetOrAdd(m.Substring(16), ProjectManager.CurrentProject.Name) is string material
+                ? m + "," + material : null);
 
             DeviceManager.Instance.Init();
             for (int i = 0; i < 50 && !DeviceManager.Instance.IsMotionCardConnected(); i++) Thread.Sleep(100);
@@ -168,6 +169,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Cycle_SkipsAProductTheMasterSendsNoMaterialFor()
+        {
+            _station.Materials["SN-SILENT"] = null;
+            _station.Barcodes.Enqueue("SN-BEFORE-SILENT");
+            _station.Barcodes.Enqueue("SN-SILENT");
+            _station.Barcodes.Enqueue("SN-AFTER-SILENT");
+            var seen = _station.WaitFor(e => e.StartsWith("SendResult@SN-AFTER-SILENT,"));
+            Assert.Contains("RequestMaterial@SN-SILENT", seen);
+            // The product before is not run again under its SN and material.
+            Assert.Single(seen, e => e.StartsWith("SendResult@SN-BEFORE-SILENT,"));
+        }
+
+        [Fact]
         public void LocalTest_TakesTheBarcodeAndTheCurrentProjectWithoutTheMaster()
         {
             SettingManager.DeviceSetting.IsLocalTest = true;
@@ -199,6 +213,42 @@ namespace Tests
             Assert.False(_station.Events.TryTake(out var e, 1500), e);
             Logic.getInstance().StartProcess();
             _station.WaitFor(x => x.StartsWith("Start"));
+        }
+    }
+
+    /// <summary>The master link and the motion card while they are not there.</summary>
+    public class StationLinkTests
+    {
+        [Fact]
+        public void ConnectMaster_ConnectsOnceTheMasterIsUp()
+        {
+            var logic = new Logic();
+            Assert.False(logic.ConnectMaster("127.0.0.1"));
+            var listener = new TcpListener(IPAddress.Loopback, 8080);
+            listener.Start();
+            try
+            {
+                Assert.True(logic.ConnectMaster("127.0.0.1"));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void DisconnectedCard_WritesAndMovesReportFailureWithoutWaiting()
+        {
+            var card = DeviceManager.Instance;
+            card.Uninit();
+            Thread.Sleep(300);
+            card.DisconnectMotionCard();
+            var pos = new RunningPos();
+            pos.Pos.Add(new AxisPos { pos = 1 });
+            Assert.False(card.SetMaterialPos(1, pos, pos, pos));
+            var move = System.Threading.Tasks.Task.Run(() => card.MoveTo(0, 10, 1f));
+            Assert.True(move.Wait(5000));
+            Assert.False(move.Result);
         }
     }
 }

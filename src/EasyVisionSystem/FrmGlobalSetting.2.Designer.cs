@@ -257,7 +257,7 @@ namespace SysaLix.EasyVisionSystem
             UnitType.Location = new System.Drawing.Point(200, 6);
             UnitType.Name = "UnitType";
             UnitType.Properties.Columns = 2;
-            UnitType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "像素单位"), new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "物理单位") });
+            UnitType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "像素单位"), new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "物理单位") });
             UnitType.Size = new System.Drawing.Size(274, 30);
             UnitType.StyleController = layoutControlDefault;
             UnitType.TabIndex = 7;

@@ -568,8 +568,8 @@ namespace SysaLix.EasyVisionSystem
             this.UnitType.Name = "UnitType";
             this.UnitType.Properties.Columns = 2;
             this.UnitType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "像素单位"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "物理单位")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "像素单位"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "物理单位")});
             this.UnitType.Size = new System.Drawing.Size(317, 30);
             this.UnitType.StyleController = this.layoutControlDefault;
             this.UnitType.TabIndex = 7;

@@ -469,7 +469,7 @@ namespace SysaLix.GapDetectSystem
                 return;
             }
 
-            var f1 = new FrmSelectAlgorithmTool();
+            using var f1 = new FrmSelectAlgorithmTool();
             var result = f1.ShowDialog();
             // A cancelled dialog, or an OK without a chosen tool, adds nothing.
             if (result != DialogResult.OK || f1.AddAlgorithmToolInfo == null) { return; }

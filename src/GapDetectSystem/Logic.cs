@@ -79,13 +79,13 @@ namespace SysaLix.GapDetectSystem
         ManualResetEvent m_eventBeginDetect = new ManualResetEvent(true);
         string RequestProductMaterial = "RequestMaterial";
         /// <summary>
-        /// Returns false if the IP is unreachable; the listener is created only once, and later
-        /// calls just report whether a peer has connected.
+        /// Returns false if the IP is unreachable; a client that is not connected is made anew, so a
+        /// later call connects once the controller is up.
         /// </summary>
         public bool ConnectMaster(string ip)
         {
             if (!EVSCore.Common.IpUtility.IsReachableIp(ip)) {return false;}
-            if (m_pClient == null)
+            if (m_pClient == null || !m_pClient.IsConnected())
             {
                 m_pClient = new TCPClient();
                 try
@@ -99,8 +99,7 @@ namespace SysaLix.GapDetectSystem
                     return false;
                 }
             }
-            // Right after the first connect this is usually false, because accepting is
-            // asynchronous.
+            // connect waits up to 1 s for the link, so this tells whether it was made.
             return  m_pClient.IsConnected();
         }
         TCPClient m_pClient = null;
@@ -179,9 +178,9 @@ namespace SysaLix.GapDetectSystem
                 LoggerHelper.Info(string.Format("1. 收到进料信号(扫码信号)"));
                 string sn = GetBarcode();
                 FrmMain.AddMsg("接收收到条码:" + sn);
-                // The scanner's "ng" answer, compared case-insensitively, makes the station write
-                // 11 to the position-info register and skip the product.
-                if (sn.ToLower() == "ng")
+                // The scanner's "ng" answer, compared case-insensitively, or no answer, makes the
+                // station write 11 to the position-info register and skip the product.
+                if (sn == "" || sn.ToLower() == "ng")
                 {
                     // 扫码失败
                     FrmMain.AddMsg("发送扫码失败信号");
@@ -197,10 +196,12 @@ namespace SysaLix.GapDetectSystem
                 }
                 else
                 {
+                    // The values are cleared before the request, so a timeout or a reply of
+                    // another shape leaves the material empty and the check below rejects it.
+                    currentSN = "";
+                    currentMaterialName = "";
                     GetProductSN(sn);
-                    // The wait is capped at 5 s; on a timeout currentMaterialName keeps whatever
-                    // it held before, and the check below can only reject it when it is empty or
-                    // not a known project.
+                    // The wait is capped at 5 s.
                     m_eventGetSN.WaitOne(5000);
                     if (m_bStopProcess)
                     {
@@ -338,6 +339,7 @@ namespace SysaLix.GapDetectSystem
                                                 else
                                                 {
                                                     MessageBox.Show(cam.Name + "启动相机失败!");
+                                                    cam.Close();
                                                 }
                                             }
                                             else
@@ -351,6 +353,7 @@ namespace SysaLix.GapDetectSystem
                                                 else
                                                 {
                                                     MessageBox.Show(cam.Name + " 启动相机失败!");
+                                                    cam.Close();
                                                 }
                                             }
                                         }
@@ -695,7 +698,7 @@ namespace SysaLix.GapDetectSystem
         TCPClient m_pScanner = null;
         bool ConnectScanner()
         {
-            if (m_pScanner == null)
+            if (m_pScanner == null || !m_pScanner.IsConnected())
             {
                 m_pScanner = new TCPClient();
                 m_pScanner.NewMessageArrived += ReceviedBarcode;

@@ -42,7 +42,7 @@ namespace SysaLix.EasyVisionSystem.UserControls
             // Without a lens, number box edits leave the slider and the lens properties unchanged.
             if (_zoomLens != null)
             {
-                _zoomLens.GoTo(trkbZoomLensPosition.Value, false);
+                _zoomLens.GoTo((int)spnZoomLensPosition.Value, false);
                 // Writing the slider back re-enters its handler, which copies the same value
                 // again.
                 trkbZoomLensPosition.EditValue = spnZoomLensPosition.EditValue;

@@ -14,8 +14,8 @@ namespace SysaLix.GapDetectSystem.Common
 {
     /// <summary>
     /// Despite its name, this class accepts inbound connections: connect() opens a listener and the
-    /// peer dials in, after which one send thread and one receive thread start per accepted
-    /// connection.
+    /// peer dials in; one send thread and one receive thread start with the first accepted
+    /// connection and serve each later one.
     /// </summary>
     public class TCPClient
     {
@@ -112,16 +112,22 @@ namespace SysaLix.GapDetectSystem.Common
         private void OnAccept(IAsyncResult ar)
         {
             TcpListener listener = (TcpListener)ar.AsyncState;
-            // Each new accept replaces the current client and stream, and starts another pair of
-            // send and receive threads.
+            // Each new accept replaces the current client and stream and closes the old client; the
+            // send and receive threads start with the first accept and then work on the current one.
+            bool firstAccept = ns == null;
+            TcpClient oldClient = m_pClient;
             m_pClient = listener.EndAcceptTcpClient(ar);
             ns = m_pClient.GetStream();
             // Reads and writes on the stream time out after two seconds; a read timeout surfaces
             // as an exception in ReceivingProccess.
             ns.ReadTimeout = 2000;
             ns.WriteTimeout = 2000;
-            ThreadBegin();
-            SendingFunction();
+            oldClient?.Close();
+            if (firstAccept)
+            {
+                ThreadBegin();
+                SendingFunction();
+            }
             LoggerHelper.Info("---------- Connected Succeed！------ " + m_pClient.Client.RemoteEndPoint);
             // Re-arming the accept lets a peer reconnect after a drop.
             listener.BeginAcceptTcpClient(new AsyncCallback(OnAccept), listener);
@@ -162,7 +168,16 @@ namespace SysaLix.GapDetectSystem.Common
                             // Messages are sent as raw UTF-8 with no length prefix, so any framing
                             // depends on the terminators the callers add, such as "\r\n".
                             byte[] buffer = Encoding.UTF8.GetBytes(str);
-                            ns.Write(buffer, 0, buffer.Length);
+                            try
+                            {
+                                ns.Write(buffer, 0, buffer.Length);
+                            }
+                            catch (Exception)
+                            {
+                                // A dropped peer or a write timeout loses this message; the rest
+                                // wait for the next connection.
+                                break;
+                            }
                         }
                     }
                 }
@@ -198,6 +213,13 @@ namespace SysaLix.GapDetectSystem.Common
                 try
                 {
                     curBytesRead = ns.Read(buffer, 0, totalBytesToRead);
+                    // Zero bytes means the peer has closed; wait as for a lost link until it
+                    // connects again.
+                    if (curBytesRead == 0)
+                    {
+                        Thread.Sleep(100);
+                        continue;
+                    }
                     // The decoded text goes nowhere, so NewMessageArrived is never raised by this
                     // loop.
                     string str = System.Text.Encoding.UTF8.GetString(buffer, 0, curBytesRead);

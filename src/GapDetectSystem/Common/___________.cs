@@ -658,13 +658,15 @@ namespace SysaLix.GapDetectSystem.Common
                 return;
             lock (s_pcLocker)
             {
+                // The address is parsed before the socket is made, so a malformed one leaves no
+                // socket open.
+                IPAddress ip = IPAddress.Parse(IP);
+                IPEndPoint endPoint = new IPEndPoint(ip, nPort);
                 Socket socketClient = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 IsConnectionSuccessful = false;
                 // The static event and flag are shared by all instances, and the lock keeps
                 // overlapping connects from mixing up each other's results.
                 TimeoutObject.Reset();
-                IPAddress ip = IPAddress.Parse(IP);
-                IPEndPoint endPoint = new IPEndPoint(ip, nPort);
                 try
                 {
                     socketClient.BeginConnect(endPoint, new AsyncCallback(CallBackMethod), socketClient);

@@ -26,9 +26,9 @@ namespace SysaLix.GapDetectSystem.Forms
             Owner = parent;
             InitializeComponent();
 
-            // With no manager, these captions stay null instead of taking the defaults.
-            Info4MessageBox = LanguageManger?.GetValueOrDefault("Common.Info", "Info");
-            Error4MessageBox = LanguageManger?.GetValueOrDefault("Common.Error", "Error");
+            // With no manager, these captions take the defaults.
+            Info4MessageBox = LanguageManger?.GetValueOrDefault("Common.Info", "Info") ?? "Info";
+            Error4MessageBox = LanguageManger?.GetValueOrDefault("Common.Error", "Error") ?? "Error";
         }
 
         private void FrmBase_Load(object sender, EventArgs e)

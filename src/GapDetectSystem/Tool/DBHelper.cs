@@ -59,12 +59,12 @@ namespace SysaLix.GapDetectSystem.Tool
             var list = _roleRepository.GetList();
             var adminRole = list?.Find(x => x.Code == RoleManager.Instance.ROLE_ADMIN);
             var engineerRole = list?.Find(x => x.Code == RoleManager.Instance.ROLE_ENGINEER);
-            if (string.IsNullOrWhiteSpace(adminRole?.PermissionCodes))
+            if (adminRole != null && string.IsNullOrWhiteSpace(adminRole.PermissionCodes))
             {
                 adminRole.BuildPermissions(AuthorityHelper.GetAdminPermissionCodes());
                 _roleRepository.Update(adminRole);
             }
-            if (string.IsNullOrWhiteSpace(engineerRole?.PermissionCodes))
+            if (engineerRole != null && string.IsNullOrWhiteSpace(engineerRole.PermissionCodes))
             {
                 engineerRole.BuildPermissions(AuthorityHelper.GetEngineerPermissionCodes());
                 _roleRepository.Update(engineerRole);

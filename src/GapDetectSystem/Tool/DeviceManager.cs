@@ -66,9 +66,10 @@ namespace SysaLix.GapDetectSystem.Tool
 
         private void StartMotionCardHeartBeatThread()
         {
+            var token = _token4Init.Token;
             Task.Factory.StartNew(() =>
             {
-                while (!_token4Init.IsCancellationRequested)
+                while (!token.IsCancellationRequested)
                 {
                     Thread.Sleep(100);
                     if (SettingManager.DeviceSetting.IsOffline)
@@ -83,6 +84,7 @@ namespace SysaLix.GapDetectSystem.Tool
                             {
                                 LoggerHelper.Info("运动控制卡断开");
                                 MotionCardConnected = false;
+                                ZMCAux.ZAux_Close(_motionCardHandle);
                                 _motionCardHandle = IntPtr.Zero;
                                 EventNotificationCenter.Publish(new MotionCardConnectionStateChanged { Connected = MotionCardConnected });
                             }
@@ -103,7 +105,7 @@ namespace SysaLix.GapDetectSystem.Tool
                                     ProductArriveState = val;
                                 }
                                 val = ReadModusRegister(ZMotionVar.Var_Detect_Begin, 1);
-                                if (val == 1 && DetectBeginState == 0)
+                                if (val == 1 && DetectBeginState != 1)
                                 {
                                     DetectBeginState = val;
                                     Task.Run(() =>
@@ -176,9 +178,13 @@ namespace SysaLix.GapDetectSystem.Tool
 
         public bool DisconnectMotionCard()
         {
-            if(_motionCardHandle != IntPtr.Zero)
+            lock (_locker4MotionCard)
             {
-                ZMCAux.ZAux_Close(_motionCardHandle);
+                if(_motionCardHandle != IntPtr.Zero)
+                {
+                    ZMCAux.ZAux_Close(_motionCardHandle);
+                    _motionCardHandle = IntPtr.Zero;
+                }
             }
             return true;
         } 
@@ -382,7 +388,7 @@ namespace SysaLix.GapDetectSystem.Tool
             string command = $"RUNTASK {taskID}, AxisHW_PSWITCH2({axisNumber},{ouputNumber},{sampleNumber},{triggerHeight},{returnVar})";
             Console.WriteLine(command);
             state = ZMCAux.ZAux_Execute(_motionCardHandle, command, new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return state == 0 && WaitForResult(returnVar);
         }
 
 
@@ -408,7 +414,7 @@ namespace SysaLix.GapDetectSystem.Tool
             string command = $"RUNTASK {taskID}, AxisHighMoveABSAll({param},{posCount},{allPosData},{returnVar})";
             Console.WriteLine(command);
             state = ZMCAux.ZAux_Execute(_motionCardHandle, command, new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return state == 0 && WaitForResult(returnVar);
         }
 
 
@@ -434,7 +440,7 @@ namespace SysaLix.GapDetectSystem.Tool
             string command = $"RUNTASK {taskID}, AxisFlyingMoveABSAll({param},{posCount},{allPosData},{returnVar})";
             Console.WriteLine(command);
             state = ZMCAux.ZAux_Execute(_motionCardHandle, command, new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return state == 0 && WaitForResult(returnVar);
         }
 
         /// <summary>
@@ -447,7 +453,7 @@ namespace SysaLix.GapDetectSystem.Tool
             int taskID = 12;
             int returnVar = 100;
             state = ZMCAux.ZAux_Execute(_motionCardHandle, $"RUNTASK {taskID}, AxisMove({axis}, {speed}, {0.2} , {0.2}, {dis}, 1, {returnVar})", new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return state == 0 && WaitForResult(returnVar);
         }
 
         /// <summary>
@@ -460,7 +466,7 @@ namespace SysaLix.GapDetectSystem.Tool
             int taskID = 12;
             int returnVar = 100;
             state = ZMCAux.ZAux_Execute(_motionCardHandle, $"RUNTASK {taskID}, AxisMoveABS({axis}, {speed}, {0.2} , {0.2}, {pos}, 1, {returnVar})", new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return state == 0 && WaitForResult(returnVar);
         }
 
         /// <summary>
@@ -490,14 +496,14 @@ namespace SysaLix.GapDetectSystem.Tool
             int state = 0;
             for (int i = 0; i < axisCount; i++)
             {
-                state = ZMCAux.ZAux_Modbus_Set4x_String(_motionCardHandle, 7980, 20, "InitPos");
-                state = ZMCAux.ZAux_Execute(_motionCardHandle, $"SetAxisPosParam({i},{startPos.Pos[i].pos},-1)", new StringBuilder(2048), 2048);
-                state = ZMCAux.ZAux_Modbus_Set4x_String(_motionCardHandle, 7980, 20, "WorkPos");
-                state = ZMCAux.ZAux_Execute(_motionCardHandle, $"SetAxisPosParam({i},{workPos.Pos[i].pos},-1)", new StringBuilder(2048), 2048);
-                state = ZMCAux.ZAux_Modbus_Set4x_String(_motionCardHandle, 7980, 20, "TransitionPos");
-                state = ZMCAux.ZAux_Execute(_motionCardHandle, $"SetAxisPosParam({i},{middlePos.Pos[i].pos},-1)", new StringBuilder(2048), 2048);
+                state |= ZMCAux.ZAux_Modbus_Set4x_String(_motionCardHandle, 7980, 20, "InitPos");
+                state |= ZMCAux.ZAux_Execute(_motionCardHandle, $"SetAxisPosParam({i},{startPos.Pos[i].pos},-1)", new StringBuilder(2048), 2048);
+                state |= ZMCAux.ZAux_Modbus_Set4x_String(_motionCardHandle, 7980, 20, "WorkPos");
+                state |= ZMCAux.ZAux_Execute(_motionCardHandle, $"SetAxisPosParam({i},{workPos.Pos[i].pos},-1)", new StringBuilder(2048), 2048);
+                state |= ZMCAux.ZAux_Modbus_Set4x_String(_motionCardHandle, 7980, 20, "TransitionPos");
+                state |= ZMCAux.ZAux_Execute(_motionCardHandle, $"SetAxisPosParam({i},{middlePos.Pos[i].pos},-1)", new StringBuilder(2048), 2048);
             }
-            return true;
+            return state == 0;
         }
 
         /// <summary>
@@ -535,7 +541,7 @@ namespace SysaLix.GapDetectSystem.Tool
             int taskID = 10;
             int returnVar = 100;
             state = ZMCAux.ZAux_Execute(_motionCardHandle, $"RUNTASK {taskID}, SetBasicsParam({index}, {val}, {returnVar})", new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return state == 0 && WaitForResult(returnVar);
         }
 
         /// <summary>
@@ -546,8 +552,8 @@ namespace SysaLix.GapDetectSystem.Tool
         {
             int taskID = 12;
             int returnVar = 100;
-            ZMCAux.ZAux_Execute(_motionCardHandle, $"Camera3D_AxisXY_Switch({state},{returnVar})", new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return ZMCAux.ZAux_Execute(_motionCardHandle, $"Camera3D_AxisXY_Switch({state},{returnVar})", new StringBuilder(2048), 2048) == 0
+                && WaitForResult(returnVar);
         }
 
         public bool LightControl(int lightSource, int lightParam, bool isOpen)
@@ -555,8 +561,8 @@ namespace SysaLix.GapDetectSystem.Tool
             int taskID = 12;
             int returnVar = 100;
             int closeRetValue = isOpen ? 1 : 0;
-            ZMCAux.ZAux_Execute(_motionCardHandle, $"LightSourceControl({lightSource},{lightParam},{closeRetValue},{returnVar})", new StringBuilder(2048), 2048);
-            return WaitForResult(returnVar);
+            return ZMCAux.ZAux_Execute(_motionCardHandle, $"LightSourceControl({lightSource},{lightParam},{closeRetValue},{returnVar})", new StringBuilder(2048), 2048) == 0
+                && WaitForResult(returnVar);
         }
 
         public void MoveStart(int axis, int speed, float pos, Control ctl)
@@ -582,15 +588,22 @@ namespace SysaLix.GapDetectSystem.Tool
         #endregion
 
 
+        /// <summary>
+        /// Polls the return VR every 100 ms until it is 1. A failed read (the card is gone) or
+        /// 150 s without a result, as long as an order may take, ends the wait with false.
+        /// </summary>
         private bool WaitForResult(int addr)
         {
             float[] piValue = new float[1];
             Task t = new Task(() =>
             {
-                while (true)
+                for (int i = 0; i < 1500; i++)
                 {
                     Thread.Sleep(100);
-                    ZMCAux.ZAux_Direct_GetVrf(_motionCardHandle, addr, 1, piValue);
+                    if (ZMCAux.ZAux_Direct_GetVrf(_motionCardHandle, addr, 1, piValue) != 0)
+                    {
+                        break;
+                    }
                     if (Math.Abs(piValue[0] - 1) < float.Epsilon)
                     {
                         break;

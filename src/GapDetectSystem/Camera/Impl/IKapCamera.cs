@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Threading.Tasks;
 using GapLineProcess.Camera.Base;
 using SysaLix.Common;
@@ -59,16 +60,16 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         public int Height { get; private set; }
 
         /// <summary>
-        /// Height is stored before the camera is called, so it changes even when setting the line
-        /// period fails; the frame handler crops every frame to this height.
+        /// Height is stored before the camera is called, so it changes even when setting the
+        /// camera's height fails; the frame handler crops every frame to this height.
         /// </summary>
         public bool SetDataHeight(double height)
         {
             Height = (int)height;
-            return _cam.SetFeatureValue("AcquisitionLinePeriod", height);
+            return _cam.SetFeatureValue("Height", height);
         }
 
-        public bool IsConnect { get; }
+        public bool IsConnect => _cam.IsOpened;
 
         public string LastError { get; set; }
 
@@ -88,6 +89,9 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         }
 
         private Bitmap ImageData = null;
+        // Guards ImageData between the stream thread and GetData; set when a requested frame is in.
+        private readonly object _imageLock = new object();
+        private readonly ManualResetEvent _frameArrived = new ManualResetEvent(false);
 
         private void Stream_FrameEvent(object sender, FrameEventData e)
         {
@@ -96,9 +100,23 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
                 case EventType.FrameAcquired:
                     // Keeps only the first Height rows of the frame. Height has to be set through
                     // SetDataHeight first, since a value of 0 gives an empty crop.
+                    // Only the first frame after a request is kept; later ones of the same stream
+                    // are dropped, so the bitmap handed out is never replaced or disposed here.
                     using (var subImage = e.Frame.ImageData.CreateSubRef(0, 0, e.Frame.ImageData.Width, Height))
                     {
-                        ImageData = subImage.ToBitmap();
+                        var bmp = subImage.ToBitmap();
+                        lock (_imageLock)
+                        {
+                            if (ImageData == null)
+                            {
+                                ImageData = bmp;
+                                _frameArrived.Set();
+                            }
+                            else
+                            {
+                                bmp.Dispose();
+                            }
+                        }
                     }
                     e.Frame?.Dispose();
                     break;
@@ -106,17 +124,16 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         }
 
         /// <summary>
-        /// Disposes the last image and then starts a 1 s stream in the background, so the bitmap
-        /// returned is the one left from earlier, or null. A new frame only arrives after this call
-        /// has returned.
+        /// Disposes the last image, starts a 1 s stream in the background and waits up to
+        /// timeoutInMs for its first frame, which is returned; null if none arrives in time.
         /// </summary>
         public Bitmap GetData(CameraBindInfo info=null, uint timeoutInMs = 1000)
         {
-            if (ImageData!=null)
+            lock (_imageLock)
             {
-                // The field is not cleared after it is disposed, so the return below can hand out
-                // a disposed bitmap when no new frame has arrived.
-                ImageData.Dispose();
+                ImageData?.Dispose();
+                ImageData = null;
+                _frameArrived.Reset();
             }
             if (_cam.GetStream(0, out var stream))
             {
@@ -128,8 +145,12 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
                     stream.Stop();
                     stream.FrameEvent -= Stream_FrameEvent;
                 });
+                _frameArrived.WaitOne((int)timeoutInMs);
             }
-            return ImageData;
+            lock (_imageLock)
+            {
+                return ImageData;
+            }
         }
 
         public int GetExp()

@@ -88,7 +88,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
 
         public bool ShowConfig()
         {
-            SSZNConfig nfg = new SSZNConfig();
+            using SSZNConfig nfg = new SSZNConfig();
             nfg.ShowDialog();
             return true;
         }
@@ -222,9 +222,13 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
                 using (PinnedObject po = new PinnedObject(m_HeightData))
                 {
                     sssz = SR7LinkFunc.SR7IF_GetProfileData(0, 0, po.Pointer);
-                    // A failed profile read does not abort. The buffer's previous contents are
-                    // still converted.
+                    // A failed profile read returns null; the buffer's old contents are not
+                    // converted.
                     LastError = "高度数据获取" + (sssz == 0 ? "成功" : "失败");
+                }
+                if (sssz != 0)
+                {
+                    return null;
                 }
                 var bmp = GetGray16(m_HeightData, m_Width, m_Height, info); 
                 
@@ -338,7 +342,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
 
         public int Height { get; private set; }
 
-        public bool IsConnect { get; }
+        public bool IsConnect => _cam != null && _cam.Connected == 1;
         public string LastError { get; set; }
     }
 }

@@ -62,7 +62,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
             // The product folder exists by this point, so a new product loads the settings copied
             // from the template.
             keyboard = Keyboard.Load(materialName, true);
-            frmLDSSetting _Frm = new frmLDSSetting();
+            using frmLDSSetting _Frm = new frmLDSSetting();
             _Frm.Material = keyboard;
             if (_Frm.ShowDialog() == DialogResult.OK)
             {
@@ -103,10 +103,9 @@ namespace SysaLix.GapDetectSystem.Material.LDS
         private List<KeyHeight> computeVals = new List<KeyHeight>();
         public List<KeyHeight> Process(Bitmap bmp16)
         {
-            // Results from an earlier run are cleared and the flag is reset before the run starts,
-            // so stale heights are not returned.
-            computeVals = computeVals ?? new List<KeyHeight>();
-            computeVals.Clear();
+            // A new empty list replaces the earlier run's results, which stay with whoever holds
+            // them, and the flag is reset before the run starts, so stale heights are not returned.
+            computeVals = new List<KeyHeight>();
             isFinished = false;
             KeyBoardDetect.Inspector.AppearanceInspector.Instance.Test3DImageRun(bmp16, false);
             // Waits up to 10 s for InspectFinished.
