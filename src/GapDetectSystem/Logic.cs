@@ -1,13 +1,10 @@
-using SysaLix.GapDetectSystem.Material;
 using SysaLix.GapDetectSystem.Settings;
 using SysaLix.GapDetectSystem.Tool;
 using SysaLix.EVSLib.Settings;
 using SysaLix.Log;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
-using System.Dynamic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -16,14 +13,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using SysaLix.GapDetectSystem.Common;
 using SysaLix.GapDetectSystem.Motion;
-using Newtonsoft.Json;
 using SysaLix.GapDetectSystem.Gap;
 using SysaLix.GapDetectSystem.Material.Gap;
 using SysaLix.GapDetectSystem.Material.LDS;
 using GapLineProcess.Camera.Base;
 using SysaLix.GapDetectSystem.Camera;
 using System.Drawing.Imaging;
-using SysaLix.GapDetectSystem;
 using SysaLix.EVSLib.Cameras;
 using SysaLix.EVSCore.Camera;
 using SysaLix.EVSCore.Common;
@@ -84,7 +79,7 @@ namespace SysaLix.GapDetectSystem
         /// </summary>
         public bool ConnectMaster(string ip)
         {
-            if (!EVSCore.Common.IpUtility.IsReachableIp(ip)) {return false;}
+            if (!IpUtility.IsReachableIp(ip)) {return false;}
             if (m_pClient == null || !m_pClient.IsConnected())
             {
                 m_pClient = new TCPClient();
@@ -317,7 +312,7 @@ namespace SysaLix.GapDetectSystem
                                         DeviceManager.Instance.MoveToAllPos(currentTaskID, step.SafetyPos, (stepGroupIndex == 2));
                                     DeviceManager.Instance.MoveToAllPos(currentTaskID, step.BeginPos, (stepGroupIndex == 2));
                                     //相机启动并等待；
-                                    ICamera cam = SysaLix.GapDetectSystem.Camera.CameraFactory.GetCamera(step.cameraType, step.CameraSN);
+                                    ICamera cam = CameraFactory.GetCamera(step.cameraType, step.CameraSN);
                                     bool cameraCanUsed = false;
                                     if (cam != null)
                                     {
@@ -435,7 +430,7 @@ namespace SysaLix.GapDetectSystem
                                                     int nRegionIndex = SettingManager.ProjectSetting.GetCCDIndex(resultID);
                                                     if (regionData.PixelFormat == PixelFormat.Format8bppIndexed)
                                                     {
-                                                        var imageData = new SysaLix.EVSLib.Cameras.CapturedImage(string.Empty, nRegionIndex, 0, regionData, nRegionIndex);
+                                                        var imageData = new CapturedImage(string.Empty, nRegionIndex, 0, regionData, nRegionIndex);
                                                         CameraCaptureImageMgr.Enqueue(imageData);
                                                         // Only 2D images are registered for completion
                                                         // tracking, so isAllFinished never waits for 3D
@@ -444,7 +439,7 @@ namespace SysaLix.GapDetectSystem
                                                     }
                                                     else if (regionData.PixelFormat == PixelFormat.Format16bppGrayScale)
                                                     {
-                                                        var image = new EVSCore.Camera.Image3D();
+                                                        var image = new Image3D();
                                                         // The pixels are passed by pointer, so the bits must
                                                         // stay locked until the image has been queued.
                                                         BitmapData bitmapData = regionData.LockBits(new Rectangle(0, 0, regionData.Width, regionData.Height),

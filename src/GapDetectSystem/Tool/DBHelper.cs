@@ -3,7 +3,6 @@ using SysaLix.Authority.DBContext;
 using SysaLix.Authority.Entity;
 using SysaLix.Authority.Tool;
 using System;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace SysaLix.GapDetectSystem.Tool

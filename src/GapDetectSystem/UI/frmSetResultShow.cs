@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SysaLix.EasyCanvas;
 using SysaLix.EasyCanvas.WindowsForms;
 using SysaLix.GapDetectSystem.Common;
-using SysaLix.Imaging;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 

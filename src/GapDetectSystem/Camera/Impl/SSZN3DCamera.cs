@@ -15,7 +15,6 @@ using System.Drawing.Imaging;
 
 using System.Runtime.InteropServices;
 
-using System.Windows.Forms;
 namespace SysaLix.GapDetectSystem.Camera.Impl
 {
     /// <summary>

@@ -1,10 +1,8 @@
 using KeyBoardDetect.Inspector;
 using KeyBoardDetect.Material;
-using SysaLix.EVSCore;
 using SysaLix.Log;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;

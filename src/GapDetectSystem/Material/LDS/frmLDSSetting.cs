@@ -1,6 +1,5 @@
 using KeyBoardDetect.Material;
 using SysaLix.GapDetectSystem.Forms;
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
