@@ -16,22 +16,22 @@ namespace SysaLix.GapDetectSystem.Camera
         /// Lists the serial numbers of detected cameras of one brand. ITek always gives an empty
         /// list, and an unknown brand throws.
         /// </summary>
-        public static List<string> Enumerate(GapLineProcess.Camera.Base.CameraType brand)
+        public static List<string> Enumerate(CameraType brand)
         {
             List<string> sns = new List<string>();
             switch (brand)
             {
-                case GapLineProcess.Camera.Base.CameraType.Hikvision:
+                case CameraType.Hikvision:
                     var hik = HikVisionCameraCaller.CameraCaller.getCameraIDs();
                     sns.AddRange(hik);
                     break;
-                case GapLineProcess.Camera.Base.CameraType.LORVILOR3D:
+                case CameraType.LORVILOR3D:
                     var lbt3D = IndependentLaser3DCamCaller.CameraCaller.getCameraIDs();
                     sns.AddRange(lbt3D);
                     break;
-                case GapLineProcess.Camera.Base.CameraType.ITek:
+                case CameraType.ITek:
                     break;
-                case GapLineProcess.Camera.Base.CameraType.SS3D:
+                case CameraType.SS3D:
                     var ss3d = SysaLix.GapDetectSystem.Camera.Impl.SSZN3DCamera.getCameraIDs();
                     sns.AddRange(ss3d);
                     break;
@@ -47,7 +47,7 @@ namespace SysaLix.GapDetectSystem.Camera
         /// a device not found, for ITek, or on any exception, and in those cases other than an
         /// empty serial it records the reason in LastError and reports it to MessageCenter.
         /// </summary>
-        public static ICamera GetCamera(GapLineProcess.Camera.Base.CameraType brand, string sn)
+        public static ICamera GetCamera(CameraType brand, string sn)
         {
             if (string.IsNullOrEmpty(sn)) return null;
             try
@@ -55,7 +55,7 @@ namespace SysaLix.GapDetectSystem.Camera
                 ICamera cam = null;
                 switch (brand)
                 {
-                    case GapLineProcess.Camera.Base.CameraType.Hikvision:
+                    case CameraType.Hikvision:
                         var hik = HikVisionCameraCaller.CameraCaller.getInstanceByID(sn);
                         if (hik != null)
                         {
@@ -63,7 +63,7 @@ namespace SysaLix.GapDetectSystem.Camera
                         }
 
                         break;
-                    case GapLineProcess.Camera.Base.CameraType.LORVILOR3D:
+                    case CameraType.LORVILOR3D:
                         var lbt3D = IndependentLaser3DCamCaller.CameraCaller.getInstanceByID(sn);
                         if (lbt3D != null)
                         {
@@ -71,9 +71,9 @@ namespace SysaLix.GapDetectSystem.Camera
                         }
 
                         break;
-                    case GapLineProcess.Camera.Base.CameraType.ITek:
+                    case CameraType.ITek:
                         break;
-                    case GapLineProcess.Camera.Base.CameraType.SS3D:
+                    case CameraType.SS3D:
                         var ss3d = SysaLix.GapDetectSystem.Camera.Impl.SSZN3DCamera.getInstanceByID(sn);
                         if (ss3d != null)
                         {
@@ -110,7 +110,7 @@ namespace SysaLix.GapDetectSystem.Camera
         public static List<string> GetAllCameraType()
         {
             List<string> ls = new List<string>();
-            foreach (var value in Enum.GetValues(typeof(GapLineProcess.Camera.Base.CameraType)))
+            foreach (var value in Enum.GetValues(typeof(CameraType)))
             {
                 ls.Add(GetDescriptionByEnum((Enum)value));
             }

@@ -23,7 +23,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
     /// </summary>
     public class SSZN3DCamera : ICamera
     {
-        private Sszn.SsznCamControl _cam;
+        private SsznCamControl _cam;
         /// <summary>
         /// Process-wide single instance, handed out by getInstanceByID.
         /// </summary>
@@ -87,8 +87,8 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
 
         public bool ShowConfig()
         {
-            using SSZNConfig nfg = new SSZNConfig();
-            nfg.ShowDialog();
+            using SSZNConfig config = new SSZNConfig();
+            config.ShowDialog();
             return true;
         }
 
@@ -105,7 +105,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         {
             if (_cam == null)
             {
-                _cam = new Sszn.SsznCamControl();
+                _cam = new SsznCamControl();
             }
             int res = _cam.ConnectDevice(SerialNumber);
             if (res == 0)
@@ -126,9 +126,8 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         public bool SetDataHeight(double height)
         {
             // 测量高度设置
-            int index = 10;
             // Requires Open to have succeeded first, because _cam is used without a null check.
-            var ret = _cam.setParam(0, -1, index, (int)height);
+            var ret = _cam.setParam(0, -1, SSZNConfig.BatchPointItem, (int)height);
             return ret == 0;
         }
         /// <summary>
@@ -216,16 +215,16 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
                     }
                 }
 
-                int sssz = -1;
+                int profileResult = -1;
                 // Pinned so the native call can write straight into the managed array.
                 using (PinnedObject po = new PinnedObject(m_HeightData))
                 {
-                    sssz = SR7LinkFunc.SR7IF_GetProfileData(0, 0, po.Pointer);
+                    profileResult = SR7LinkFunc.SR7IF_GetProfileData(0, 0, po.Pointer);
                     // A failed profile read returns null; the buffer's old contents are not
                     // converted.
-                    LastError = "高度数据获取" + (sssz == 0 ? "成功" : "失败");
+                    LastError = "高度数据获取" + (profileResult == 0 ? "成功" : "失败");
                 }
-                if (sssz != 0)
+                if (profileResult != 0)
                 {
                     return null;
                 }
@@ -303,8 +302,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
         public int GetExp()
         {
             int val = 0;
-            int index = 262;
-            var ret = _cam.getParam(0, -1, index, out val);
+            var ret = _cam.getParam(0, -1, SSZNConfig.ExposureItem, out val);
             if (ret != 0)
             {
                 return 0;
@@ -314,8 +312,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
 
         public bool SetExp(int exp)
         {
-            int index = 262;
-            var ret = _cam.setParam(0, -1, index, exp);
+            var ret = _cam.setParam(0, -1, SSZNConfig.ExposureItem, exp);
             return ret == 0;
         }
 

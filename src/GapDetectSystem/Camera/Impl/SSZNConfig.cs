@@ -12,8 +12,8 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
     /// </summary>
     public class SSZNConfig : FrmBase
     {
-        private const int ExposureItem = 262;
-        private const int BatchPointItem = 10;
+        internal const int ExposureItem = 262;
+        internal const int BatchPointItem = 10;
 
         private readonly SsznCamControl _cam = new SsznCamControl();
         private readonly ComboBox cmbController = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(110, 12), Width = 160 };
