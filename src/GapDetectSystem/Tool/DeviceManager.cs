@@ -550,7 +550,6 @@ namespace SysaLix.GapDetectSystem.Tool
         /// <returns></returns>
         public bool SwitchTrigger(int state)
         {
-            int taskID = 12;
             int returnVar = 100;
             return ZMCAux.ZAux_Execute(_motionCardHandle, $"Camera3D_AxisXY_Switch({state},{returnVar})", new StringBuilder(2048), 2048) == 0
                 && WaitForResult(returnVar);
@@ -558,7 +557,6 @@ namespace SysaLix.GapDetectSystem.Tool
 
         public bool LightControl(int lightSource, int lightParam, bool isOpen)
         {
-            int taskID = 12;
             int returnVar = 100;
             int closeRetValue = isOpen ? 1 : 0;
             return ZMCAux.ZAux_Execute(_motionCardHandle, $"LightSourceControl({lightSource},{lightParam},{closeRetValue},{returnVar})", new StringBuilder(2048), 2048) == 0

@@ -155,7 +155,7 @@ namespace SysaLix.GapDetectSystem.UI
             this.Name = "frmSetResultShow";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "结果显示定义";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmStepDefine_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSetResultShow_FormClosing);
             this.pLeft.ResumeLayout(false);
             this.pLeft.PerformLayout();
             this.pRight.ResumeLayout(false);

@@ -244,7 +244,7 @@ namespace SysaLix.GapDetectSystem.UI
             m_pCanvas.Invalidate();
         }
 
-        private void frmStepDefine_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSetResultShow_FormClosing(object sender, FormClosingEventArgs e)
         {
             m_pCanvas.Dispose();
         }
@@ -274,8 +274,8 @@ namespace SysaLix.GapDetectSystem.UI
             // centre: corner (100, 60) with size 100x40 becomes centre (150, 80).
             RectExtend rctExtend = new RectExtend()
             {
-                Location = new PointF(rct.X + (float)(rct.Width / 2f),
-                    rct.Y + (float)(rct.Height / 2f)),
+                Location = new PointF(rct.X + rct.Width / 2f,
+                    rct.Y + rct.Height / 2f),
                 Width = rct.Width,
                 Height = rct.Height,
                 Tag = tag,

@@ -45,7 +45,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
                     // Each template subfolder is recreated under the product folder by swapping
                     // the template root prefix in its path. CreateDirectory does nothing if the
                     // folder already exists.
-                    var d = Directory.CreateDirectory(subDir.Replace(source, dInfo.FullName));
+                    Directory.CreateDirectory(subDir.Replace(source, dInfo.FullName));
                 }
                 var files = Directory.GetFiles(source, "*", SearchOption.AllDirectories);
                 foreach (string srcPath in files)
@@ -73,12 +73,12 @@ namespace SysaLix.GapDetectSystem.Material.LDS
             CurrentKeyboardLDS = Keyboard.LoadAndSet(materialName);
             InspectorOptions.Instance.Init();
             // Each call adds one more handler; unInit takes it off again before the next Init.
-            KeyBoardDetect.Inspector.AppearanceInspector.Instance.InspectFinished += Instance_InspectFinished;
+            AppearanceInspector.Instance.InspectFinished += Instance_InspectFinished;
             return true;
         }
         public void unInit()
         {
-            KeyBoardDetect.Inspector.AppearanceInspector.Instance.InspectFinished -= Instance_InspectFinished;
+            AppearanceInspector.Instance.InspectFinished -= Instance_InspectFinished;
             if(this.CurrentKeyboardLDS!=null)
             {
               this.CurrentKeyboardLDS.Dispose();
@@ -105,7 +105,7 @@ namespace SysaLix.GapDetectSystem.Material.LDS
             // them, and the flag is reset before the run starts, so stale heights are not returned.
             computeVals = new List<KeyHeight>();
             isFinished = false;
-            KeyBoardDetect.Inspector.AppearanceInspector.Instance.Test3DImageRun(bmp16, false);
+            AppearanceInspector.Instance.Test3DImageRun(bmp16, false);
             // Waits up to 10 s for InspectFinished.
             int i = 100;
             while (i > 0)
