@@ -54,8 +54,7 @@ namespace SysaLix.GapDetectSystem.Common
             if (filePath == null || bmp3D == null) return false;
             try
             {
-                var result = Image3DHelper.Save3DImage(filePath, bmp3D);
-                return result;
+                return Image3DHelper.Save3DImage(filePath, bmp3D);
             }
             catch (Exception)
             {

@@ -228,9 +228,7 @@ namespace SysaLix.GapDetectSystem.Camera.Impl
                 {
                     return null;
                 }
-                var bmp = GetGray16(m_HeightData, m_Width, m_Height, info); 
-                
-                return bmp;
+                return GetGray16(m_HeightData, m_Width, m_Height, info);
             }
             catch (Exception ex)
             {
