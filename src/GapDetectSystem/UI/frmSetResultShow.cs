@@ -141,12 +141,6 @@ namespace SysaLix.GapDetectSystem.UI
 
         private void _canvas_MouseUp(object sender, CanvasMouseEventArgs e)
         {
-            var obj = m_pCanvas.SelectedObject;
-            if (obj != null)
-            {
-                RectExtend rect = (RectExtend)obj;
-            }
-
             if (e.Button == MouseButtons.Right)
             {
                 m_pCanvas.CancelSelectTool();
