@@ -199,10 +199,10 @@ namespace SysaLix.GapDetectSystem.Tool
         public bool ReadInputBatch(IntPtr handle, BitArray bitArray, int portNumberForInputOutput)
         {
             //填充数组
-            byte[] mSentDataArray = new byte[(portNumberForInputOutput - 1) / 8 + 1];
+            byte[] inputBytes = new byte[(portNumberForInputOutput - 1) / 8 + 1];
             int offsetPoint = 0;
             int readPiLength = portNumberForInputOutput - 1;
-            if (ZMCAux.ZAux_GetModbusIn(handle, offsetPoint, readPiLength, mSentDataArray) == 0)
+            if (ZMCAux.ZAux_GetModbusIn(handle, offsetPoint, readPiLength, inputBytes) == 0)
             {
                 int tempValue = 1;
                 for (int i = 0; i < portNumberForInputOutput; i++)
@@ -212,7 +212,7 @@ namespace SysaLix.GapDetectSystem.Tool
                         tempValue = 1;
                     }
                     int byteOfIndex = i / 8;
-                    bitArray[i] = (mSentDataArray[byteOfIndex] & tempValue) == tempValue;
+                    bitArray[i] = (inputBytes[byteOfIndex] & tempValue) == tempValue;
                     //位值左移
                     tempValue = tempValue << 1;
                 }
@@ -231,10 +231,10 @@ namespace SysaLix.GapDetectSystem.Tool
         public bool ReadOutputBatch(IntPtr handle, BitArray bitArray, int portNumberForInputOutput)
         {
             //填充数组
-            byte[] mSentDataArray = new byte[(portNumberForInputOutput - 1) / 8 + 1];
+            byte[] outputBytes = new byte[(portNumberForInputOutput - 1) / 8 + 1];
             int offsetPoint = 0;
             int readPiLength = portNumberForInputOutput - 1;
-            if (ZMCAux.ZAux_GetModbusOut(handle, offsetPoint, readPiLength, mSentDataArray) == 0)
+            if (ZMCAux.ZAux_GetModbusOut(handle, offsetPoint, readPiLength, outputBytes) == 0)
             {
                 int tempValue = 1;
                 for (int i = 0; i < portNumberForInputOutput; i++)
@@ -244,7 +244,7 @@ namespace SysaLix.GapDetectSystem.Tool
                         tempValue = 1;
                     }
                     int byteOfIndex = i / 8;
-                    bitArray[i] = (mSentDataArray[byteOfIndex] & tempValue) == tempValue;
+                    bitArray[i] = (outputBytes[byteOfIndex] & tempValue) == tempValue;
                     //位值左移
                     tempValue = tempValue << 1;
                 }
@@ -558,8 +558,8 @@ namespace SysaLix.GapDetectSystem.Tool
         public bool LightControl(int lightSource, int lightParam, bool isOpen)
         {
             int returnVar = 100;
-            int closeRetValue = isOpen ? 1 : 0;
-            return ZMCAux.ZAux_Execute(_motionCardHandle, $"LightSourceControl({lightSource},{lightParam},{closeRetValue},{returnVar})", new StringBuilder(2048), 2048) == 0
+            int onOffValue = isOpen ? 1 : 0;
+            return ZMCAux.ZAux_Execute(_motionCardHandle, $"LightSourceControl({lightSource},{lightParam},{onOffValue},{returnVar})", new StringBuilder(2048), 2048) == 0
                 && WaitForResult(returnVar);
         }
 
