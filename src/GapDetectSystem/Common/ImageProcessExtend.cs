@@ -112,15 +112,15 @@ namespace SysaLix.GapDetectSystem.Common
                     fs.Read(bytes, 0, bytes.Length);
                     var width = BitConverter.ToInt32(new byte[] { bytes[0], bytes[1], bytes[2], bytes[3] }, 0);
                     var height = BitConverter.ToInt32(new byte[] { bytes[4], bytes[5], bytes[6], bytes[7] }, 0);
-                    var bmpNewTest = new Bitmap(width, height, PixelFormat.Format16bppGrayScale);
-                    var bmpdata = bmpNewTest.LockBits(new Rectangle(Point.Empty, bmpNewTest.Size),
-                        ImageLockMode.ReadWrite, bmpNewTest.PixelFormat);
+                    var bmpGray16 = new Bitmap(width, height, PixelFormat.Format16bppGrayScale);
+                    var bmpdata = bmpGray16.LockBits(new Rectangle(Point.Empty, bmpGray16.Size),
+                        ImageLockMode.ReadWrite, bmpGray16.PixelFormat);
                     // Copies Stride * Height bytes starting after the header, so the file body
                     // must already be laid out with the bitmap's padded stride, not tightly packed
                     // rows.
                     Marshal.Copy(bytes, 8, bmpdata.Scan0, bmpdata.Stride * bmpdata.Height);
-                    bmpNewTest.UnlockBits(bmpdata);
-                    return bmpNewTest;
+                    bmpGray16.UnlockBits(bmpdata);
+                    return bmpGray16;
                 }
             }
             catch
