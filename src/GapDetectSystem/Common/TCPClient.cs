@@ -1,234 +1,205 @@
-using SysaLix.GapDetectSystem.Settings;
-using SysaLix.Log;
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
-using System.Windows.Forms;
 
 namespace SysaLix.GapDetectSystem.Common
 {
     /// <summary>
-    /// Despite its name, this class accepts inbound connections: connect() opens a listener and the
-    /// peer dials in; one send thread and one receive thread start with the first accepted
-    /// connection and serve each later one.
+    /// Single shared TCP link to the line. Messages are exchanged as GB2312 text, and a background
+    /// thread raises NewMessageArrived for each Receive.
     /// </summary>
     public class TCPClient
     {
-        [DllImport("kernel32")]
-        private static extern bool QueryPerformanceCounter(out long lpPerformanceCount);
-        [DllImport("kernel32")]
-        private static extern bool QueryPerformanceFrequency(out long lpFrequency);
-        private static long timeCountFreq;
-        private TcpListener m_listen = null;
+        public delegate void MessageArrivedHandler(string str);
+
+        public static TCPClient Instance => s_pcThis;
+
+        private static TCPClient s_pcThis = new TCPClient();
+        private static object s_pcLocker = new object();
+        private static ManualResetEvent TimeoutObject = new ManualResetEvent(false);
+        private static bool IsConnectionSuccessful = false;
+
+        /// <summary>
+        /// Reports whether a connection completes within 50 ms. A slower handshake returns false
+        /// even when the peer is reachable, and the probe socket is always closed.
+        /// </summary>
+        public static bool TestConnection(string host, int port)
+        {
+            var timeoutMs = 50;
+            var isConnected = false;
+            var client = new TcpClient();
+            try
+            {
+                var result = client.BeginConnect(host, port, null, null);
+                result.AsyncWaitHandle.WaitOne(timeoutMs);
+                isConnected = client.Connected;
+                client.Close();
+                return isConnected;
+            }
+            catch (Exception ex)
+            {
+                client.Close();
+                throw ex;
+            }
+        }
+
+        private bool m_bExit = false;
+        private Socket m_pcSocketClient = null;
+        private Thread m_pcClientThread = null;
+        private EventWaitHandle m_hAllDone = new EventWaitHandle(false, EventResetMode.ManualReset); //阻塞线程
+
+        public event MessageArrivedHandler NewMessageArrived;
+
         public TCPClient()
         {
-            // The counter frequency is read once here into a static field shared by all instances.
-            QueryPerformanceFrequency(out timeCountFreq);
         }
 
-        public bool connected = false;
-        public bool suspended = false;
-        public void SendingFunction()
+        public void connect(string IP, int nPort)
         {
-            Thread t = new Thread(new ThreadStart(SendingProccess));
-            t.Start();
-        }
-
-        public void ThreadBegin()
-        {
-            Thread t = new Thread(new ThreadStart(ReceivingProccess));
-            t.Start();
-        }
-        private TcpClient m_pClient = null;
-        /// <summary>
-        /// The ip argument is never used; the listener binds every local address on the given port,
-        /// and the method always returns true, so success only means the listener started.
-        /// </summary>
-        public bool connect(string ip, int port)
-        {
-            m_pClient = new TcpClient();
-            m_pClient.NoDelay = true;
-            m_listen = new TcpListener(IPAddress.Any, port);
-            m_listen.Start();
-            // Accepting is asynchronous, so IsConnected() called right after this normally reports
-            // false until a peer has dialled in.
-            m_listen.BeginAcceptTcpClient(new AsyncCallback(OnAccept), m_listen);
-            return true;
-        }
-        /// <summary>
-        /// Returns the two arrays back to back, for example 3 and 2 bytes give 5; any exception,
-        /// such as a null argument, yields null instead.
-        /// </summary>
-        public static byte[] Objectmerger(byte[] obj1, byte[] obj2)
-        {
-            try
+            // An existing socket makes connect a no-op; call disconnect first to reconnect.
+            if (m_pcSocketClient != null)
+                return;
+            lock (s_pcLocker)
             {
-                byte[] temp = new byte[obj1.Length + obj2.Length];
-                Array.Copy(obj1, 0, temp, 0, obj1.Length);
-                Array.Copy(obj2, 0, temp, obj1.Length, obj2.Length);
-                return temp;
-            }
-            catch (Exception err)
-            {
-                return null;
-            }
-        }
-        NetworkStream ns = null;
-        public void sendMessage(string str)
-        {
-            try
-            {
-                // The queue is shared with SendingProccess, which drains it under the same lock.
-                lock (sendingQueue)
-                {
-                    sendingQueue.Enqueue(str);
-                }
-            }
-            catch (Exception e)
-            {
-                Form newForm = new Form();
-                Label newLabel = new Label();
-                newLabel.Text = e.Message;
-                newForm.Controls.Add(newLabel);
-                newForm.Show();
-
-                // This sleep blocks the calling thread for five seconds while the message form is
-                // shown.
-                Thread.Sleep(5000);
-                newForm.Dispose();
-            }
-        }
-
-
-        public delegate void MessageArrivedHandler(string str);
-        public event MessageArrivedHandler NewMessageArrived;
-        public static TCPClient Instance;
-        public TCPServer server;
-        private void OnAccept(IAsyncResult ar)
-        {
-            TcpListener listener = (TcpListener)ar.AsyncState;
-            // Each new accept replaces the current client and stream and closes the old client; the
-            // send and receive threads start with the first accept and then work on the current one.
-            bool firstAccept = ns == null;
-            TcpClient oldClient = m_pClient;
-            m_pClient = listener.EndAcceptTcpClient(ar);
-            ns = m_pClient.GetStream();
-            // Reads and writes on the stream time out after two seconds; a read timeout surfaces
-            // as an exception in ReceivingProccess.
-            ns.ReadTimeout = 2000;
-            ns.WriteTimeout = 2000;
-            oldClient?.Close();
-            if (firstAccept)
-            {
-                ThreadBegin();
-                SendingFunction();
-            }
-            LoggerHelper.Info("---------- Connected Succeed！------ " + m_pClient.Client.RemoteEndPoint);
-            // Re-arming the accept lets a peer reconnect after a drop.
-            listener.BeginAcceptTcpClient(new AsyncCallback(OnAccept), listener);
-        }
-        public void receive()
-        {
-
-        }
-        List<byte> bufferNew = new List<byte>();
-        Queue<String> sendingQueue = new Queue<String>();
-
-        /// <summary>
-        /// Busy-polls without sleeping until a client exists, is connected and has queued text.
-        /// </summary>
-        public void SendingProccess()
-        {
-            while (true)
-            {
-                if(m_pClient == null)
-                {
-                    continue;
-                }
-                if (!m_pClient.Connected)
-                {
-                    continue;
-                }
-                if (sendingQueue.Count == 0)
-                {
-                    continue;
-                }
-                lock (sendingQueue)
-                {
-                    while (sendingQueue.Count > 0)
-                    {
-                        String str = sendingQueue.Dequeue();
-                        if (!string.IsNullOrEmpty(str))
-                        {
-                            // Messages are sent as raw UTF-8 with no length prefix, so any framing
-                            // depends on the terminators the callers add, such as "\r\n".
-                            byte[] buffer = Encoding.UTF8.GetBytes(str);
-                            try
-                            {
-                                ns.Write(buffer, 0, buffer.Length);
-                            }
-                            catch (Exception)
-                            {
-                                // A dropped peer or a write timeout loses this message; the rest
-                                // wait for the next connection.
-                                break;
-                            }
-                        }
-                    }
-                }
-            }
-        }
-        public bool IsConnected()
-        {
-            if (m_pClient == null)
-                return false;
-            if (m_pClient.Connected == false)
-                return false;
-
-            return true;
-        }
-        string leftMsg = "";
-        public void ReceivingProccess()
-        {
-            LoggerHelper.Info(string.Format("Server Running"));
-            string m_sb = leftMsg;
-            // Each read takes up to 100 KB at once.
-            int totalBytesToRead = 100 * 1024;
-            while (true)
-            {
-                if (!m_pClient.Connected)
-                {
-                    Thread.Sleep(100);
-                    continue;
-                }
-                int receivedBytes = 0;
-                int curBytesRead;
-                byte[] buffer = new byte[totalBytesToRead];
-
+                // The address is parsed before the socket is made, so a malformed one leaves no
+                // socket open.
+                IPAddress ip = IPAddress.Parse(IP);
+                IPEndPoint endPoint = new IPEndPoint(ip, nPort);
+                Socket socketClient = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                IsConnectionSuccessful = false;
+                // The static event and flag are shared by all instances, and the lock keeps
+                // overlapping connects from mixing up each other's results.
+                TimeoutObject.Reset();
                 try
                 {
-                    curBytesRead = ns.Read(buffer, 0, totalBytesToRead);
-                    // Zero bytes means the peer has closed; wait as for a lost link until it
-                    // connects again.
-                    if (curBytesRead == 0)
+                    socketClient.BeginConnect(endPoint, new AsyncCallback(CallBackMethod), socketClient);
+                    // Waits at most 1 s for the callback. If it has not reported success by then,
+                    // the socket is closed and the attempt counts as failed.
+                    TimeoutObject.WaitOne(1000, false);
+                    if (IsConnectionSuccessful)
                     {
-                        Thread.Sleep(100);
-                        continue;
+                        m_pcSocketClient = socketClient;
+                        m_pcClientThread = new Thread(new ThreadStart(RecMsg));
+                        m_pcClientThread.IsBackground = true;
+                        m_pcClientThread.Start();
                     }
-                    // The decoded text goes nowhere, so NewMessageArrived is never raised by this
-                    // loop.
-                    string str = System.Text.Encoding.UTF8.GetString(buffer, 0, curBytesRead);
+                    else
+                    {
+                        socketClient.Close();
+                        socketClient = null;
+                    }
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-                    Thread.Sleep(100);
-                    continue;
+                    socketClient.Close();
+                    socketClient = null;
+                    m_pcClientThread = null;
                 }
+            }
+        }
+
+        private static void CallBackMethod(IAsyncResult asyncresult)
+        {
+            try
+            {
+                if (asyncresult.AsyncState is Socket socketClient)
+                {
+                    socketClient.EndConnect(asyncresult);
+                    IsConnectionSuccessful = true;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                // Set in finally so that a failed EndConnect still wakes the waiting connect right
+                // away.
+                TimeoutObject.Set();
+            }
+        }
+
+        public bool IsConnected()
+        {
+            if (m_pcSocketClient == null)
+                return false;
+            return true;
+        }
+
+        public void disconnect()
+        {
+            lock (s_pcLocker)
+            {
+                if (m_pcSocketClient == null)
+                    return;
+                // Close(1000) allows up to 1 s to send data still queued before closing.
+                m_pcSocketClient.Close(1000);
+                m_pcSocketClient = null;
+                m_bExit = true;
+                m_pcClientThread = null;
+                // m_bExit stays true for 500 ms so that the receive loop can see it and stop
+                // before the flag is cleared for the next connection.
+                System.Threading.Thread.Sleep(500);
+                m_bExit = false;
+            }
+        }
+
+        private void RecMsg()
+        {
+            byte[] tmpBuf = new byte[1024];
+            while (!m_bExit)
+            {
+                try
+                {
+                    // A return of 0 means the peer has closed; it ends the loop like an
+                    // exception does, and the link is dropped.
+                    int n = m_pcSocketClient.Receive(tmpBuf);
+                    if (n == 0)
+                        break;
+                    // Each Receive is decoded on its own, so one line message may come in several
+                    // pieces, or several messages may come in one piece, and a multi-byte
+                    // character can be split between buffers.
+                    string strRecMsg = Encoding.GetEncoding("GB2312").GetString(tmpBuf, 0, n);
+                    if (NewMessageArrived != null)
+                        NewMessageArrived(strRecMsg);
+                }
+                catch (Exception)
+                {
+                    break;
+                }
+            }
+
+            disconnect();
+        }
+
+        public bool sendMessage(string strMsg)
+        {
+            if (m_pcSocketClient != null)
+            {
+                byte[] clientMsg = System.Text.Encoding.GetEncoding("GB2312").GetBytes(strMsg);
+                try
+                {
+                    // A short send is treated as a broken link: the socket is dropped and false is
+                    // returned.
+                    if (m_pcSocketClient.Send(clientMsg) < clientMsg.Length)
+                    {
+                        disconnect();
+                        return false;
+                    }
+
+                    return true;
+                }
+                catch (Exception)
+                {
+                    disconnect();
+                    return false;
+                }
+            }
+            else
+            {
+                return false;
             }
         }
     }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SysaLix.EasyCanvas;
 using SysaLix.EasyCanvas.WindowsForms;
 using SysaLix.GapDetectSystem.Common;
-using SysaLix.Imaging;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 
@@ -142,12 +141,6 @@ namespace SysaLix.GapDetectSystem.UI
 
         private void _canvas_MouseUp(object sender, CanvasMouseEventArgs e)
         {
-            var obj = m_pCanvas.SelectedObject;
-            if (obj != null)
-            {
-                RectExtend rect = (RectExtend)obj;
-            }
-
             if (e.Button == MouseButtons.Right)
             {
                 m_pCanvas.CancelSelectTool();
@@ -245,7 +238,7 @@ namespace SysaLix.GapDetectSystem.UI
             m_pCanvas.Invalidate();
         }
 
-        private void frmStepDefine_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSetResultShow_FormClosing(object sender, FormClosingEventArgs e)
         {
             m_pCanvas.Dispose();
         }
@@ -275,8 +268,8 @@ namespace SysaLix.GapDetectSystem.UI
             // centre: corner (100, 60) with size 100x40 becomes centre (150, 80).
             RectExtend rctExtend = new RectExtend()
             {
-                Location = new PointF(rct.X + (float)(rct.Width / 2f),
-                    rct.Y + (float)(rct.Height / 2f)),
+                Location = new PointF(rct.X + rct.Width / 2f,
+                    rct.Y + rct.Height / 2f),
                 Width = rct.Width,
                 Height = rct.Height,
                 Tag = tag,
