@@ -6,7 +6,7 @@ namespace SysaLix.GapDetectSystem
     partial class FrmMain
     {
 
-        private void InitializeComponentPart6()
+        private void EndInitAndResumeLayout()
         {
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl18.Panel2)).EndInit();
             this.splitContainerControl18.Panel2.ResumeLayout(false);

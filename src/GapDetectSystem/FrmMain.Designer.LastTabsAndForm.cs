@@ -13,7 +13,7 @@ namespace SysaLix.GapDetectSystem
     public partial class FrmMain : DevExpress.XtraBars.Ribbon.RibbonForm, IComponentForm
     {
         // 初始化组件
-        private void InitializeComponentPart5()
+        private void InitializeLastTabsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmMain));
 

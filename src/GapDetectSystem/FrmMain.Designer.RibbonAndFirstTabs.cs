@@ -32,7 +32,7 @@ namespace SysaLix.GapDetectSystem
         /// split: an add button, a hidden settings button, and a tile strip. The tool panel starts
         /// hidden.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeRibbonAndFirstTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMain));
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions4 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();

@@ -11,7 +11,7 @@ namespace SysaLix.GapDetectSystem
         /// <summary>
         /// Each tab page repeats one layout: a fixed 128-pixel button column beside the tile area.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeTabPages23To37()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMain));
             this.splitContainerControl24.Panel1.Controls.Add(this.simpleButton47);

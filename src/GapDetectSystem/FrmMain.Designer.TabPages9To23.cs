@@ -30,7 +30,7 @@ namespace SysaLix.GapDetectSystem
         /// panel. The panel's 123 inner pixels (129 minus 3+3 padding) hold the 91-pixel add button
         /// and 32-pixel settings button, so the add button fills all 123 while settings is hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeTabPages9To23()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMain));
             splitContainerControl9.Panel1.Controls.Add(simpleButton18);

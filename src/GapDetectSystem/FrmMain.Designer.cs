@@ -788,11 +788,11 @@ namespace SysaLix.GapDetectSystem
             // biOpenProject
             // 
             biOpenProject.Caption = "切换";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeRibbonAndFirstTabs();
+            InitializeTabPages9To23();
+            InitializeTabPages23To37();
+            InitializeLastTabsAndForm();
+            EndInitAndResumeLayout();
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
