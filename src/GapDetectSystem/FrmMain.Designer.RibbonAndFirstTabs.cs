@@ -1,26 +1,7 @@
-using DevExpress.Data.Extensions;
-using DevExpress.XtraBars.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTab;
-using SysaLix.EasyCanvas;
-using SysaLix.EasyCanvas.WindowsForms;
-using SysaLix.EVSLib;
-using SysaLix.Log;
-using SysaLix.Multilanguage;
 using SysaLix.Multilanguage.DevExpress;
-using SysaLix.ZMotion;
-using Markdig.Extensions.JiraLinks;
-using Markdig.Helpers;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
-using Newtonsoft.Json.Linq;
-using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using static System.Net.Mime.MediaTypeNames;
-using UnhandledExceptionEventArgs = System.UnhandledExceptionEventArgs;
 
 namespace SysaLix.GapDetectSystem
 {

@@ -1,26 +1,8 @@
 using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
-using SysaLix.AppUtils;
-using SysaLix.Authority;
-using SysaLix.BarCodeScanner;
-using SysaLix.EasyCanvas.WindowsForms;
-using SysaLix.EVSCore;
-using SysaLix.EVSLib;
-using SysaLix.Multilanguage;
 using SysaLix.Multilanguage.DevExpress;
-using SysaLix.PluginCore;
-using System.Collections.Concurrent;
-using System.ComponentModel;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using Point = System.Drawing.Point;
-using Size = System.Drawing.Size;
 namespace SysaLix.GapDetectSystem
 {
     public partial class FrmMain : RibbonForm, IComponentForm

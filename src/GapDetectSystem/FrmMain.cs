@@ -49,7 +49,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SysaLix.EVSLib.Notification;
 using SysaLix.EvsFormLib;
 
 namespace SysaLix.GapDetectSystem
