@@ -79,20 +79,20 @@ namespace SysaLix.GapDetectSystem
                     // the camera index.
                     tabPage.Tag = imageProcessFlows[i].Index.ToString();
                     // The page layout is assumed fixed: a SplitContainerControl whose Panel1 holds
-                    // the add button at position 0 and the camera button at position 1, and whose
+                    // the add button at position 0 and the settings button at position 1, and whose
                     // Panel2 holds the TileControl. Any other layout fails with a null reference
                     // here.
                     var splitContainerControl = (tabPage.Controls[0] as SplitContainerControl);
                     var tileControl = splitContainerControl
                         .Panel2.Controls[0] as TileControl;
 
-                    var btnRef = splitContainerControl
+                    var btnAddAlgorithm = splitContainerControl
                         .Panel1.Controls[0] as SimpleButton;
-                    btnRef.Click += AddAlgorithmTool;
+                    btnAddAlgorithm.Click += AddAlgorithmTool;
 
-                    var btnSelectedCCD = splitContainerControl
+                    var btnAlgorithmSetting = splitContainerControl
                             .Panel1.Controls[1] as SimpleButton;
-                    btnSelectedCCD.Dock = DockStyle.None;
+                    btnAlgorithmSetting.Dock = DockStyle.None;
 
                     tileControl.AllowGroupHighlighting = true;
                     tileControl.AllowItemHover = true;
@@ -195,20 +195,20 @@ namespace SysaLix.GapDetectSystem
             {
                 var tileItems = tileControl.Groups.Cast<TileGroup>().SelectMany(x => x.Items.Cast<TileItem>()).ToArray();
 
-                foreach (var a in e.AlgorithmTools)
+                foreach (var tool in e.AlgorithmTools)
                 {
                     TileItem target = null;
-                    foreach (var ti in tileItems)
+                    foreach (var tileItem in tileItems)
                     {
                         // Tiles are matched to tools by comparing the tile Tag, as a string, with
                         // the tool Id; a tool without a matching tile leaves target null and is
                         // still passed on.
-                        if (ti.Tag?.ToString() != a.Id) { continue; }
-                        target = ti;
+                        if (tileItem.Tag?.ToString() != tool.Id) { continue; }
+                        target = tileItem;
                         break;
                     }
 
-                    RefreshTitleItemAppearance(target, a);
+                    RefreshTitleItemAppearance(target, tool);
                 }
             }
             catch (Exception ex)
@@ -468,14 +468,14 @@ namespace SysaLix.GapDetectSystem
                 return;
             }
 
-            using var f1 = new FrmSelectAlgorithmTool();
-            var result = f1.ShowDialog();
+            using var form = new FrmSelectAlgorithmTool();
+            var result = form.ShowDialog();
             // A cancelled dialog, or an OK without a chosen tool, adds nothing.
-            if (result != DialogResult.OK || f1.AddAlgorithmToolInfo == null) { return; }
+            if (result != DialogResult.OK || form.AddAlgorithmToolInfo == null) { return; }
 
             // The new tool is created in the flow of the currently selected camera index.
             var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
-            var tool = flowConfig.CreateAlgorithmTool(f1.AddAlgorithmToolInfo);
+            var tool = flowConfig.CreateAlgorithmTool(form.AddAlgorithmToolInfo);
             ShowAddAlgorithmToolForm(tool);
         }
 
