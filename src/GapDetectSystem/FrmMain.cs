@@ -238,7 +238,7 @@ namespace SysaLix.GapDetectSystem
             DialogResult result;
             // Tools implementing IMathematicalOperationTool get their own editor; every other tool
             // type uses the general edit form.
-            if (tool is IMathematicalOperationTool mto)
+            if (tool is IMathematicalOperationTool)
             {
                 using var frmMathematicalOperations = new FrmMathematicalOperationsTool(tool);
                 result = frmMathematicalOperations.ShowDialog();
@@ -321,7 +321,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Rectangles.Add(new Rectangle(100, 100, 100, 100));
                             resultInfo.Rectangles.Add(new Rectangle(200, 200, 200, 200));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
@@ -344,7 +344,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Rectangles.Add(new Rectangle(100, 100, 100, 100));
                             resultInfo.Rectangles.Add(new Rectangle(200, 200, 200, 200));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
@@ -367,7 +367,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Rectangles.Add(new Rectangle(100, 100, 100, 100));
                             resultInfo.Rectangles.Add(new Rectangle(200, 200, 200, 200));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
@@ -439,7 +439,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Points.Add(new PointF(Convert.ToSingle(tool.OutputProperties["Line2_Point2_X"].Value),
                                 Convert.ToSingle(tool.OutputProperties["Line2_Point2_Y"].Value)));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
