@@ -150,7 +150,7 @@ namespace SysaLix.GapDetectSystem
             biStopDetection.Enabled = MainDetectMgr.IsDetecting;
         }
 
-        private void BbiRegisterReferecenImage_ItemClick(object sender, ItemClickEventArgs e)
+        private void BbiRegisterReferenceImage_ItemClick(object sender, ItemClickEventArgs e)
         {
             int index = Convert.ToInt32(e.Item.Tag);
             using var viewer = new FrmReferenceImageRegister(index);
@@ -208,7 +208,7 @@ namespace SysaLix.GapDetectSystem
                         break;
                     }
 
-                    RefreshTitleItemAppearance(target, tool);
+                    RefreshTileItemAppearance(target, tool);
                 }
             }
             catch (Exception ex)
@@ -493,7 +493,7 @@ namespace SysaLix.GapDetectSystem
             tileControl.Tag = e.Item.Tag;
             _selectedAlgorithmToolId = e.Item.Tag?.ToString();
 
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         public void InitGlobalSetting()
@@ -664,7 +664,7 @@ namespace SysaLix.GapDetectSystem
                     AddToolTile(group, tool);
                 }
             }
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         /// <summary>
@@ -715,7 +715,7 @@ namespace SysaLix.GapDetectSystem
         {
             var tile = new TileItem { Tag = tool.Id };
             group.Items.Add(tile);
-            RefreshTitleItemAppearance(tile, tool);
+            RefreshTileItemAppearance(tile, tool);
             return tile;
         }
 
@@ -723,7 +723,7 @@ namespace SysaLix.GapDetectSystem
         /// Shows a tool's name and, once it has run, its main result on its tile: green when OK,
         /// red when NG.
         /// </summary>
-        private void RefreshTitleItemAppearance(TileItem tileItem, IAlgorithmTool tool)
+        private void RefreshTileItemAppearance(TileItem tileItem, IAlgorithmTool tool)
         {
             if (tileItem == null) { return; }
             var result = tool.OutputProperties.Values.FirstOrDefault(x => x.Value != null);
@@ -762,7 +762,7 @@ namespace SysaLix.GapDetectSystem
         /// <summary>
         /// Draws the regions of the selected tool on the image view.
         /// </summary>
-        private void AlgorithmToolTileItemChangedForRender()
+        private void DrawSelectedAlgorithmToolRois()
         {
             var objects = pShow.Canvas.Layers.ActiveLayer.Objects;
             foreach (var roi in objects.OfType<RectExtend>().Where(x => x.Tag is string tag && tag.StartsWith("ROI:")).ToList())
@@ -831,7 +831,7 @@ namespace SysaLix.GapDetectSystem
             if (e.Page?.Tag == null) { return; }
             SelectedCcdIndex = Convert.ToInt32(e.Page.Tag);
             _selectedAlgorithmToolId = GetTileControl(SelectedCcdIndex).Tag?.ToString();
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         private void TileControl_MouseUp(object sender, MouseEventArgs e)
@@ -857,8 +857,8 @@ namespace SysaLix.GapDetectSystem
                 OnDialogResultOk = edited =>
                 {
                     SaveAlgorithmTool(edited);
-                    RefreshTitleItemAppearance(GetTileControl(SelectedCcdIndex).SelectedItem, edited);
-                    AlgorithmToolTileItemChangedForRender();
+                    RefreshTileItemAppearance(GetTileControl(SelectedCcdIndex).SelectedItem, edited);
+                    DrawSelectedAlgorithmToolRois();
                 }
             });
         }
@@ -896,7 +896,7 @@ namespace SysaLix.GapDetectSystem
             var group = GetTileGroup(SelectedCcdIndex);
             group.Items.Remove(group.Items.First(x => x.Tag?.ToString() == tool.Id));
             _selectedAlgorithmToolId = null;
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         private bool CheckEditMode()
