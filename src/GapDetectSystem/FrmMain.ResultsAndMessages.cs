@@ -27,9 +27,9 @@ namespace SysaLix.GapDetectSystem
             // The row colour and the canvas marker both use this one verdict.
             bool isok = result.IsOK();
             if (isok)
-                gResult.Rows[index].DefaultCellStyle.BackColor = System.Drawing.Color.Green;
+                gResult.Rows[index].DefaultCellStyle.BackColor = Color.Green;
             else
-                gResult.Rows[index].DefaultCellStyle.BackColor = System.Drawing.Color.Red;
+                gResult.Rows[index].DefaultCellStyle.BackColor = Color.Red;
 
 
             //显示结果测量线

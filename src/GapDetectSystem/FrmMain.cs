@@ -373,7 +373,7 @@ namespace SysaLix.GapDetectSystem
                         }
                         
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.Distance4Circle2Circle))
+                    else if (tool.GetType() == typeof(Distance4Circle2Circle))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -386,7 +386,7 @@ namespace SysaLix.GapDetectSystem
                             float.TryParse(tool.OutputProperties["Distance"].HighLimit.ToString(), out resultInfo.Max);
                         }
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.CircularConcentricity))
+                    else if (tool.GetType() == typeof(CircularConcentricity))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -399,7 +399,7 @@ namespace SysaLix.GapDetectSystem
                             float.TryParse(tool.OutputProperties["Distance"].HighLimit.ToString(), out resultInfo.Max);
                         }
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.Distance4ConcentricCircles))
+                    else if (tool.GetType() == typeof(Distance4ConcentricCircles))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -412,7 +412,7 @@ namespace SysaLix.GapDetectSystem
                             float.TryParse(tool.OutputProperties["Distance"].HighLimit.ToString(), out resultInfo.Max);
                         }
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.Distance4Line2Line))
+                    else if (tool.GetType() == typeof(Distance4Line2Line))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -505,7 +505,7 @@ namespace SysaLix.GapDetectSystem
             // removed.
             while (AppSetting.Instance.ImageProcessFlows.Count < SettingManager.DeviceSetting.ImageProcessFlowCount)
             {
-                var flow = new SysaLix.EVSLib.Project.ImageProcessFlowConfig
+                var flow = new ImageProcessFlowConfig
                 {
                     Index = AppSetting.Instance.ImageProcessFlows.Count,
                     AllowModifyCameraConfigNumber = false,
