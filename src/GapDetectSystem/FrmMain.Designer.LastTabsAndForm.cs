@@ -12,7 +12,7 @@ namespace SysaLix.GapDetectSystem
     /// <seealso cref="DevExpress.XtraBars.Ribbon.RibbonForm" />
     public partial class FrmMain : DevExpress.XtraBars.Ribbon.RibbonForm, IComponentForm
     {
-        // 初始化组件
+        // Tab pages 37 to 40, the message, result and image panels and the form itself; then the EndInit and ResumeLayout calls begin.
         private void InitializeLastTabsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmMain));
