@@ -49,7 +49,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SysaLix.EVSLib.Notification;
 using SysaLix.EvsFormLib;
 
 namespace SysaLix.GapDetectSystem
@@ -80,20 +79,20 @@ namespace SysaLix.GapDetectSystem
                     // the camera index.
                     tabPage.Tag = imageProcessFlows[i].Index.ToString();
                     // The page layout is assumed fixed: a SplitContainerControl whose Panel1 holds
-                    // the add button at position 0 and the camera button at position 1, and whose
+                    // the add button at position 0 and the settings button at position 1, and whose
                     // Panel2 holds the TileControl. Any other layout fails with a null reference
                     // here.
                     var splitContainerControl = (tabPage.Controls[0] as SplitContainerControl);
                     var tileControl = splitContainerControl
                         .Panel2.Controls[0] as TileControl;
 
-                    var btnRef = splitContainerControl
+                    var btnAddAlgorithm = splitContainerControl
                         .Panel1.Controls[0] as SimpleButton;
-                    btnRef.Click += AddAlgorithmTool;
+                    btnAddAlgorithm.Click += AddAlgorithmTool;
 
-                    var btnSelectedCCD = splitContainerControl
+                    var btnAlgorithmSetting = splitContainerControl
                             .Panel1.Controls[1] as SimpleButton;
-                    btnSelectedCCD.Dock = DockStyle.None;
+                    btnAlgorithmSetting.Dock = DockStyle.None;
 
                     tileControl.AllowGroupHighlighting = true;
                     tileControl.AllowItemHover = true;
@@ -151,7 +150,7 @@ namespace SysaLix.GapDetectSystem
             biStopDetection.Enabled = MainDetectMgr.IsDetecting;
         }
 
-        private void BbiRegisterReferecenImage_ItemClick(object sender, ItemClickEventArgs e)
+        private void BbiRegisterReferenceImage_ItemClick(object sender, ItemClickEventArgs e)
         {
             int index = Convert.ToInt32(e.Item.Tag);
             using var viewer = new FrmReferenceImageRegister(index);
@@ -196,20 +195,20 @@ namespace SysaLix.GapDetectSystem
             {
                 var tileItems = tileControl.Groups.Cast<TileGroup>().SelectMany(x => x.Items.Cast<TileItem>()).ToArray();
 
-                foreach (var a in e.AlgorithmTools)
+                foreach (var tool in e.AlgorithmTools)
                 {
                     TileItem target = null;
-                    foreach (var ti in tileItems)
+                    foreach (var tileItem in tileItems)
                     {
                         // Tiles are matched to tools by comparing the tile Tag, as a string, with
                         // the tool Id; a tool without a matching tile leaves target null and is
                         // still passed on.
-                        if (ti.Tag?.ToString() != a.Id) { continue; }
-                        target = ti;
+                        if (tileItem.Tag?.ToString() != tool.Id) { continue; }
+                        target = tileItem;
                         break;
                     }
 
-                    RefreshTitleItemAppearance(target, a);
+                    RefreshTileItemAppearance(target, tool);
                 }
             }
             catch (Exception ex)
@@ -239,7 +238,7 @@ namespace SysaLix.GapDetectSystem
             DialogResult result;
             // Tools implementing IMathematicalOperationTool get their own editor; every other tool
             // type uses the general edit form.
-            if (tool is IMathematicalOperationTool mto)
+            if (tool is IMathematicalOperationTool)
             {
                 using var frmMathematicalOperations = new FrmMathematicalOperationsTool(tool);
                 result = frmMathematicalOperations.ShowDialog();
@@ -322,7 +321,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Rectangles.Add(new Rectangle(100, 100, 100, 100));
                             resultInfo.Rectangles.Add(new Rectangle(200, 200, 200, 200));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
@@ -345,7 +344,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Rectangles.Add(new Rectangle(100, 100, 100, 100));
                             resultInfo.Rectangles.Add(new Rectangle(200, 200, 200, 200));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
@@ -368,13 +367,13 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Rectangles.Add(new Rectangle(100, 100, 100, 100));
                             resultInfo.Rectangles.Add(new Rectangle(200, 200, 200, 200));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
                         
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.Distance4Circle2Circle))
+                    else if (tool.GetType() == typeof(Distance4Circle2Circle))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -387,7 +386,7 @@ namespace SysaLix.GapDetectSystem
                             float.TryParse(tool.OutputProperties["Distance"].HighLimit.ToString(), out resultInfo.Max);
                         }
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.CircularConcentricity))
+                    else if (tool.GetType() == typeof(CircularConcentricity))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -400,7 +399,7 @@ namespace SysaLix.GapDetectSystem
                             float.TryParse(tool.OutputProperties["Distance"].HighLimit.ToString(), out resultInfo.Max);
                         }
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.Distance4ConcentricCircles))
+                    else if (tool.GetType() == typeof(Distance4ConcentricCircles))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -413,7 +412,7 @@ namespace SysaLix.GapDetectSystem
                             float.TryParse(tool.OutputProperties["Distance"].HighLimit.ToString(), out resultInfo.Max);
                         }
                     }
-                    else if (tool.GetType() == typeof(Plugin.EVSAlogrithmTools.Tools.Measurement.Distance4Line2Line))
+                    else if (tool.GetType() == typeof(Distance4Line2Line))
                     {
                         resultInfo.Is3D = false;
                         resultInfo.dataResult = (float)tool.OutputProperties["Distance"].Value;
@@ -440,7 +439,7 @@ namespace SysaLix.GapDetectSystem
                             resultInfo.Points.Add(new PointF(Convert.ToSingle(tool.OutputProperties["Line2_Point2_X"].Value),
                                 Convert.ToSingle(tool.OutputProperties["Line2_Point2_Y"].Value)));
                         }
-                        catch (Exception e)
+                        catch (Exception)
                         {
 
                         }
@@ -469,14 +468,14 @@ namespace SysaLix.GapDetectSystem
                 return;
             }
 
-            using var f1 = new FrmSelectAlgorithmTool();
-            var result = f1.ShowDialog();
+            using var form = new FrmSelectAlgorithmTool();
+            var result = form.ShowDialog();
             // A cancelled dialog, or an OK without a chosen tool, adds nothing.
-            if (result != DialogResult.OK || f1.AddAlgorithmToolInfo == null) { return; }
+            if (result != DialogResult.OK || form.AddAlgorithmToolInfo == null) { return; }
 
             // The new tool is created in the flow of the currently selected camera index.
             var flowConfig = UiInteractionMgr.GetImageProcessFlow(SelectedCcdIndex);
-            var tool = flowConfig.CreateAlgorithmTool(f1.AddAlgorithmToolInfo);
+            var tool = flowConfig.CreateAlgorithmTool(form.AddAlgorithmToolInfo);
             ShowAddAlgorithmToolForm(tool);
         }
 
@@ -494,7 +493,7 @@ namespace SysaLix.GapDetectSystem
             tileControl.Tag = e.Item.Tag;
             _selectedAlgorithmToolId = e.Item.Tag?.ToString();
 
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         public void InitGlobalSetting()
@@ -506,7 +505,7 @@ namespace SysaLix.GapDetectSystem
             // removed.
             while (AppSetting.Instance.ImageProcessFlows.Count < SettingManager.DeviceSetting.ImageProcessFlowCount)
             {
-                var flow = new SysaLix.EVSLib.Project.ImageProcessFlowConfig
+                var flow = new ImageProcessFlowConfig
                 {
                     Index = AppSetting.Instance.ImageProcessFlows.Count,
                     AllowModifyCameraConfigNumber = false,
@@ -665,7 +664,7 @@ namespace SysaLix.GapDetectSystem
                     AddToolTile(group, tool);
                 }
             }
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         /// <summary>
@@ -716,7 +715,7 @@ namespace SysaLix.GapDetectSystem
         {
             var tile = new TileItem { Tag = tool.Id };
             group.Items.Add(tile);
-            RefreshTitleItemAppearance(tile, tool);
+            RefreshTileItemAppearance(tile, tool);
             return tile;
         }
 
@@ -724,7 +723,7 @@ namespace SysaLix.GapDetectSystem
         /// Shows a tool's name and, once it has run, its main result on its tile: green when OK,
         /// red when NG.
         /// </summary>
-        private void RefreshTitleItemAppearance(TileItem tileItem, IAlgorithmTool tool)
+        private void RefreshTileItemAppearance(TileItem tileItem, IAlgorithmTool tool)
         {
             if (tileItem == null) { return; }
             var result = tool.OutputProperties.Values.FirstOrDefault(x => x.Value != null);
@@ -763,7 +762,7 @@ namespace SysaLix.GapDetectSystem
         /// <summary>
         /// Draws the regions of the selected tool on the image view.
         /// </summary>
-        private void AlgorithmToolTileItemChangedForRender()
+        private void DrawSelectedAlgorithmToolRois()
         {
             var objects = pShow.Canvas.Layers.ActiveLayer.Objects;
             foreach (var roi in objects.OfType<RectExtend>().Where(x => x.Tag is string tag && tag.StartsWith("ROI:")).ToList())
@@ -832,7 +831,7 @@ namespace SysaLix.GapDetectSystem
             if (e.Page?.Tag == null) { return; }
             SelectedCcdIndex = Convert.ToInt32(e.Page.Tag);
             _selectedAlgorithmToolId = GetTileControl(SelectedCcdIndex).Tag?.ToString();
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         private void TileControl_MouseUp(object sender, MouseEventArgs e)
@@ -858,8 +857,8 @@ namespace SysaLix.GapDetectSystem
                 OnDialogResultOk = edited =>
                 {
                     SaveAlgorithmTool(edited);
-                    RefreshTitleItemAppearance(GetTileControl(SelectedCcdIndex).SelectedItem, edited);
-                    AlgorithmToolTileItemChangedForRender();
+                    RefreshTileItemAppearance(GetTileControl(SelectedCcdIndex).SelectedItem, edited);
+                    DrawSelectedAlgorithmToolRois();
                 }
             });
         }
@@ -897,7 +896,7 @@ namespace SysaLix.GapDetectSystem
             var group = GetTileGroup(SelectedCcdIndex);
             group.Items.Remove(group.Items.First(x => x.Tag?.ToString() == tool.Id));
             _selectedAlgorithmToolId = null;
-            AlgorithmToolTileItemChangedForRender();
+            DrawSelectedAlgorithmToolRois();
         }
 
         private bool CheckEditMode()

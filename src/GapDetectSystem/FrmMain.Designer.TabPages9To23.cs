@@ -1,26 +1,8 @@
 using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
-using SysaLix.AppUtils;
-using SysaLix.Authority;
-using SysaLix.BarCodeScanner;
-using SysaLix.EasyCanvas.WindowsForms;
-using SysaLix.EVSCore;
-using SysaLix.EVSLib;
-using SysaLix.Multilanguage;
 using SysaLix.Multilanguage.DevExpress;
-using SysaLix.PluginCore;
-using System.Collections.Concurrent;
-using System.ComponentModel;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Xml.Serialization;
-using Point = System.Drawing.Point;
-using Size = System.Drawing.Size;
 namespace SysaLix.GapDetectSystem
 {
     public partial class FrmMain : RibbonForm, IComponentForm
@@ -30,7 +12,7 @@ namespace SysaLix.GapDetectSystem
         /// panel. The panel's 123 inner pixels (129 minus 3+3 padding) hold the 91-pixel add button
         /// and 32-pixel settings button, so the add button fills all 123 while settings is hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeTabPages9To23()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMain));
             splitContainerControl9.Panel1.Controls.Add(simpleButton18);
