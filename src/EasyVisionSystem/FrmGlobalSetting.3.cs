@@ -411,7 +411,7 @@ namespace SysaLix.EasyVisionSystem
             cmbLanguages.Focus();
         }
 
-        private void FrmProject_FormClosed(object sender, FormClosedEventArgs e)
+        private void FrmGlobalSetting_FormClosed(object sender, FormClosedEventArgs e)
         {
             // A scanner started on the Scanner tab stops listening with the dialog.
             StopMonitorBarCodeScanner();

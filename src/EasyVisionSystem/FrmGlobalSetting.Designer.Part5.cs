@@ -663,7 +663,7 @@ namespace SysaLix.EasyVisionSystem
             this.Name = "FrmGlobalSetting";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "FrmBase";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmProject_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmGlobalSetting_FormClosed);
             this.Shown += new System.EventHandler(this.FrmGlobalSetting_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.pnlBottomButtons)).EndInit();
             this.pnlBottomButtons.ResumeLayout(false);
