@@ -2,709 +2,723 @@ namespace SysaLix.EasyVisionSystem
 {
     public partial class FrmGlobalSetting : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void InitializeComponentPart2()
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
         {
-            #region Other
-            this.colorPicEditMaskRegion.Location = new System.Drawing.Point(203, 166);
-            this.colorPicEditMaskRegion.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.colorPicEditMaskRegion.Name = "colorPicEditMaskRegion";
-            this.colorPicEditMaskRegion.Properties.AutoHeight = false;
-            this.colorPicEditMaskRegion.Properties.AutomaticColor = System.Drawing.Color.Black;
-            this.colorPicEditMaskRegion.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.colorPicEditMaskRegion.Properties.NullColor = System.Drawing.Color.Empty;
-            this.colorPicEditMaskRegion.Size = new System.Drawing.Size(271, 30);
-            this.colorPicEditMaskRegion.StyleController = this.layoutControl4;
-            this.colorPicEditMaskRegion.TabIndex = 12;
-            // 
-            // speFinishedProjectDetectionCacheTime
-            // 
-            this.speFinishedProjectDetectionCacheTime.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.speFinishedProjectDetectionCacheTime.Location = new System.Drawing.Point(203, 294);
-            this.speFinishedProjectDetectionCacheTime.Name = "speFinishedProjectDetectionCacheTime";
-            this.speFinishedProjectDetectionCacheTime.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
-            this.speFinishedProjectDetectionCacheTime.Properties.AutoHeight = false;
-            this.speFinishedProjectDetectionCacheTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.speFinishedProjectDetectionCacheTime.Properties.IsFloatValue = false;
-            this.speFinishedProjectDetectionCacheTime.Properties.Mask.EditMask = "N00";
-            this.speFinishedProjectDetectionCacheTime.Properties.MaxValue = new decimal(new int[] { 600, 0, 0, 0 });
-            this.speFinishedProjectDetectionCacheTime.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.speFinishedProjectDetectionCacheTime.Size = new System.Drawing.Size(271, 30);
-            this.speFinishedProjectDetectionCacheTime.StyleController = this.layoutControl4;
-            this.speFinishedProjectDetectionCacheTime.TabIndex = 13;
-            // 
-            // spnRetryTimes
-            // 
-            this.spnRetryTimes.EditValue = new decimal(new int[] { 3, 0, 0, 0 });
-            this.spnRetryTimes.Location = new System.Drawing.Point(203, 262);
-            this.spnRetryTimes.Name = "spnRetryTimes";
-            this.spnRetryTimes.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
-            this.spnRetryTimes.Properties.AutoHeight = false;
-            this.spnRetryTimes.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.spnRetryTimes.Properties.IsFloatValue = false;
-            this.spnRetryTimes.Properties.Mask.EditMask = "N00";
-            this.spnRetryTimes.Properties.MaxValue = new decimal(new int[] { 10, 0, 0, 0 });
-            this.spnRetryTimes.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.spnRetryTimes.Size = new System.Drawing.Size(271, 30);
-            this.spnRetryTimes.StyleController = this.layoutControl4;
-            this.spnRetryTimes.TabIndex = 14;
-            // 
-            // spinWorkerThread
-            // 
-            this.spinWorkerThread.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.spinWorkerThread.Location = new System.Drawing.Point(203, 326);
-            this.spinWorkerThread.Name = "spinWorkerThread";
-            this.spinWorkerThread.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
-            this.spinWorkerThread.Properties.AutoHeight = false;
-            this.spinWorkerThread.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.spinWorkerThread.Properties.IsFloatValue = false;
-            this.spinWorkerThread.Properties.Mask.EditMask = "N00";
-            this.spinWorkerThread.Properties.MaxValue = new decimal(new int[] { 100, 0, 0, 0 });
-            this.spinWorkerThread.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.spinWorkerThread.Size = new System.Drawing.Size(271, 30);
-            this.spinWorkerThread.StyleController = this.layoutControl4;
-            this.spinWorkerThread.TabIndex = 14;
-            // 
-            // rdoStarupFullScreen
-            // 
-            this.rdoStarupFullScreen.EditValue = false;
-            this.rdoStarupFullScreen.Location = new System.Drawing.Point(203, 422);
-            this.rdoStarupFullScreen.Name = "rdoStarupFullScreen";
-            this.rdoStarupFullScreen.Properties.Columns = 2;
-            this.rdoStarupFullScreen.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "否 (False)"), new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "是 (True)") });
-            this.rdoStarupFullScreen.Size = new System.Drawing.Size(271, 30);
-            this.rdoStarupFullScreen.StyleController = this.layoutControl4;
-            this.rdoStarupFullScreen.TabIndex = 16;
-            // 
-            // colorPickTileBorder
-            // 
-            this.colorPickTileBorder.EditValue = System.Drawing.Color.Gold;
-            this.colorPickTileBorder.Location = new System.Drawing.Point(203, 230);
-            this.colorPickTileBorder.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.colorPickTileBorder.Name = "colorPickTileBorder";
-            this.colorPickTileBorder.Properties.AutoHeight = false;
-            this.colorPickTileBorder.Properties.AutomaticColor = System.Drawing.Color.Black;
-            this.colorPickTileBorder.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.colorPickTileBorder.Properties.NullColor = System.Drawing.Color.Empty;
-            this.colorPickTileBorder.Size = new System.Drawing.Size(271, 30);
-            this.colorPickTileBorder.StyleController = this.layoutControl4;
-            this.colorPickTileBorder.TabIndex = 17;
-            // 
-            // colorTileItemForce
-            // 
-            this.colorTileItemForce.EditValue = System.Drawing.Color.White;
-            this.colorTileItemForce.Location = new System.Drawing.Point(203, 198);
-            this.colorTileItemForce.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.colorTileItemForce.Name = "colorTileItemForce";
-            this.colorTileItemForce.Properties.AutoHeight = false;
-            this.colorTileItemForce.Properties.AutomaticColor = System.Drawing.Color.Black;
-            this.colorTileItemForce.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.colorTileItemForce.Properties.NullColor = System.Drawing.Color.Empty;
-            this.colorTileItemForce.Size = new System.Drawing.Size(271, 30);
-            this.colorTileItemForce.StyleController = this.layoutControl4;
-            this.colorTileItemForce.TabIndex = 18;
-            // 
-            // spinRenderImageScale
-            // 
-            this.spinRenderImageScale.EditValue = new decimal(new int[] { 5, 0, 0, 65536 });
-            this.spinRenderImageScale.Location = new System.Drawing.Point(203, 358);
-            this.spinRenderImageScale.Name = "spinRenderImageScale";
-            this.spinRenderImageScale.Properties.AutoHeight = false;
-            this.spinRenderImageScale.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.spinRenderImageScale.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.spinRenderImageScale.Properties.MaxValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.spinRenderImageScale.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.spinRenderImageScale.Size = new System.Drawing.Size(271, 30);
-            this.spinRenderImageScale.StyleController = this.layoutControl4;
-            this.spinRenderImageScale.TabIndex = 19;
-            // 
-            // rdoStarupStartListening
-            // 
-            this.rdoStarupStartListening.EditValue = false;
-            this.rdoStarupStartListening.Location = new System.Drawing.Point(203, 454);
-            this.rdoStarupStartListening.Name = "rdoStarupStartListening";
-            this.rdoStarupStartListening.Properties.Columns = 2;
-            this.rdoStarupStartListening.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "否 (False)"), new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "是 (True)") });
-            this.rdoStarupStartListening.Size = new System.Drawing.Size(271, 30);
-            this.rdoStarupStartListening.StyleController = this.layoutControl4;
-            this.rdoStarupStartListening.TabIndex = 17;
-            // 
-            // cmbFontSize
-            // 
-            this.cmbFontSize.EditValue = "9";
-            this.cmbFontSize.Location = new System.Drawing.Point(203, 38);
-            this.cmbFontSize.Name = "cmbFontSize";
-            this.cmbFontSize.Properties.AutoHeight = false;
-            this.cmbFontSize.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.cmbFontSize.Properties.Items.AddRange(new object[] { "6", "7", "8", "9", "10", "11", "12" });
-            this.cmbFontSize.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.cmbFontSize.Size = new System.Drawing.Size(271, 30);
-            this.cmbFontSize.StyleController = this.layoutControl4;
-            this.cmbFontSize.TabIndex = 22;
-            this.cmbFontSize.SelectedValueChanged += new System.EventHandler(this.cmbFontSize_SelectedValueChanged);
-            #endregion Other
+            this.components = new System.ComponentModel.Container();
 
-            #region Root
-            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-            this.Root.GroupBordersVisible = false;
-            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.lLanguage,
-            this.lColor4Ng,
-            this.lColor4Ok,
-            this.lColor4DetectionArea,
-            this.lColor4MaskArea,
-            this.lFinishedProjectDetectionCacheTime,
-            this.lCameraImageRetryTimes,
-            this.lThreadPoolMinimumSize,
-            this.lFullScreenWhenStarted,
-            this.lColor4SelectedAlgorithmTool,
-            this.lColor4AlgorithmToolFont,
-            this.lImageRatio4UI,
-            this.lStartMonitoringWhenStarted,
-            this.lFontSize,
-            this.emptySpaceItem2,
-            this.layoutControlItem2,
-            this.layoutControlItem20,
-            this.layoutControlItem34});
-            this.Root.Name = "Root";
-            this.Root.Size = new System.Drawing.Size(480, 556);
-            this.Root.TextVisible = false;
-            // 
-            // lLanguage
-            // 
-            this.lLanguage.Control = this.cmbLanguages;
-            this.lLanguage.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lLanguage.CustomizationFormText = "语言";
-            this.lLanguage.Location = new System.Drawing.Point(0, 0);
-            this.lLanguage.MaxSize = new System.Drawing.Size(0, 32);
-            this.lLanguage.MinSize = new System.Drawing.Size(1, 32);
-            this.lLanguage.Name = "lLanguage";
-            this.lLanguage.Size = new System.Drawing.Size(470, 32);
-            this.lLanguage.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lLanguage.Text = "语言";
-            this.lLanguage.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lLanguage.TextSize = new System.Drawing.Size(192, 21);
-            this.lLanguage.TextToControlDistance = 5;
-            // 
-            // lColor4Ng
-            // 
-            this.lColor4Ng.Control = this.colorPicEditNG;
-            this.lColor4Ng.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lColor4Ng.CustomizationFormText = "NG颜色";
-            this.lColor4Ng.Location = new System.Drawing.Point(0, 96);
-            this.lColor4Ng.MaxSize = new System.Drawing.Size(0, 32);
-            this.lColor4Ng.MinSize = new System.Drawing.Size(1, 32);
-            this.lColor4Ng.Name = "lColor4Ng";
-            this.lColor4Ng.Size = new System.Drawing.Size(470, 32);
-            this.lColor4Ng.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lColor4Ng.Text = "NG颜色";
-            this.lColor4Ng.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lColor4Ng.TextSize = new System.Drawing.Size(192, 21);
-            this.lColor4Ng.TextToControlDistance = 5;
-            // 
-            // lColor4Ok
-            // 
-            this.lColor4Ok.Control = this.colorPicEditOK;
-            this.lColor4Ok.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lColor4Ok.CustomizationFormText = "OK颜色";
-            this.lColor4Ok.Location = new System.Drawing.Point(0, 64);
-            this.lColor4Ok.MaxSize = new System.Drawing.Size(0, 32);
-            this.lColor4Ok.MinSize = new System.Drawing.Size(1, 32);
-            this.lColor4Ok.Name = "lColor4Ok";
-            this.lColor4Ok.Size = new System.Drawing.Size(470, 32);
-            this.lColor4Ok.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lColor4Ok.Text = "OK颜色";
-            this.lColor4Ok.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lColor4Ok.TextSize = new System.Drawing.Size(192, 21);
-            this.lColor4Ok.TextToControlDistance = 5;
-            // 
-            // lColor4DetectionArea
-            // 
-            this.lColor4DetectionArea.Control = this.colorPicEditDetectionRegion;
-            this.lColor4DetectionArea.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lColor4DetectionArea.CustomizationFormText = "检测区域颜色";
-            this.lColor4DetectionArea.Location = new System.Drawing.Point(0, 128);
-            this.lColor4DetectionArea.MaxSize = new System.Drawing.Size(0, 32);
-            this.lColor4DetectionArea.MinSize = new System.Drawing.Size(1, 32);
-            this.lColor4DetectionArea.Name = "lColor4DetectionArea";
-            this.lColor4DetectionArea.Size = new System.Drawing.Size(470, 32);
-            this.lColor4DetectionArea.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lColor4DetectionArea.Text = "检测区域颜色";
-            this.lColor4DetectionArea.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lColor4DetectionArea.TextSize = new System.Drawing.Size(192, 21);
-            this.lColor4DetectionArea.TextToControlDistance = 5;
-            // 
-            // lColor4MaskArea
-            // 
-            this.lColor4MaskArea.Control = this.colorPicEditMaskRegion;
-            this.lColor4MaskArea.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lColor4MaskArea.CustomizationFormText = "屏蔽区域颜色";
-            this.lColor4MaskArea.Location = new System.Drawing.Point(0, 160);
-            this.lColor4MaskArea.MaxSize = new System.Drawing.Size(0, 32);
-            this.lColor4MaskArea.MinSize = new System.Drawing.Size(1, 32);
-            this.lColor4MaskArea.Name = "lColor4MaskArea";
-            this.lColor4MaskArea.Size = new System.Drawing.Size(470, 32);
-            this.lColor4MaskArea.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lColor4MaskArea.Text = "屏蔽区域颜色";
-            this.lColor4MaskArea.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lColor4MaskArea.TextSize = new System.Drawing.Size(192, 21);
-            this.lColor4MaskArea.TextToControlDistance = 5;
-            // 
-            // lFinishedProjectDetectionCacheTime
-            // 
-            this.lFinishedProjectDetectionCacheTime.Control = this.speFinishedProjectDetectionCacheTime;
-            this.lFinishedProjectDetectionCacheTime.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lFinishedProjectDetectionCacheTime.CustomizationFormText = "检测结果缓存秒数";
-            this.lFinishedProjectDetectionCacheTime.Location = new System.Drawing.Point(0, 288);
-            this.lFinishedProjectDetectionCacheTime.MaxSize = new System.Drawing.Size(0, 32);
-            this.lFinishedProjectDetectionCacheTime.MinSize = new System.Drawing.Size(1, 32);
-            this.lFinishedProjectDetectionCacheTime.Name = "lFinishedProjectDetectionCacheTime";
-            this.lFinishedProjectDetectionCacheTime.Size = new System.Drawing.Size(470, 32);
-            this.lFinishedProjectDetectionCacheTime.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lFinishedProjectDetectionCacheTime.Text = "检测结果缓存秒数";
-            this.lFinishedProjectDetectionCacheTime.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lFinishedProjectDetectionCacheTime.TextSize = new System.Drawing.Size(192, 21);
-            this.lFinishedProjectDetectionCacheTime.TextToControlDistance = 5;
-            // 
-            // lCameraImageRetryTimes
-            // 
-            this.lCameraImageRetryTimes.Control = this.spnRetryTimes;
-            this.lCameraImageRetryTimes.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lCameraImageRetryTimes.CustomizationFormText = "相机取图重试次数";
-            this.lCameraImageRetryTimes.Location = new System.Drawing.Point(0, 256);
-            this.lCameraImageRetryTimes.MaxSize = new System.Drawing.Size(0, 32);
-            this.lCameraImageRetryTimes.MinSize = new System.Drawing.Size(1, 32);
-            this.lCameraImageRetryTimes.Name = "lCameraImageRetryTimes";
-            this.lCameraImageRetryTimes.Size = new System.Drawing.Size(470, 32);
-            this.lCameraImageRetryTimes.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lCameraImageRetryTimes.Text = "相机取图重试次数";
-            this.lCameraImageRetryTimes.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lCameraImageRetryTimes.TextSize = new System.Drawing.Size(192, 21);
-            this.lCameraImageRetryTimes.TextToControlDistance = 5;
-            // 
-            // lThreadPoolMinimumSize
-            // 
-            this.lThreadPoolMinimumSize.Control = this.spinWorkerThread;
-            this.lThreadPoolMinimumSize.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lThreadPoolMinimumSize.CustomizationFormText = "线程池最小线程数";
-            this.lThreadPoolMinimumSize.Location = new System.Drawing.Point(0, 320);
-            this.lThreadPoolMinimumSize.MaxSize = new System.Drawing.Size(0, 32);
-            this.lThreadPoolMinimumSize.MinSize = new System.Drawing.Size(1, 32);
-            this.lThreadPoolMinimumSize.Name = "lThreadPoolMinimumSize";
-            this.lThreadPoolMinimumSize.Size = new System.Drawing.Size(470, 32);
-            this.lThreadPoolMinimumSize.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lThreadPoolMinimumSize.Text = "线程池最小线程数";
-            this.lThreadPoolMinimumSize.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lThreadPoolMinimumSize.TextSize = new System.Drawing.Size(192, 21);
-            this.lThreadPoolMinimumSize.TextToControlDistance = 5;
-            // 
-            // lFullScreenWhenStarted
-            // 
-            this.lFullScreenWhenStarted.Control = this.rdoStarupFullScreen;
-            this.lFullScreenWhenStarted.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lFullScreenWhenStarted.CustomizationFormText = "程序启动默认全屏";
-            this.lFullScreenWhenStarted.Location = new System.Drawing.Point(0, 416);
-            this.lFullScreenWhenStarted.MaxSize = new System.Drawing.Size(0, 32);
-            this.lFullScreenWhenStarted.MinSize = new System.Drawing.Size(1, 32);
-            this.lFullScreenWhenStarted.Name = "lFullScreenWhenStarted";
-            this.lFullScreenWhenStarted.Size = new System.Drawing.Size(470, 32);
-            this.lFullScreenWhenStarted.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lFullScreenWhenStarted.Text = "程序启动全屏显示";
-            this.lFullScreenWhenStarted.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lFullScreenWhenStarted.TextSize = new System.Drawing.Size(192, 21);
-            this.lFullScreenWhenStarted.TextToControlDistance = 5;
-            // 
-            // lColor4SelectedAlgorithmTool
-            // 
-            this.lColor4SelectedAlgorithmTool.Control = this.colorPickTileBorder;
-            this.lColor4SelectedAlgorithmTool.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lColor4SelectedAlgorithmTool.CustomizationFormText = "工具选中边框颜色";
-            this.lColor4SelectedAlgorithmTool.Location = new System.Drawing.Point(0, 224);
-            this.lColor4SelectedAlgorithmTool.MaxSize = new System.Drawing.Size(0, 32);
-            this.lColor4SelectedAlgorithmTool.MinSize = new System.Drawing.Size(1, 32);
-            this.lColor4SelectedAlgorithmTool.Name = "lColor4SelectedAlgorithmTool";
-            this.lColor4SelectedAlgorithmTool.Size = new System.Drawing.Size(470, 32);
-            this.lColor4SelectedAlgorithmTool.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lColor4SelectedAlgorithmTool.Text = "工具选中边框颜色";
-            this.lColor4SelectedAlgorithmTool.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lColor4SelectedAlgorithmTool.TextSize = new System.Drawing.Size(192, 21);
-            this.lColor4SelectedAlgorithmTool.TextToControlDistance = 5;
-            // 
-            // lColor4AlgorithmToolFont
-            // 
-            this.lColor4AlgorithmToolFont.Control = this.colorTileItemForce;
-            this.lColor4AlgorithmToolFont.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lColor4AlgorithmToolFont.CustomizationFormText = "工具字体颜色";
-            this.lColor4AlgorithmToolFont.Location = new System.Drawing.Point(0, 192);
-            this.lColor4AlgorithmToolFont.MaxSize = new System.Drawing.Size(0, 32);
-            this.lColor4AlgorithmToolFont.MinSize = new System.Drawing.Size(1, 32);
-            this.lColor4AlgorithmToolFont.Name = "lColor4AlgorithmToolFont";
-            this.lColor4AlgorithmToolFont.Size = new System.Drawing.Size(470, 32);
-            this.lColor4AlgorithmToolFont.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lColor4AlgorithmToolFont.Text = "工具字体颜色";
-            this.lColor4AlgorithmToolFont.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lColor4AlgorithmToolFont.TextSize = new System.Drawing.Size(192, 21);
-            this.lColor4AlgorithmToolFont.TextToControlDistance = 5;
-            // 
-            // lImageRatio4UI
-            // 
-            this.lImageRatio4UI.Control = this.spinRenderImageScale;
-            this.lImageRatio4UI.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lImageRatio4UI.CustomizationFormText = "界面刷图缩放比例";
-            this.lImageRatio4UI.Location = new System.Drawing.Point(0, 352);
-            this.lImageRatio4UI.MaxSize = new System.Drawing.Size(0, 32);
-            this.lImageRatio4UI.MinSize = new System.Drawing.Size(1, 32);
-            this.lImageRatio4UI.Name = "lImageRatio4UI";
-            this.lImageRatio4UI.Size = new System.Drawing.Size(470, 32);
-            this.lImageRatio4UI.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lImageRatio4UI.Text = "界面刷图缩放比例";
-            this.lImageRatio4UI.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lImageRatio4UI.TextSize = new System.Drawing.Size(192, 21);
-            this.lImageRatio4UI.TextToControlDistance = 5;
-            // 
-            // lStartMonitoringWhenStarted
-            // 
-            this.lStartMonitoringWhenStarted.Control = this.rdoStarupStartListening;
-            this.lStartMonitoringWhenStarted.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lStartMonitoringWhenStarted.CustomizationFormText = "程序启动开启监听";
-            this.lStartMonitoringWhenStarted.Location = new System.Drawing.Point(0, 448);
-            this.lStartMonitoringWhenStarted.MaxSize = new System.Drawing.Size(0, 32);
-            this.lStartMonitoringWhenStarted.MinSize = new System.Drawing.Size(1, 32);
-            this.lStartMonitoringWhenStarted.Name = "lStartMonitoringWhenStarted";
-            this.lStartMonitoringWhenStarted.Size = new System.Drawing.Size(470, 32);
-            this.lStartMonitoringWhenStarted.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lStartMonitoringWhenStarted.Text = "程序启动开启监听";
-            this.lStartMonitoringWhenStarted.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lStartMonitoringWhenStarted.TextSize = new System.Drawing.Size(192, 21);
-            this.lStartMonitoringWhenStarted.TextToControlDistance = 5;
-            // 
-            // lFontSize
-            // 
-            this.lFontSize.Control = this.cmbFontSize;
-            this.lFontSize.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.lFontSize.CustomizationFormText = "字体大小";
-            this.lFontSize.Location = new System.Drawing.Point(0, 32);
-            this.lFontSize.MaxSize = new System.Drawing.Size(0, 32);
-            this.lFontSize.MinSize = new System.Drawing.Size(1, 32);
-            this.lFontSize.Name = "lFontSize";
-            this.lFontSize.Size = new System.Drawing.Size(470, 32);
-            this.lFontSize.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.lFontSize.Text = "字体大小";
-            this.lFontSize.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.lFontSize.TextSize = new System.Drawing.Size(192, 21);
-            this.lFontSize.TextToControlDistance = 5;
-            // 
-            // emptySpaceItem2
-            // 
-            this.emptySpaceItem2.AllowHotTrack = false;
-            this.emptySpaceItem2.Location = new System.Drawing.Point(0, 536);
-            this.emptySpaceItem2.Name = "emptySpaceItem2";
-            this.emptySpaceItem2.Size = new System.Drawing.Size(470, 10);
-            this.emptySpaceItem2.TextSize = new System.Drawing.Size(0, 0);
-            // 
-            // layoutControlItem2
-            // 
-            this.layoutControlItem2.Control = this.rdoResetStatisticsInfoAfterStartingApplication;
-            this.layoutControlItem2.Location = new System.Drawing.Point(0, 384);
-            this.layoutControlItem2.MaxSize = new System.Drawing.Size(0, 42);
-            this.layoutControlItem2.MinSize = new System.Drawing.Size(1, 32);
-            this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.Size = new System.Drawing.Size(470, 32);
-            this.layoutControlItem2.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlItem2.Text = "启动软件重置统计数据";
-            this.layoutControlItem2.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem2.TextSize = new System.Drawing.Size(192, 21);
-            this.layoutControlItem2.TextToControlDistance = 5;
-            // 
-            // layoutControlItem20
-            // 
-            this.layoutControlItem20.Control = this.seMinDiskFreeSpace4RawImage;
-            this.layoutControlItem20.Location = new System.Drawing.Point(0, 480);
-            this.layoutControlItem20.MaxSize = new System.Drawing.Size(0, 32);
-            this.layoutControlItem20.MinSize = new System.Drawing.Size(176, 32);
-            this.layoutControlItem20.Name = "layoutControlItem20";
-            this.layoutControlItem20.Size = new System.Drawing.Size(470, 32);
-            this.layoutControlItem20.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlItem20.Text = "保存原始图片最少磁盘空间(GB)";
-            this.layoutControlItem20.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem20.TextSize = new System.Drawing.Size(192, 21);
-            this.layoutControlItem20.TextToControlDistance = 5;
-            // 
-            // layoutControlItem34
-            // 
-            this.layoutControlItem34.Control = this.seMinDiskFreeSpace4NgImage;
-            this.layoutControlItem34.Location = new System.Drawing.Point(0, 512);
-            this.layoutControlItem34.Name = "layoutControlItem34";
-            this.layoutControlItem34.Size = new System.Drawing.Size(470, 24);
-            this.layoutControlItem34.Text = "保存NG图片最少磁盘空间(GB)";
-            this.layoutControlItem34.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem34.TextSize = new System.Drawing.Size(192, 21);
-            this.layoutControlItem34.TextToControlDistance = 5;
-            #endregion Root
+            // #region pnlBottomButtons
+            this.pnlBottomButtons = new DevExpress.XtraEditors.PanelControl();
+            this.btnOK = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
 
-            #region Security
-            // 
-            // tbpgSecurity
-            // 
-            this.tbpgSecurity.Controls.Add(this.lytctrlSecuritySetting);
-            this.tbpgSecurity.Controls.Add(this.btnSaveSecuritySetting);
-            this.tbpgSecurity.Controls.Add(this.ckbEnablePassword);
-            this.tbpgSecurity.Name = "tbpgSecurity";
-            this.tbpgSecurity.Size = new System.Drawing.Size(497, 446);
-            this.tbpgSecurity.Text = "安全";
-            // 
-            // lytctrlSecuritySetting
-            // 
-            this.lytctrlSecuritySetting.AllowCustomization = false;
-            this.lytctrlSecuritySetting.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.lytctrlSecuritySetting.Controls.Add(this.txtNewPassword);
-            this.lytctrlSecuritySetting.Controls.Add(this.txtConfirmPassword);
-            this.lytctrlSecuritySetting.Controls.Add(this.spnInterval);
-            this.lytctrlSecuritySetting.Controls.Add(this.txtOldPassword);
-            this.lytctrlSecuritySetting.Location = new System.Drawing.Point(9, 66);
-            this.lytctrlSecuritySetting.Name = "lytctrlSecuritySetting";
-            this.lytctrlSecuritySetting.Root = this.layoutControlGroup11;
-            this.lytctrlSecuritySetting.Size = new System.Drawing.Size(474, 150);
-            this.lytctrlSecuritySetting.TabIndex = 7;
-            this.lytctrlSecuritySetting.Text = "layoutControl5";
-            // 
-            // txtNewPassword
-            // 
-            this.txtNewPassword.Location = new System.Drawing.Point(129, 38);
-            this.txtNewPassword.Name = "txtNewPassword";
-            this.txtNewPassword.Properties.AutoHeight = false;
-            this.txtNewPassword.Properties.MaxLength = 20;
-            this.txtNewPassword.Properties.PasswordChar = '*';
-            this.txtNewPassword.Size = new System.Drawing.Size(339, 30);
-            this.txtNewPassword.StyleController = this.lytctrlSecuritySetting;
-            this.txtNewPassword.TabIndex = 5;
-            // 
-            // txtConfirmPassword
-            // 
-            this.txtConfirmPassword.EditValue = "";
-            this.txtConfirmPassword.Location = new System.Drawing.Point(129, 70);
-            this.txtConfirmPassword.Name = "txtConfirmPassword";
-            this.txtConfirmPassword.Properties.AutoHeight = false;
-            this.txtConfirmPassword.Properties.MaxLength = 20;
-            this.txtConfirmPassword.Properties.PasswordChar = '*';
-            this.txtConfirmPassword.Size = new System.Drawing.Size(339, 30);
-            this.txtConfirmPassword.StyleController = this.lytctrlSecuritySetting;
-            this.txtConfirmPassword.TabIndex = 6;
-            // 
-            // spnInterval
-            // 
-            this.spnInterval.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.spnInterval.Location = new System.Drawing.Point(129, 102);
-            this.spnInterval.Name = "spnInterval";
-            this.spnInterval.Properties.AutoHeight = false;
-            this.spnInterval.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.spnInterval.Properties.IsFloatValue = false;
-            this.spnInterval.Properties.Mask.EditMask = "N00";
-            this.spnInterval.Properties.MaxValue = new decimal(new int[] { 100, 0, 0, 0 });
-            this.spnInterval.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.spnInterval.Size = new System.Drawing.Size(339, 30);
-            this.spnInterval.StyleController = this.lytctrlSecuritySetting;
-            this.spnInterval.TabIndex = 7;
-            // 
-            // txtOldPassword
-            // 
-            this.txtOldPassword.Location = new System.Drawing.Point(129, 6);
-            this.txtOldPassword.Name = "txtOldPassword";
-            this.txtOldPassword.Properties.AutoHeight = false;
-            this.txtOldPassword.Properties.MaxLength = 20;
-            this.txtOldPassword.Properties.PasswordChar = '*';
-            this.txtOldPassword.Size = new System.Drawing.Size(339, 30);
-            this.txtOldPassword.StyleController = this.lytctrlSecuritySetting;
-            this.txtOldPassword.TabIndex = 4;
-            // 
-            // layoutControlGroup11
-            // 
-            this.layoutControlGroup11.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-            this.layoutControlGroup11.GroupBordersVisible = false;
-            this.layoutControlGroup11.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.layoutControlItem66,
-            this.layoutControlItem67,
-            this.layoutControlItem68,
-            this.layoutControlItem65});
-            this.layoutControlGroup11.Name = "layoutControlGroup11";
-            this.layoutControlGroup11.Size = new System.Drawing.Size(474, 150);
-            this.layoutControlGroup11.TextVisible = false;
-            // 
-            // layoutControlItem66
-            // 
-            this.layoutControlItem66.Control = this.txtNewPassword;
-            this.layoutControlItem66.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.layoutControlItem66.CustomizationFormText = "新密码";
-            this.layoutControlItem66.Location = new System.Drawing.Point(0, 32);
-            this.layoutControlItem66.MaxSize = new System.Drawing.Size(0, 32);
-            this.layoutControlItem66.MinSize = new System.Drawing.Size(178, 32);
-            this.layoutControlItem66.Name = "layoutControlItem66";
-            this.layoutControlItem66.Size = new System.Drawing.Size(464, 32);
-            this.layoutControlItem66.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlItem66.Text = "新密码";
-            this.layoutControlItem66.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem66.TextSize = new System.Drawing.Size(120, 21);
-            this.layoutControlItem66.TextToControlDistance = 3;
-            // 
-            // layoutControlItem67
-            // 
-            this.layoutControlItem67.Control = this.txtConfirmPassword;
-            this.layoutControlItem67.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.layoutControlItem67.CustomizationFormText = "确认密码";
-            this.layoutControlItem67.Location = new System.Drawing.Point(0, 64);
-            this.layoutControlItem67.MaxSize = new System.Drawing.Size(0, 32);
-            this.layoutControlItem67.MinSize = new System.Drawing.Size(178, 32);
-            this.layoutControlItem67.Name = "layoutControlItem67";
-            this.layoutControlItem67.Size = new System.Drawing.Size(464, 32);
-            this.layoutControlItem67.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlItem67.Text = "确认密码";
-            this.layoutControlItem67.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem67.TextSize = new System.Drawing.Size(120, 21);
-            this.layoutControlItem67.TextToControlDistance = 3;
-            // 
-            // layoutControlItem68
-            // 
-            this.layoutControlItem68.Control = this.spnInterval;
-            this.layoutControlItem68.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.layoutControlItem68.CustomizationFormText = "重输密码间隔（分钟）";
-            this.layoutControlItem68.Location = new System.Drawing.Point(0, 96);
-            this.layoutControlItem68.MaxSize = new System.Drawing.Size(0, 32);
-            this.layoutControlItem68.MinSize = new System.Drawing.Size(178, 32);
-            this.layoutControlItem68.Name = "layoutControlItem68";
-            this.layoutControlItem68.Size = new System.Drawing.Size(464, 44);
-            this.layoutControlItem68.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlItem68.Text = "重输密码间隔（分钟）";
-            this.layoutControlItem68.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem68.TextSize = new System.Drawing.Size(120, 21);
-            this.layoutControlItem68.TextToControlDistance = 3;
-            // 
-            // layoutControlItem65
-            // 
-            this.layoutControlItem65.Control = this.txtOldPassword;
-            this.layoutControlItem65.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.layoutControlItem65.CustomizationFormText = "旧密码";
-            this.layoutControlItem65.Location = new System.Drawing.Point(0, 0);
-            this.layoutControlItem65.MaxSize = new System.Drawing.Size(0, 32);
-            this.layoutControlItem65.MinSize = new System.Drawing.Size(178, 32);
-            this.layoutControlItem65.Name = "layoutControlItem65";
-            this.layoutControlItem65.Size = new System.Drawing.Size(464, 32);
-            this.layoutControlItem65.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
-            this.layoutControlItem65.Text = "旧密码";
-            this.layoutControlItem65.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.layoutControlItem65.TextSize = new System.Drawing.Size(120, 21);
-            this.layoutControlItem65.TextToControlDistance = 3;
-            // 
-            // btnSaveSecuritySetting
-            // 
-            this.btnSaveSecuritySetting.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSaveSecuritySetting.Location = new System.Drawing.Point(397, 24);
-            this.btnSaveSecuritySetting.Name = "btnSaveSecuritySetting";
-            this.btnSaveSecuritySetting.Size = new System.Drawing.Size(75, 25);
-            this.btnSaveSecuritySetting.TabIndex = 6;
-            this.btnSaveSecuritySetting.Text = "保存";
-            this.btnSaveSecuritySetting.Click += new System.EventHandler(this.btnSaveSecuritySetting_Click);
-            // 
-            // ckbEnablePassword
-            // 
-            this.ckbEnablePassword.Location = new System.Drawing.Point(20, 21);
-            this.ckbEnablePassword.Name = "ckbEnablePassword";
-            this.ckbEnablePassword.Properties.Caption = "启用密码";
-            this.ckbEnablePassword.Size = new System.Drawing.Size(75, 19);
-            this.ckbEnablePassword.TabIndex = 5;
-            this.ckbEnablePassword.CheckedChanged += new System.EventHandler(this.ckbEnablePassword_CheckedChanged);
-            #endregion Security
+            // #region groupMainContainer
+            this.groupMainContainer = new DevExpress.XtraEditors.GroupControl();
+            this.xtraTabControl = new DevExpress.XtraTab.XtraTabControl();
 
-            #region xtraTabPageSetting1
-            this.xtraTabPageSetting1.Controls.Add(this.layoutControlDefault);
-            this.xtraTabPageSetting1.Name = "xtraTabPageSetting1";
-            this.xtraTabPageSetting1.PageVisible = false;
-            this.xtraTabPageSetting1.Size = new System.Drawing.Size(497, 446);
-            this.xtraTabPageSetting1.Text = "项目配置";
+            // #region tbpgGeneral
+            this.tbpgGeneral = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControl4 = new DevExpress.XtraLayout.LayoutControl();
+            this.cmbLanguages = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.colorPicEditNG = new DevExpress.XtraEditors.ColorPickEdit();
+            this.colorPicEditOK = new DevExpress.XtraEditors.ColorPickEdit();
+            this.colorPicEditDetectionRegion = new DevExpress.XtraEditors.ColorPickEdit();
+            this.colorPicEditMaskRegion = new DevExpress.XtraEditors.ColorPickEdit();
+            this.speFinishedProjectDetectionCacheTime = new DevExpress.XtraEditors.SpinEdit();
+            this.spnRetryTimes = new DevExpress.XtraEditors.SpinEdit();
+            this.spinWorkerThread = new DevExpress.XtraEditors.SpinEdit();
+            this.rdoStarupFullScreen = new DevExpress.XtraEditors.RadioGroup();
+            this.colorPickTileBorder = new DevExpress.XtraEditors.ColorPickEdit();
+            this.colorTileItemForce = new DevExpress.XtraEditors.ColorPickEdit();
+            this.spinRenderImageScale = new DevExpress.XtraEditors.SpinEdit();
+            this.rdoStarupStartListening = new DevExpress.XtraEditors.RadioGroup();
+            this.cmbFontSize = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.rdoResetStatisticsInfoAfterStartingApplication = new DevExpress.XtraEditors.RadioGroup();
+            this.seMinDiskFreeSpace4RawImage = new DevExpress.XtraEditors.SpinEdit();
+            this.seMinDiskFreeSpace4NgImage = new DevExpress.XtraEditors.SpinEdit();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lLanguage = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lColor4Ng = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lColor4Ok = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lColor4DetectionArea = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lColor4MaskArea = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lFinishedProjectDetectionCacheTime = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lCameraImageRetryTimes = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lThreadPoolMinimumSize = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lFullScreenWhenStarted = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lColor4SelectedAlgorithmTool = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lColor4AlgorithmToolFont = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lImageRatio4UI = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lStartMonitoringWhenStarted = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lFontSize = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem34 = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region tbpgSecurity
+            this.tbpgSecurity = new DevExpress.XtraTab.XtraTabPage();
+            this.lytctrlSecuritySetting = new DevExpress.XtraLayout.LayoutControl();
+            this.txtNewPassword = new DevExpress.XtraEditors.TextEdit();
+            this.txtConfirmPassword = new DevExpress.XtraEditors.TextEdit();
+            this.spnInterval = new DevExpress.XtraEditors.SpinEdit();
+            this.txtOldPassword = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlGroup11 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem66 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem67 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem68 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem65 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btnSaveSecuritySetting = new DevExpress.XtraEditors.SimpleButton();
+            this.ckbEnablePassword = new DevExpress.XtraEditors.CheckEdit();
+
+            // #region xtraTabPageSetting1
+            this.xtraTabPageSetting1 = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControlDefault = new DevExpress.XtraLayout.LayoutControl();
+            this.chkAutoResetSequence = new DevExpress.XtraEditors.CheckEdit();
+            this.txtDetectionObjectPoolSize = new DevExpress.XtraEditors.SpinEdit();
+            this.txtY4NgAlgorithmToolId = new DevExpress.XtraEditors.TextEdit();
+            this.txtX4NgAlgorithmToolId = new DevExpress.XtraEditors.TextEdit();
+            this.spnEdtFontSize = new DevExpress.XtraEditors.SpinEdit();
+            this.spnEdtPenWidth = new DevExpress.XtraEditors.SpinEdit();
+            this.rdgrpDisplayNgAlogrithmToolIds = new DevExpress.XtraEditors.RadioGroup();
+            this.rdoDetectFeedMode = new DevExpress.XtraEditors.RadioGroup();
+            this.rdoSaveNgRoi = new DevExpress.XtraEditors.RadioGroup();
+            this.lblSaveNgResolution = new DevExpress.XtraEditors.LabelControl();
+            this.spinSaveNgResolution = new DevExpress.XtraEditors.SpinEdit();
+            this.cmbSaveNgFormat = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbSaveRawFormat = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.rdoSaveNgImage = new DevExpress.XtraEditors.RadioGroup();
+            this.chkIsOnlyNGRoi = new DevExpress.XtraEditors.CheckEdit();
+            this.chkIsEnableRenderCamera = new DevExpress.XtraEditors.CheckEdit();
+            this.spinRenderCameraInterval = new DevExpress.XtraEditors.SpinEdit();
+            this.radioDetectRefreshMode = new DevExpress.XtraEditors.RadioGroup();
+            this.spinUiRefreshInterval = new DevExpress.XtraEditors.SpinEdit();
+            this.radioDetectMode = new DevExpress.XtraEditors.RadioGroup();
+            this.rdoSaveRawImage = new DevExpress.XtraEditors.RadioGroup();
+            this.spinSaveRawResolution = new DevExpress.XtraEditors.SpinEdit();
+            this.lblSaveRawResolution = new DevExpress.XtraEditors.LabelControl();
+            this.UnitType = new DevExpress.XtraEditors.RadioGroup();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem31 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem32 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem33 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem35 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem36 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem37 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem46 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.图像线宽 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem47 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleLabelItem4 = new DevExpress.XtraLayout.SimpleLabelItem();
+            this.layoutControlItem49 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem50 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem61 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem62 = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region xtraTabPageSetting2
+            this.xtraTabPageSetting2 = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControlLighting = new DevExpress.XtraLayout.LayoutControl();
+            this.cmbIOBrand = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.bntLightClose = new DevExpress.XtraEditors.SimpleButton();
+            this.btnLightOpen = new DevExpress.XtraEditors.SimpleButton();
+            this.spnLightValue = new DevExpress.XtraEditors.SpinEdit();
+            this.spnLightChannel = new DevExpress.XtraEditors.SpinEdit();
+            this.cmbLightControllerPort = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.spnLightControllerChannels = new DevExpress.XtraEditors.SpinEdit();
+            this.cmbLightControllerBrand = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.emptySpaceItem4 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItemLightControllerPort = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem26 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItemIoBrand = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region xtraTabPageSetting3
+            this.xtraTabPageSetting3 = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControlFTP = new DevExpress.XtraLayout.LayoutControl();
+            this.btnFTPTest = new DevExpress.XtraEditors.SimpleButton();
+            this.txtDir = new DevExpress.XtraEditors.TextEdit();
+            this.txtPwd = new DevExpress.XtraEditors.TextEdit();
+            this.txtUserName = new DevExpress.XtraEditors.TextEdit();
+            this.txtPort = new DevExpress.XtraEditors.TextEdit();
+            this.txtHost = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem3 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem25 = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region xtraTabPageSetting4
+            this.xtraTabPageSetting4 = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.btnConfigPLCOutput = new DevExpress.XtraEditors.SimpleButton();
+            this.txtPLCTimeOut = new DevExpress.XtraEditors.TextEdit();
+            this.cmbPLCBrand = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.layoutControlGroup6 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem29 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem30 = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region tbpComSetting
+            this.tbpComSetting = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
+            this.txtCOMEndChars = new DevExpress.XtraEditors.TextEdit();
+            this.txtComData = new DevExpress.XtraEditors.TextEdit();
+            this.btnComTest = new DevExpress.XtraEditors.SimpleButton();
+            this.cmbComControllerStopBits = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbComControllerDataBits = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbComControllerParity = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbComControllerBaudRate = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbComControllerPort = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem39 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem38 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem41 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem42 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem43 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem44 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem7 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem40 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem45 = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region tbpBarCodeScanner
+            this.tbpBarCodeScanner = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControl3 = new DevExpress.XtraLayout.LayoutControl();
+            this.txtBarCodeTimeout = new DevExpress.XtraEditors.TextEdit();
+            this.rgpBarCodeValidOrNot = new DevExpress.XtraEditors.RadioGroup();
+            this.txtBarCodeMaxLength = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.txtBarCodeMinLength = new DevExpress.XtraEditors.TextEdit();
+            this.rgpContinueDetectionForInvalidBarCode = new DevExpress.XtraEditors.RadioGroup();
+            this.btnRefreshBarCodeScanners = new DevExpress.XtraEditors.SimpleButton();
+            this.btnScanBarCode = new DevExpress.XtraEditors.SimpleButton();
+            this.txtBarCode = new DevExpress.XtraEditors.TextEdit();
+            this.rgpNeed2VerifyWorkpieceBarCode = new DevExpress.XtraEditors.RadioGroup();
+            this.cmbBarCodeScanners = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.rgpEnable2KeyInBarCode = new DevExpress.XtraEditors.RadioGroup();
+            this.rgpNeed2VerifyLotBarCode = new DevExpress.XtraEditors.RadioGroup();
+            this.layoutControlGroup8 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem51 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem52 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem5 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlGroup9 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem48 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem53 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem58 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem55 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem56 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup10 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem60 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem59 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem57 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem54 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem63 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem64 = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region xtraTabPageVariables
+            this.xtraTabPageVariables = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControlVariables = new DevExpress.XtraLayout.LayoutControl();
+            this.xtraScrollableControlVariables = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.gridGlobalVariable = new DevExpress.XtraGrid.GridControl();
+            this.gridGlobalVariableView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.ocrName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTxtEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.ocrCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCodeEditor = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.ocrValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnlTopVariableBar = new DevExpress.XtraEditors.PanelControl();
+            this.btnAddVariable = new DevExpress.XtraEditors.SimpleButton();
+            this.smallIcoList = new DevExpress.Utils.ImageCollection(this.components);
+            this.tipMessage = new System.Windows.Forms.Label();
+            this.btnDeleteVariable = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlGroupVariable = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroupVariableT = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItemValues = new DevExpress.XtraLayout.LayoutControlItem();
+
+            // #region tbpIOSetting
+            this.tbpIOSetting = new DevExpress.XtraTab.XtraTabPage();
+            this.simpleLabelItem1 = new DevExpress.XtraLayout.SimpleLabelItem();
+            this.emptySpaceItem6 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.simpleLabelItem2 = new DevExpress.XtraLayout.SimpleLabelItem();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+
+            ((System.ComponentModel.ISupportInitialize)(this.pnlBottomButtons)).BeginInit();
+            this.pnlBottomButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupMainContainer)).BeginInit();
+            this.groupMainContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl)).BeginInit();
+            this.xtraTabControl.SuspendLayout();
+            this.tbpgGeneral.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl4)).BeginInit();
+            this.layoutControl4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLanguages.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorPicEditNG.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorPicEditOK.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorPicEditDetectionRegion.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorPicEditMaskRegion.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.speFinishedProjectDetectionCacheTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnRetryTimes.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinWorkerThread.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoStarupFullScreen.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorPickTileBorder.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.colorTileItemForce.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinRenderImageScale.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoStarupStartListening.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbFontSize.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoResetStatisticsInfoAfterStartingApplication.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.seMinDiskFreeSpace4RawImage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.seMinDiskFreeSpace4NgImage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lLanguage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lColor4Ng)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lColor4Ok)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lColor4DetectionArea)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lColor4MaskArea)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lFinishedProjectDetectionCacheTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lCameraImageRetryTimes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lThreadPoolMinimumSize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lFullScreenWhenStarted)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lColor4SelectedAlgorithmTool)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lColor4AlgorithmToolFont)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lImageRatio4UI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lStartMonitoringWhenStarted)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lFontSize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem34)).BeginInit();
+            this.tbpgSecurity.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lytctrlSecuritySetting)).BeginInit();
+            this.lytctrlSecuritySetting.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNewPassword.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtConfirmPassword.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnInterval.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOldPassword.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem66)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem67)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem68)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem65)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ckbEnablePassword.Properties)).BeginInit();
+            this.xtraTabPageSetting1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlDefault)).BeginInit();
+            this.layoutControlDefault.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chkAutoResetSequence.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDetectionObjectPoolSize.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtY4NgAlgorithmToolId.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtX4NgAlgorithmToolId.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnEdtFontSize.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnEdtPenWidth.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrpDisplayNgAlogrithmToolIds.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoDetectFeedMode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoSaveNgRoi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinSaveNgResolution.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbSaveNgFormat.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbSaveRawFormat.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoSaveNgImage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIsOnlyNGRoi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIsEnableRenderCamera.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinRenderCameraInterval.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioDetectRefreshMode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinUiRefreshInterval.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioDetectMode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdoSaveRawImage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinSaveRawResolution.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UnitType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.图像线宽)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem61)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem62)).BeginInit();
+            this.xtraTabPageSetting2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlLighting)).BeginInit();
+            this.layoutControlLighting.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbIOBrand.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnLightValue.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnLightChannel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLightControllerPort.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spnLightControllerChannels.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbLightControllerBrand.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemLightControllerPort)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemIoBrand)).BeginInit();
+            this.xtraTabPageSetting3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlFTP)).BeginInit();
+            this.layoutControlFTP.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDir.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPwd.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUserName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPort.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtHost.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem25)).BeginInit();
+            this.xtraTabPageSetting4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPLCTimeOut.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbPLCBrand.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).BeginInit();
+            this.tbpComSetting.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).BeginInit();
+            this.layoutControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCOMEndChars.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtComData.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComControllerStopBits.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComControllerDataBits.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComControllerParity.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComControllerBaudRate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbComControllerPort.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem45)).BeginInit();
+            this.tbpBarCodeScanner.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).BeginInit();
+            this.layoutControl3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarCodeTimeout.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgpBarCodeValidOrNot.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarCodeMaxLength.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarCodeMinLength.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgpContinueDetectionForInvalidBarCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgpNeed2VerifyWorkpieceBarCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmbBarCodeScanners.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgpEnable2KeyInBarCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rgpNeed2VerifyLotBarCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem53)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem58)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem55)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem56)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem60)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem59)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem57)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem63)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem64)).BeginInit();
+            this.xtraTabPageVariables.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlVariables)).BeginInit();
+            this.layoutControlVariables.SuspendLayout();
+            this.xtraScrollableControlVariables.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridGlobalVariable)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridGlobalVariableView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTxtEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCodeEditor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTopVariableBar)).BeginInit();
+            this.pnlTopVariableBar.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.smallIcoList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupVariable)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroupVariableT)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItemValues)).BeginInit();
+            this.tbpIOSetting.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).BeginInit();
+            this.SuspendLayout();
             // 
-            // layoutControlDefault
+            // pnlBottomButtons
             // 
-            this.layoutControlDefault.AllowCustomization = false;
-            this.layoutControlDefault.Controls.Add(this.chkAutoResetSequence);
-            this.layoutControlDefault.Controls.Add(this.txtDetectionObjectPoolSize);
-            this.layoutControlDefault.Controls.Add(this.txtY4NgAlgorithmToolId);
-            this.layoutControlDefault.Controls.Add(this.txtX4NgAlgorithmToolId);
-            this.layoutControlDefault.Controls.Add(this.spnEdtFontSize);
-            this.layoutControlDefault.Controls.Add(this.spnEdtPenWidth);
-            this.layoutControlDefault.Controls.Add(this.rdgrpDisplayNgAlogrithmToolIds);
-            this.layoutControlDefault.Controls.Add(this.rdoDetectFeedMode);
-            this.layoutControlDefault.Controls.Add(this.rdoSaveNgRoi);
-            this.layoutControlDefault.Controls.Add(this.lblSaveNgResolution);
-            this.layoutControlDefault.Controls.Add(this.spinSaveNgResolution);
-            this.layoutControlDefault.Controls.Add(this.cmbSaveNgFormat);
-            this.layoutControlDefault.Controls.Add(this.cmbSaveRawFormat);
-            this.layoutControlDefault.Controls.Add(this.rdoSaveNgImage);
-            this.layoutControlDefault.Controls.Add(this.chkIsOnlyNGRoi);
-            this.layoutControlDefault.Controls.Add(this.chkIsEnableRenderCamera);
-            this.layoutControlDefault.Controls.Add(this.spinRenderCameraInterval);
-            this.layoutControlDefault.Controls.Add(this.radioDetectRefreshMode);
-            this.layoutControlDefault.Controls.Add(this.spinUiRefreshInterval);
-            this.layoutControlDefault.Controls.Add(this.radioDetectMode);
-            this.layoutControlDefault.Controls.Add(this.rdoSaveRawImage);
-            this.layoutControlDefault.Controls.Add(this.spinSaveRawResolution);
-            this.layoutControlDefault.Controls.Add(this.lblSaveRawResolution);
-            this.layoutControlDefault.Controls.Add(this.UnitType);
-            this.layoutControlDefault.Controls.Add(this.textBox1);
-            this.layoutControlDefault.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layoutControlDefault.HiddenItems.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.layoutControlItem3});
-            this.layoutControlDefault.Location = new System.Drawing.Point(0, 0);
-            this.layoutControlDefault.Name = "layoutControlDefault";
-            this.layoutControlDefault.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(706, 132, 458, 422);
-            this.layoutControlDefault.Root = this.layoutControlGroup1;
-            this.layoutControlDefault.Size = new System.Drawing.Size(497, 446);
-            this.layoutControlDefault.TabIndex = 1;
-            this.layoutControlDefault.Text = "layoutControl1";
+            this.pnlBottomButtons.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnlBottomButtons.Controls.Add(this.btnOK);
+            this.pnlBottomButtons.Controls.Add(this.btnCancel);
+            this.pnlBottomButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlBottomButtons.Location = new System.Drawing.Point(0, 518);
+            this.pnlBottomButtons.Name = "pnlBottomButtons";
+            this.pnlBottomButtons.Padding = new System.Windows.Forms.Padding(5);
+            this.pnlBottomButtons.Size = new System.Drawing.Size(515, 51);
+            this.pnlBottomButtons.TabIndex = 2;
             // 
-            // chkAutoResetSequence
+            // btnOK
             // 
-            this.chkAutoResetSequence.EditValue = true;
-            this.chkAutoResetSequence.Location = new System.Drawing.Point(314, 358);
-            this.chkAutoResetSequence.Name = "chkAutoResetSequence";
-            this.chkAutoResetSequence.Properties.AutoHeight = false;
-            this.chkAutoResetSequence.Properties.Caption = "是否自动重置物料序号";
-            this.chkAutoResetSequence.Size = new System.Drawing.Size(160, 30);
-            this.chkAutoResetSequence.StyleController = this.layoutControlDefault;
-            this.chkAutoResetSequence.TabIndex = 28;
+            this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOK.Appearance.BackColor = System.Drawing.Color.Firebrick;
+            this.btnOK.Appearance.BackColor2 = System.Drawing.Color.Brown;
+            this.btnOK.Appearance.BorderColor = System.Drawing.Color.Brown;
+            this.btnOK.Appearance.ForeColor = System.Drawing.Color.White;
+            this.btnOK.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
+            this.btnOK.Appearance.Options.UseBackColor = true;
+            this.btnOK.Appearance.Options.UseBorderColor = true;
+            this.btnOK.Appearance.Options.UseForeColor = true;
+            this.btnOK.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnOK.Location = new System.Drawing.Point(297, 5);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(101, 41);
+            this.btnOK.TabIndex = 0;
+            this.btnOK.Text = "确定";
+            this.btnOK.Click += new System.EventHandler(this.BtnOK_Click);
             // 
-            // txtDetectionObjectPoolSize
+            // btnCancel
             // 
-            this.txtDetectionObjectPoolSize.EditValue = new decimal(new int[] { 10, 0, 0, 0 });
-            this.txtDetectionObjectPoolSize.Location = new System.Drawing.Point(200, 358);
-            this.txtDetectionObjectPoolSize.Name = "txtDetectionObjectPoolSize";
-            this.txtDetectionObjectPoolSize.Properties.AutoHeight = false;
-            this.txtDetectionObjectPoolSize.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            this.txtDetectionObjectPoolSize.Properties.IsFloatValue = false;
-            this.txtDetectionObjectPoolSize.Properties.MaxLength = 3;
-            this.txtDetectionObjectPoolSize.Properties.MaxValue = new decimal(new int[] { 100, 0, 0, 0 });
-            this.txtDetectionObjectPoolSize.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
-            this.txtDetectionObjectPoolSize.Size = new System.Drawing.Size(112, 30);
-            this.txtDetectionObjectPoolSize.StyleController = this.layoutControlDefault;
-            this.txtDetectionObjectPoolSize.TabIndex = 25;
+            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCancel.Appearance.BackColor = System.Drawing.Color.Firebrick;
+            this.btnCancel.Appearance.BackColor2 = System.Drawing.Color.Brown;
+            this.btnCancel.Appearance.BorderColor = System.Drawing.Color.Brown;
+            this.btnCancel.Appearance.ForeColor = System.Drawing.Color.White;
+            this.btnCancel.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
+            this.btnCancel.Appearance.Options.UseBackColor = true;
+            this.btnCancel.Appearance.Options.UseBorderColor = true;
+            this.btnCancel.Appearance.Options.UseForeColor = true;
+            this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(404, 5);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(101, 41);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
             // 
-            // txtY4NgAlgorithmToolId
+            // groupMainContainer
             // 
-            this.txtY4NgAlgorithmToolId.EditValue = "50";
-            this.txtY4NgAlgorithmToolId.Location = new System.Drawing.Point(338, 295);
-            this.txtY4NgAlgorithmToolId.Name = "txtY4NgAlgorithmToolId";
-            this.txtY4NgAlgorithmToolId.Properties.AutoHeight = false;
-            this.txtY4NgAlgorithmToolId.Properties.Mask.EditMask = "[1-9][0-9]{1,4}";
-            this.txtY4NgAlgorithmToolId.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtY4NgAlgorithmToolId.Size = new System.Drawing.Size(135, 28);
-            this.txtY4NgAlgorithmToolId.StyleController = this.layoutControlDefault;
-            this.txtY4NgAlgorithmToolId.TabIndex = 27;
+            this.groupMainContainer.CaptionImageOptions.Image = global::SysaLix.GapDetectSystem.Properties.Resources.SysaLix32;
+            this.groupMainContainer.CaptionImageOptions.Padding = new System.Windows.Forms.Padding(0, 0, 10, 0);
+            this.groupMainContainer.Controls.Add(this.xtraTabControl);
+            this.groupMainContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupMainContainer.Location = new System.Drawing.Point(0, 0);
+            this.groupMainContainer.Name = "groupMainContainer";
+            this.groupMainContainer.Padding = new System.Windows.Forms.Padding(6);
+            this.groupMainContainer.Size = new System.Drawing.Size(515, 518);
+            this.groupMainContainer.TabIndex = 3;
+            this.groupMainContainer.Text = "全局设定";
             // 
-            // txtX4NgAlgorithmToolId
+            // xtraTabControl
             // 
-            this.txtX4NgAlgorithmToolId.EditValue = "50";
-            this.txtX4NgAlgorithmToolId.Location = new System.Drawing.Point(221, 295);
-            this.txtX4NgAlgorithmToolId.Name = "txtX4NgAlgorithmToolId";
-            this.txtX4NgAlgorithmToolId.Properties.AutoHeight = false;
-            this.txtX4NgAlgorithmToolId.Properties.Mask.EditMask = "[1-9][0-9]{1,4}";
-            #endregion xtraTabPageSetting1
+            this.xtraTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabControl.Location = new System.Drawing.Point(8, 39);
+            this.xtraTabControl.Name = "xtraTabControl";
+            this.xtraTabControl.SelectedTabPage = this.tbpgGeneral;
+            this.xtraTabControl.Size = new System.Drawing.Size(499, 471);
+            this.xtraTabControl.TabIndex = 1;
+            this.xtraTabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tbpgGeneral,
+            this.tbpgSecurity,
+            this.xtraTabPageSetting1,
+            this.xtraTabPageSetting2,
+            this.xtraTabPageSetting3,
+            this.xtraTabPageSetting4,
+            this.tbpComSetting,
+            this.tbpBarCodeScanner,
+            this.xtraTabPageVariables,
+            this.tbpIOSetting});
+            this.xtraTabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.xtraTabControl_SelectedPageChanged);
+            // 
+            // tbpgGeneral
+            // 
+            this.tbpgGeneral.Controls.Add(this.layoutControl4);
+            this.tbpgGeneral.Name = "tbpgGeneral";
+            this.tbpgGeneral.Size = new System.Drawing.Size(497, 446);
+            this.tbpgGeneral.Text = "常规";
+            // 
+            // layoutControl4
+            // 
+            this.layoutControl4.AllowCustomization = false;
+            this.layoutControl4.Controls.Add(this.seMinDiskFreeSpace4NgImage);
+            this.layoutControl4.Controls.Add(this.seMinDiskFreeSpace4RawImage);
+            this.layoutControl4.Controls.Add(this.rdoResetStatisticsInfoAfterStartingApplication);
+            this.layoutControl4.Controls.Add(this.cmbLanguages);
+            this.layoutControl4.Controls.Add(this.colorPicEditNG);
+            this.layoutControl4.Controls.Add(this.colorPicEditOK);
+            this.layoutControl4.Controls.Add(this.colorPicEditDetectionRegion);
+            this.layoutControl4.Controls.Add(this.colorPicEditMaskRegion);
+            this.layoutControl4.Controls.Add(this.speFinishedProjectDetectionCacheTime);
+            this.layoutControl4.Controls.Add(this.spnRetryTimes);
+            this.layoutControl4.Controls.Add(this.spinWorkerThread);
+            this.layoutControl4.Controls.Add(this.rdoStarupFullScreen);
+            this.layoutControl4.Controls.Add(this.colorPickTileBorder);
+            this.layoutControl4.Controls.Add(this.colorTileItemForce);
+            this.layoutControl4.Controls.Add(this.spinRenderImageScale);
+            this.layoutControl4.Controls.Add(this.rdoStarupStartListening);
+            this.layoutControl4.Controls.Add(this.cmbFontSize);
+            this.layoutControl4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl4.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl4.Name = "layoutControl4";
+            this.layoutControl4.Root = this.Root;
+            this.layoutControl4.Size = new System.Drawing.Size(497, 446);
+            this.layoutControl4.TabIndex = 0;
+            this.layoutControl4.Text = "layoutControl4";
+            // 
+            // seMinDiskFreeSpace4NgImage
+            // 
+            this.seMinDiskFreeSpace4NgImage.EditValue = new decimal(new int[] { 5, 0, 0, 0 });
+            this.seMinDiskFreeSpace4NgImage.Location = new System.Drawing.Point(203, 518);
+            this.seMinDiskFreeSpace4NgImage.Name = "seMinDiskFreeSpace4NgImage";
+            this.seMinDiskFreeSpace4NgImage.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.seMinDiskFreeSpace4NgImage.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.seMinDiskFreeSpace4NgImage.Properties.IsFloatValue = false;
+            this.seMinDiskFreeSpace4NgImage.Properties.Mask.EditMask = "N00";
+            this.seMinDiskFreeSpace4NgImage.Properties.MaxValue = new decimal(new int[] { 10000, 0, 0, 0 });
+            this.seMinDiskFreeSpace4NgImage.Size = new System.Drawing.Size(271, 20);
+            this.seMinDiskFreeSpace4NgImage.StyleController = this.layoutControl4;
+            this.seMinDiskFreeSpace4NgImage.TabIndex = 25;
+            // 
+            // seMinDiskFreeSpace4RawImage
+            // 
+            this.seMinDiskFreeSpace4RawImage.EditValue = new decimal(new int[] { 10, 0, 0, 0 });
+            this.seMinDiskFreeSpace4RawImage.Location = new System.Drawing.Point(203, 486);
+            this.seMinDiskFreeSpace4RawImage.Name = "seMinDiskFreeSpace4RawImage";
+            this.seMinDiskFreeSpace4RawImage.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.seMinDiskFreeSpace4RawImage.Properties.AutoHeight = false;
+            this.seMinDiskFreeSpace4RawImage.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.seMinDiskFreeSpace4RawImage.Properties.IsFloatValue = false;
+            this.seMinDiskFreeSpace4RawImage.Properties.Mask.EditMask = "N00";
+            this.seMinDiskFreeSpace4RawImage.Properties.MaxValue = new decimal(new int[] { 10000, 0, 0, 0 });
+            this.seMinDiskFreeSpace4RawImage.Size = new System.Drawing.Size(271, 30);
+            this.seMinDiskFreeSpace4RawImage.StyleController = this.layoutControl4;
+            this.seMinDiskFreeSpace4RawImage.TabIndex = 24;
+            // 
+            // rdoResetStatisticsInfoAfterStartingApplication
+            // 
+            this.rdoResetStatisticsInfoAfterStartingApplication.EditValue = false;
+            this.rdoResetStatisticsInfoAfterStartingApplication.Location = new System.Drawing.Point(203, 390);
+            this.rdoResetStatisticsInfoAfterStartingApplication.Name = "rdoResetStatisticsInfoAfterStartingApplication";
+            this.rdoResetStatisticsInfoAfterStartingApplication.Properties.Columns = 2;
+            this.rdoResetStatisticsInfoAfterStartingApplication.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "否 (False)"), new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "是 (True)") });
+            this.rdoResetStatisticsInfoAfterStartingApplication.Size = new System.Drawing.Size(271, 30);
+            this.rdoResetStatisticsInfoAfterStartingApplication.StyleController = this.layoutControl4;
+            this.rdoResetStatisticsInfoAfterStartingApplication.TabIndex = 23;
+            // 
+            // cmbLanguages
+            // 
+            this.cmbLanguages.Location = new System.Drawing.Point(203, 6);
+            this.cmbLanguages.Name = "cmbLanguages";
+            this.cmbLanguages.Properties.AutoHeight = false;
+            this.cmbLanguages.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.cmbLanguages.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cmbLanguages.Size = new System.Drawing.Size(271, 30);
+            this.cmbLanguages.StyleController = this.layoutControl4;
+            this.cmbLanguages.TabIndex = 8;
+            // 
+            // colorPicEditNG
+            // 
+            this.colorPicEditNG.EditValue = System.Drawing.Color.Red;
+            this.colorPicEditNG.Location = new System.Drawing.Point(203, 102);
+            this.colorPicEditNG.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.colorPicEditNG.Name = "colorPicEditNG";
+            this.colorPicEditNG.Properties.AutoHeight = false;
+            this.colorPicEditNG.Properties.AutomaticColor = System.Drawing.Color.Black;
+            this.colorPicEditNG.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.colorPicEditNG.Properties.NullColor = System.Drawing.Color.Empty;
+            this.colorPicEditNG.Size = new System.Drawing.Size(271, 30);
+            this.colorPicEditNG.StyleController = this.layoutControl4;
+            this.colorPicEditNG.TabIndex = 10;
+            // 
+            // colorPicEditOK
+            // 
+            this.colorPicEditOK.EditValue = System.Drawing.Color.Lime;
+            this.colorPicEditOK.Location = new System.Drawing.Point(203, 70);
+            this.colorPicEditOK.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.colorPicEditOK.Name = "colorPicEditOK";
+            this.colorPicEditOK.Properties.AutoHeight = false;
+            this.colorPicEditOK.Properties.AutomaticColor = System.Drawing.Color.Black;
+            this.colorPicEditOK.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.colorPicEditOK.Properties.NullColor = System.Drawing.Color.Empty;
+            this.colorPicEditOK.Size = new System.Drawing.Size(271, 30);
+            this.colorPicEditOK.StyleController = this.layoutControl4;
+            this.colorPicEditOK.TabIndex = 9;
+            // 
+            // colorPicEditDetectionRegion
+            // 
+            this.colorPicEditDetectionRegion.EditValue = System.Drawing.Color.Blue;
+            this.colorPicEditDetectionRegion.Location = new System.Drawing.Point(203, 134);
+            this.colorPicEditDetectionRegion.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.colorPicEditDetectionRegion.Name = "colorPicEditDetectionRegion";
+            this.colorPicEditDetectionRegion.Properties.AutoHeight = false;
+            this.colorPicEditDetectionRegion.Properties.AutomaticColor = System.Drawing.Color.Black;
+            this.colorPicEditDetectionRegion.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            this.colorPicEditDetectionRegion.Properties.NullColor = System.Drawing.Color.Empty;
+            this.colorPicEditDetectionRegion.Size = new System.Drawing.Size(271, 30);
+            this.colorPicEditDetectionRegion.StyleController = this.layoutControl4;
+            this.colorPicEditDetectionRegion.TabIndex = 11;
+            // 
+            // colorPicEditMaskRegion
+            // 
+            this.colorPicEditMaskRegion.EditValue = System.Drawing.Color.Yellow;
+            this.InitializeGeneralAndSecurityTabs();
+            this.InitializeProjectTab();
+            this.InitializeDeviceTabs();
+            this.InitializeScannerAndVariableTabs();
         }
+
+        #endregion
     }
 }

@@ -13,7 +13,7 @@ namespace SysaLix.EasyVisionSystem
     /// </summary>
     public partial class FrmGlobalSetting
     {
-        private void InitializeComponentPart3()
+        private void InitializeProjectTab()
         {
             #region 布局区相关
 

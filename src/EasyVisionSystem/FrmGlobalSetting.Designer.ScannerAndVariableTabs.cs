@@ -19,7 +19,7 @@ namespace SysaLix.EasyVisionSystem
         /// <summary>
         /// Masks limit the scan timeout to 10–999999 ms and barcode lengths to 1–99.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeScannerAndVariableTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmGlobalSetting));
 

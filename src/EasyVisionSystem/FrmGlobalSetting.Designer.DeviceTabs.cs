@@ -15,7 +15,7 @@ namespace SysaLix.EasyVisionSystem
         /// Lays out the lighting, hidden FTP, PLC, COM and scanner tabs; every control must already
         /// exist.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeDeviceTabs()
         {
             spnLightControllerChannels.EditValue = new decimal(new int[]{4, 0, 0, 0});
             spnLightControllerChannels.Location = new Point(200, 74);
