@@ -808,10 +808,10 @@ namespace SysaLix.EasyVisionSystem
             this.layoutTitleItem.Location = new System.Drawing.Point(0, 34);
             this.layoutTitleItem.Name = "layoutTitleItem";
             this.layoutTitleItem.Size = new System.Drawing.Size(523, 21);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeProjectTab();
+            this.InitializeLightTab();
+            this.InitializeDeviceTabs();
+            this.InitializeScannerAndVariableTabs();
         }
 
         #endregion

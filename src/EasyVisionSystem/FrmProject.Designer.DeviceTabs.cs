@@ -2,7 +2,7 @@ namespace SysaLix.EasyVisionSystem
 {
     public partial class FrmProject:DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeDeviceTabs()
         {
             this.txtDir.StyleController = this.layoutControlFTP;
             this.txtDir.TabIndex = 8;

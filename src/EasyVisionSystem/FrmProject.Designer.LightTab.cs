@@ -10,7 +10,7 @@ namespace SysaLix.EasyVisionSystem
         /// <summary>
         /// Lays out the settings rows; the light and FTP pages start hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLightTab()
         {
             ((DevExpress.XtraLayout.BaseLayoutItem)layoutControlItem9).Location = new System.Drawing.Point(0, 646);
             ((DevExpress.XtraLayout.BaseLayoutItem)layoutControlItem9).MaxSize = new System.Drawing.Size(0, 34);

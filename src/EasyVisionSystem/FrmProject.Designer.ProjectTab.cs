@@ -2,8 +2,7 @@ namespace SysaLix.EasyVisionSystem
 {
     public partial class FrmProject
     {
-        // 第二部分初始化
-        private void InitializeComponentPart2()
+        private void InitializeProjectTab()
         {
             this.layoutTitleItem.Spacing = new DevExpress.XtraLayout.Utils.Padding(110, 0, 0, 0);
             this.layoutTitleItem.TextSize = new System.Drawing.Size(0, 0);

@@ -20,7 +20,7 @@ namespace SysaLix.EasyVisionSystem
         /// Run this last, since it ends initialisation and resumes layout for every settings tab
         /// and the form.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeScannerAndVariableTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmProject));
             this.layoutControlGroup9.Name = "layoutControlGroup9";
