@@ -21,7 +21,7 @@ namespace SysaLix.EasyVisionSystem
         {
             // 界面外观参数
             var appSetting = AppSetting.Instance;
-            appSetting.FontSize = ((object)cmbFontSize.EditValue).ParseInt(appSetting.FontSize);
+            appSetting.FontSize = cmbFontSize.EditValue.ParseInt(appSetting.FontSize);
             appSetting.Color4OK = colorPicEditOK.Color;
             appSetting.Color4NG = colorPicEditNG.Color;
             appSetting.Color4DetectionRegion = colorPicEditDetectionRegion.Color;
@@ -29,34 +29,34 @@ namespace SysaLix.EasyVisionSystem
             appSetting.FinishedProjectDetectionCacheTime = (speFinishedProjectDetectionCacheTime.Value).ParseInt();
             appSetting.RetryTimes4CameraCapturingImage = (spnRetryTimes.Value).ParseInt();
             appSetting.WorkerThreadCount = (spinWorkerThread.Value).ParseInt();
-            appSetting.ApplicationStarupFullScreen = ((object)rdoStarupFullScreen.EditValue).ParseBool();
-            appSetting.ResetStatisticInfoAfterStartingApplication = ((object)rdoResetStatisticsInfoAfterStartingApplication.EditValue).ParseBool();
+            appSetting.ApplicationStarupFullScreen = rdoStarupFullScreen.EditValue.ParseBool();
+            appSetting.ResetStatisticInfoAfterStartingApplication = rdoResetStatisticsInfoAfterStartingApplication.EditValue.ParseBool();
             appSetting.MinDiskFreeSpace4RawImageInGB = (seMinDiskFreeSpace4RawImage.Value).ParseInt();
             appSetting.MinDiskFreeSpace4NgImageInGB = (seMinDiskFreeSpace4NgImage.Value).ParseInt();
             appSetting.ColorTileItemForce = colorTileItemForce.Color;
             appSetting.ColorTileItemFocuesdBorder = colorPickTileBorder.Color;
             appSetting.CanvasRenderImageScale = (double)spinRenderImageScale.Value;
-            appSetting.ApplicationStarupListening = ((object)rdoStarupStartListening.EditValue).ParseBool();
+            appSetting.ApplicationStarupListening = rdoStarupStartListening.EditValue.ParseBool();
 
             // 项目配置: only the values InitFormData shows are read back.
             // Index 1 selects physical units; any other index means display units.
             _defaultSetting.DisplayWithPhysicalUnit = UnitType.SelectedIndex == 1;
             _defaultSetting.PenWidth = (spnEdtPenWidth.Value).ParseInt();
             _defaultSetting.FontSize = (spnEdtFontSize.Value).ParseInt();
-            _defaultSetting.SaveRawImage = ((object)rdoSaveRawImage.EditValue).ParseBool();
-            _defaultSetting.SaveRawImageFormat = ((object)cmbSaveRawFormat.EditValue)?.ToString();
+            _defaultSetting.SaveRawImage = rdoSaveRawImage.EditValue.ParseBool();
+            _defaultSetting.SaveRawImageFormat = cmbSaveRawFormat.EditValue?.ToString();
             _defaultSetting.SaveRawImageResolution = (spinSaveRawResolution.Value).ParseInt();
-            _defaultSetting.SaveNGImage = ((object)rdoSaveNgImage.EditValue).ParseBool();
+            _defaultSetting.SaveNGImage = rdoSaveNgImage.EditValue.ParseBool();
             _defaultSetting.SaveResultImageResolution = (spinSaveNgResolution.Value).ParseInt();
-            _defaultSetting.DisplayResultAlgorithmIds = ((object)rdgrpDisplayNgAlogrithmToolIds.EditValue).ParseBool();
-            _defaultSetting.ResultAlgorithmToolIdsStringLocation = new Point(((object)txtX4NgAlgorithmToolId.EditValue).ParseInt(), ((object)txtY4NgAlgorithmToolId.EditValue).ParseInt());
-            _defaultSetting.DetectionMode = (DetectionMode)((object)radioDetectMode.EditValue).ParseInt();
-            _defaultSetting.DetectRefreshMode = ((object)radioDetectRefreshMode.EditValue).ParseInt();
-            _defaultSetting.DetectRefreshInterval = ((object)spinUiRefreshInterval.EditValue).ParseInt();
+            _defaultSetting.DisplayResultAlgorithmIds = rdgrpDisplayNgAlogrithmToolIds.EditValue.ParseBool();
+            _defaultSetting.ResultAlgorithmToolIdsStringLocation = new Point(txtX4NgAlgorithmToolId.EditValue.ParseInt(), txtY4NgAlgorithmToolId.EditValue.ParseInt());
+            _defaultSetting.DetectionMode = (DetectionMode)radioDetectMode.EditValue.ParseInt();
+            _defaultSetting.DetectRefreshMode = radioDetectRefreshMode.EditValue.ParseInt();
+            _defaultSetting.DetectRefreshInterval = spinUiRefreshInterval.EditValue.ParseInt();
             _defaultSetting.IsOnlyRenderNgRoi = chkIsOnlyNGRoi.Checked;
-            _defaultSetting.CameraRefreshInterval = ((object)spinRenderCameraInterval.EditValue).ParseInt();
+            _defaultSetting.CameraRefreshInterval = spinRenderCameraInterval.EditValue.ParseInt();
             _defaultSetting.IsEnableCameraRefresh = chkIsEnableRenderCamera.Checked;
-            _defaultSetting.DetectionFeedMode = ((object)rdoDetectFeedMode.EditValue).ParseInt();
+            _defaultSetting.DetectionFeedMode = rdoDetectFeedMode.EditValue.ParseInt();
             _defaultSetting.DetectionObjectPoolSize = Convert.ToInt32(txtDetectionObjectPoolSize.Value);
             _defaultSetting.DetectAutoResetSequence = chkAutoResetSequence.Checked;
             _defaultSetting.Variables = _algorithmVariables.Where(it => it.IsUsed).ToList();

@@ -31,34 +31,34 @@ namespace SysaLix.EasyVisionSystem {
             // Name must be assigned first, because the base directory is derived from it.
             Project.ChangeBaseDirByName();
             Project.Description = mmeDesc.Text.Trim();
-            Project.IoPort = ((object)lookupPort.EditValue).ParseInt();
+            Project.IoPort = lookupPort.EditValue.ParseInt();
             // Index 1 selects physical units; any other index means display units.
             _defaultSetting.DisplayWithPhysicalUnit = UnitType.SelectedIndex == 1;
             _defaultSetting.PenWidth = (spnEdtPenWidth.Value).ParseInt();
             _defaultSetting.FontSize = (spnEdtFontSize.Value).ParseInt();
-            _defaultSetting.SaveRawImage = ((object)rdoSaveRawImage.EditValue).ParseBool();
-            _defaultSetting.SaveRawImageFormat = ((object)cmbSaveRawFormat.EditValue).ToString();
+            _defaultSetting.SaveRawImage = rdoSaveRawImage.EditValue.ParseBool();
+            _defaultSetting.SaveRawImageFormat = cmbSaveRawFormat.EditValue.ToString();
             _defaultSetting.SaveRawImageResolution = (spinSaveRawResolution.Value).ParseInt();
-            _defaultSetting.UsingBarCodeAsImageFileName = ((object)rdoUsingBarCodeAsImageFileName.EditValue).ParseBool();
-            _defaultSetting.SaveOKImage = ((object)rdoSaveOkImage.EditValue).ParseBool();
-            _defaultSetting.SaveNGImage = ((object)rdoSaveNgImage.EditValue).ParseBool();
-            _defaultSetting.SaveOkImageFormat = ((object)cmbSaveOkImageFormat.EditValue).ToString();
-            _defaultSetting.SaveNgImageFormat = ((object)cmbSaveNgImageFormat.EditValue).ToString();
+            _defaultSetting.UsingBarCodeAsImageFileName = rdoUsingBarCodeAsImageFileName.EditValue.ParseBool();
+            _defaultSetting.SaveOKImage = rdoSaveOkImage.EditValue.ParseBool();
+            _defaultSetting.SaveNGImage = rdoSaveNgImage.EditValue.ParseBool();
+            _defaultSetting.SaveOkImageFormat = cmbSaveOkImageFormat.EditValue.ToString();
+            _defaultSetting.SaveNgImageFormat = cmbSaveNgImageFormat.EditValue.ToString();
             _defaultSetting.SaveResultImageResolution = (spinSaveNgResolution.Value).ParseInt();
-            _defaultSetting.SaveResultImageOkAlgorithmRoi = ((object)rdoSaveOkAlgorithmRoi.EditValue).ParseBool();
-            _defaultSetting.SaveResultImageNgAlgorithmRoi = ((object)rdoSaveNgAlgorithmRoi.EditValue).ParseBool();
-            _defaultSetting.SaveResultImageOkAlgorithmResult = ((object)rdoSaveOkAlgorithmResult.EditValue).ParseBool();
-            _defaultSetting.SaveResultImageNgAlgorithmResult = ((object)rdoSaveNgAlgorithmResult.EditValue).ParseBool();
-            _defaultSetting.DisplayResultAlgorithmIds = ((object)rdgrpDisplayNgAlogrithmToolIds.EditValue).ParseBool();
-            _defaultSetting.ResultAlgorithmToolIdsStringLocation = new Point(((object)txtX4NgAlgorithmToolId.EditValue).ParseInt(), ((object)txtY4NgAlgorithmToolId.EditValue).ParseInt());
+            _defaultSetting.SaveResultImageOkAlgorithmRoi = rdoSaveOkAlgorithmRoi.EditValue.ParseBool();
+            _defaultSetting.SaveResultImageNgAlgorithmRoi = rdoSaveNgAlgorithmRoi.EditValue.ParseBool();
+            _defaultSetting.SaveResultImageOkAlgorithmResult = rdoSaveOkAlgorithmResult.EditValue.ParseBool();
+            _defaultSetting.SaveResultImageNgAlgorithmResult = rdoSaveNgAlgorithmResult.EditValue.ParseBool();
+            _defaultSetting.DisplayResultAlgorithmIds = rdgrpDisplayNgAlogrithmToolIds.EditValue.ParseBool();
+            _defaultSetting.ResultAlgorithmToolIdsStringLocation = new Point(txtX4NgAlgorithmToolId.EditValue.ParseInt(), txtY4NgAlgorithmToolId.EditValue.ParseInt());
             // Enum.Parse throws unless the radio value's text is a DetectionMode member name.
-            _defaultSetting.DetectionMode = (SysaLix.EVSLib.Settings.DetectionMode)Enum.Parse(typeof(SysaLix.EVSLib.Settings.DetectionMode), ((object)radioDetectMode.EditValue).ToString());
-            _defaultSetting.DetectRefreshMode = ((object)radioDetectRefreshMode.EditValue).ParseInt();
-            _defaultSetting.DetectRefreshInterval = ((object)spinUiRefreshInterval.EditValue).ParseInt();
+            _defaultSetting.DetectionMode = (SysaLix.EVSLib.Settings.DetectionMode)Enum.Parse(typeof(SysaLix.EVSLib.Settings.DetectionMode), radioDetectMode.EditValue.ToString());
+            _defaultSetting.DetectRefreshMode = radioDetectRefreshMode.EditValue.ParseInt();
+            _defaultSetting.DetectRefreshInterval = spinUiRefreshInterval.EditValue.ParseInt();
             _defaultSetting.IsOnlyRenderNgRoi = chkIsOnlyNGRoi.Checked;
-            _defaultSetting.CameraRefreshInterval = ((object)spinRenderCameraInterval.EditValue).ParseInt();
+            _defaultSetting.CameraRefreshInterval = spinRenderCameraInterval.EditValue.ParseInt();
             _defaultSetting.IsEnableCameraRefresh = chkIsEnableRenderCamera.Checked;
-            _defaultSetting.DetectionFeedMode = ((object)rdoDetectFeedMode.EditValue).ParseInt();
+            _defaultSetting.DetectionFeedMode = rdoDetectFeedMode.EditValue.ParseInt();
             // Convert.ToInt32 rounds a decimal half to even, e.g. 2.5 becomes 2 and 3.5 becomes 4.
             // The (int) cast on the MaxQueueSize4DetectionInProgress line truncates, e.g. 3.9
             // becomes 3.
