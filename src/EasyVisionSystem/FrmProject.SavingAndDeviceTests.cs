@@ -256,7 +256,7 @@ namespace SysaLix.EasyVisionSystem {
                     // ProductName with no '-' or a Comments with no ':' makes the [1] index throw,
                     // and a port outside 0..65535 makes ToUInt16 throw.
                     var splits = info.ProductName.Split('-').Select(it => it.Trim()).ToArray(); // Brand - Model
-                    var whothingSplits = info.Comments.Split(':').Select(it => it.Trim()).ToArray(); // Port:3000
+                    var commentSplits = info.Comments.Split(':').Select(it => it.Trim()).ToArray(); // Port:3000
                     var p = new PLCSetting();
                     // LastIndexOf finds the last "PLCs" in the path and +1 skips the separator
                     // after it, so for example "C:\App\PLCs\Foo\srv.exe" gives "Foo\srv.exe" as
@@ -265,7 +265,7 @@ namespace SysaLix.EasyVisionSystem {
                     p.Brand = splits[0];
                     p.Model = splits[1];
                     p.ExeFilePath = plcExe.Substring(x); // Relative path.
-                    p.Port = Convert.ToUInt16(whothingSplits[1]);
+                    p.Port = Convert.ToUInt16(commentSplits[1]);
 
                     // Each server is keyed by its ProductName, the same text added to cmbPLCBrand,
                     // so the combo item can be matched back to its PLCSetting.

@@ -63,7 +63,7 @@ namespace SysaLix.EasyVisionSystem {
                 using (FolderBrowserDialog dialog = new FolderBrowserDialog())
                 {
                     dialog.ShowNewFolderButton = false;
-                    dialog.Description = $"选择OCR字典文件的路径";
+                    dialog.Description = "选择OCR字典文件的路径";
                     dialog.SelectedPath = AppDomain.CurrentDomain.BaseDirectory;
                     if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
@@ -160,8 +160,6 @@ namespace SysaLix.EasyVisionSystem {
 
             if (!fieldName.Equals("Code"))
                 return;
-
-            object value1 = e.Value;
 
             var variable = view.GetRow(e.RowHandle) as AlgorithmVariable;
             if (variable == null)
