@@ -193,12 +193,12 @@ namespace SysaLix.EasyVisionSystem
                     var splits = info.ProductName.Split('-').Select(it => it.Trim()).ToArray();
                     var commentSplits = info.Comments.Split(':').Select(it => it.Trim()).ToArray();
                     // The path is kept relative to the PLCs folder, e.g. "Foo\srv.exe".
-                    var x = plcExe.LastIndexOf("PLCs") + "PLCs".Length + 1;
+                    var relativePathStart = plcExe.LastIndexOf("PLCs") + "PLCs".Length + 1;
                     var p = new PLCSetting
                     {
                         Brand = splits[0],
                         Model = splits[1],
-                        ExeFilePath = plcExe.Substring(x),
+                        ExeFilePath = plcExe.Substring(relativePathStart),
                         Port = Convert.ToUInt16(commentSplits[1])
                     };
 

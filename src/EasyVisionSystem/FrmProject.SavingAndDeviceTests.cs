@@ -261,10 +261,10 @@ namespace SysaLix.EasyVisionSystem {
                     // LastIndexOf finds the last "PLCs" in the path and +1 skips the separator
                     // after it, so for example "C:\App\PLCs\Foo\srv.exe" gives "Foo\srv.exe" as
                     // the relative path.
-                    var x = plcExe.LastIndexOf("PLCs") + "PLCs".Length + 1; 
+                    var relativePathStart = plcExe.LastIndexOf("PLCs") + "PLCs".Length + 1; 
                     p.Brand = splits[0];
                     p.Model = splits[1];
-                    p.ExeFilePath = plcExe.Substring(x); // Relative path.
+                    p.ExeFilePath = plcExe.Substring(relativePathStart); // Relative path.
                     p.Port = Convert.ToUInt16(commentSplits[1]);
 
                     // Each server is keyed by its ProductName, the same text added to cmbPLCBrand,
