@@ -137,8 +137,7 @@ namespace SysaLix.EasyVisionSystem.UserControls
         {
             // Returns copies, so the caller can keep or change the result without touching the
             // rows being edited in the grid.
-            var lightSetting = GetLightSettings(_lightSettings.ToArray());
-            return lightSetting;
+            return GetLightSettings(_lightSettings.ToArray());
         }
     
 
