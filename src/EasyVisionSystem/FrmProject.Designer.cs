@@ -808,7 +808,7 @@ namespace SysaLix.EasyVisionSystem
             this.layoutTitleItem.Location = new System.Drawing.Point(0, 34);
             this.layoutTitleItem.Name = "layoutTitleItem";
             this.layoutTitleItem.Size = new System.Drawing.Size(523, 21);
-            this.InitializeProjectTab();
+            this.InitializeProjectTabs();
             this.InitializeLightTab();
             this.InitializeDeviceTabs();
             this.InitializeScannerAndVariableTabs();

@@ -2,7 +2,7 @@ namespace SysaLix.EasyVisionSystem
 {
     public partial class FrmProject
     {
-        private void InitializeProjectTab()
+        private void InitializeProjectTabs()
         {
             this.layoutTitleItem.Spacing = new DevExpress.XtraLayout.Utils.Padding(110, 0, 0, 0);
             this.layoutTitleItem.TextSize = new System.Drawing.Size(0, 0);
