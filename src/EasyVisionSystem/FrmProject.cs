@@ -79,16 +79,16 @@ namespace SysaLix.EasyVisionSystem
 
             // One format list goes into all three combo boxes, so raw, OK and NG images offer the
             // same choices.
-            var pixelFormatItems = SysaLix.EVSLib.Output.ImageSaveQueue.SaveImageFormats;
+            var saveFormats = SysaLix.EVSLib.Output.ImageSaveQueue.SaveImageFormats;
             //图像保存设置
             this.cmbSaveRawFormat.Properties.Items.Clear();
-            this.cmbSaveRawFormat.Properties.Items.AddRange(pixelFormatItems);
+            this.cmbSaveRawFormat.Properties.Items.AddRange(saveFormats);
 
             this.cmbSaveOkImageFormat.Properties.Items.Clear();
-            this.cmbSaveOkImageFormat.Properties.Items.AddRange(pixelFormatItems);
+            this.cmbSaveOkImageFormat.Properties.Items.AddRange(saveFormats);
 
             this.cmbSaveNgImageFormat.Properties.Items.Clear();
-            this.cmbSaveNgImageFormat.Properties.Items.AddRange(pixelFormatItems);
+            this.cmbSaveNgImageFormat.Properties.Items.AddRange(saveFormats);
 
             //IO配置绑定
             var ioSetting = ProjectManager.CurrentProject.LoadSetting<IOControlSetting>(ProjectSettingType.IO, false);
